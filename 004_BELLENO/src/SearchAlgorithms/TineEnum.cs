@@ -1,0 +1,13 @@
+namespace BELLENO.SearchAlgorithms
+{
+  enum TineEnum
+  {
+    /// <summary>
+    /// UnknownTine is the default value, and it remains when no tine produced an output.
+    /// </summary>
+    UnknownTine,
+    LeftTine,
+    MiddleTine,
+    RightTine
+  }
+}

@@ -1,0 +1,68 @@
+namespace BELLENO
+{
+	/// <summary>
+	/// Zero is reserved for Unknown. Some of the enums below start at 1 instead and have no zero
+	/// member.
+	/// </summary>
+	public enum AdiabaticCooling
+	{
+		Unknown = 0,
+		With = 1,
+		Without = 2,
+	}
+	public enum AirFlowDirections
+	{
+		Horizontal = 1,
+		Vertical = 2,
+		Inclined = 3,
+	}
+	public enum CapillaryCirculationMode
+	{
+		Unknown = 0,
+		Default = 1,
+		Parallel = 2,
+		InEachOther = 3,
+	}
+	public enum TubeArrangements
+	{
+		Staggered = 1,
+		InLine = 2,
+	}
+	/// <summary>
+	/// Its numeric values match the Index of the TubeConnecting static instances.
+	/// </summary>
+	public enum TubeConnectings
+	{
+		Hairpins = 1,
+		Soldered = 2,
+		Welded = 3,
+	}
+	public enum TubeCouplings
+	{
+		Even = 1,
+		Uneven = 2,
+	}
+	/// <summary>
+	/// The exchanger-wide settings. Material choices are typed as Material, not as the table
+	/// classes above.
+	/// </summary>
+	public interface ICommonDataset
+	{
+		AirFlowDirections AirFlowDirection { get; set; }
+		Material Collector { get; set; }
+		Material Connection { get; set; }
+		Material Fin { get; set; }
+		double FoulingInside { get; set; }
+		double FoulingOutside { get; set; }
+		Material Frame { get; set; }
+		double FrameThickness { get; set; }
+		double HeatTransferCoefficient_VDI_1955_84 { get; set; }
+		double HeatTransferCoefficient_VDI_1985_97 { get; set; }
+		double HeatTransferCoefficient_VDI_1998 { get; set; }
+		Protection Protection { get; set; }
+		Material Tube { get; set; }
+		TubeArrangements TubeArrangement { get; set; }
+		TubeConnectings TubeConnecting { get; set; }
+		TubeCouplings TubeCouplingInSeries { get; set; }
+	}
+}
