@@ -18,7 +18,7 @@ namespace BELLENO
 		#region Properties
 
 		private double mValue = new double();
-		[System.Data.DataColumn(2)]
+		[DataColumn(2)]
 		public double Value {
 			get { return mValue; }
 			set { if (mValue != value) { mValue = value; OnPropertyChanged("Value"); } }

@@ -25,6 +25,27 @@ namespace BELLENO.Data {
 		}
 
 		/// <summary>
+		/// Returns the value converted to a number; a number is returned as it is.
+		/// </summary>
+		public static Variable N(double value) {
+			return value;
+		}
+
+		/// <summary>
+		/// Returns the named error value (#N/A for "NA"), which is NaN here.
+		/// </summary>
+		public static Variable Nd(string error) {
+			return Variable.NaN;
+		}
+
+		/// <summary>
+		/// Returns the text as a string value.
+		/// </summary>
+		public static Variable String(string text) {
+			return text;
+		}
+
+		/// <summary>
 		/// Joins several Variables (numbers, strings) into a single string.
 		/// </summary>
 		/// <param name="arguments">Single values, or VariableRange (which are flatened during function execution). </param>

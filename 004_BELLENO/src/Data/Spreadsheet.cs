@@ -3,10 +3,9 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Reflection;
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 using BELLENO.Data;
-using BELLENO.Data.Functions;
-using BELLENO.Diagnostics;
 
 namespace BELLENO.Data
 {
@@ -37,7 +36,7 @@ namespace BELLENO.Data
 		/// <summary>
 		/// Raise the PropertyRead event.
 		/// </summary>
-		protected virtual void OnPropertyRead(string name)
+		protected virtual void OnPropertyRead([CallerMemberName] string name = null)
 		{
 			if (PropertyRead != null)
 				PropertyRead(this, new PropertyChangedEventArgs(name));
@@ -50,10 +49,10 @@ namespace BELLENO.Data
 		/// <summary>
 		/// Raise the PropertyWrite event.
 		/// </summary>
-		protected virtual void OnPropertyWrite(string name)
+		protected virtual void OnPropertyWrite([CallerMemberName] string property = null)
 		{
 			if (PropertyWrite != null)
-				PropertyWrite(this, new PropertyChangedEventArgs(name));
+				PropertyWrite(this, new PropertyChangedEventArgs(property));
 		}
 
 		/// <summary>
@@ -63,7 +62,7 @@ namespace BELLENO.Data
 		/// <summary>
 		/// Raise the PropertyCached event.
 		/// </summary>
-		protected virtual void OnPropertyCached(string name)
+		protected virtual void OnPropertyCached([CallerMemberName] string name = null)
 		{
 			if (PropertyCached != null)
 				PropertyCached(this, new PropertyChangedEventArgs(name));
@@ -83,7 +82,7 @@ namespace BELLENO.Data
 		}
 
 		public event PropertyChangedEventHandler PropertyChanged;
-		protected virtual void OnPropertyChanged(string name)
+		protected virtual void OnPropertyChanged([CallerMemberName] string name = null)
 		{
 			if (PropertyChanged != null)
 				PropertyChanged(this, new PropertyChangedEventArgs(name));
@@ -99,6 +98,32 @@ namespace BELLENO.Data
             {
                 return cache;
             }
+        }
+
+        /// <summary>
+        /// Reads a computed cell through the cache under the calling property's name, as the
+        /// generated getters do: the value is computed on the first read only.
+        /// </summary>
+        protected Variable GetCacheValue(Func<Variable> value, [CallerMemberName] string name = null)
+        {
+            OnPropertyRead(name);
+            if (cache.ContainsKey(name)) return cache[name];
+            cache[name] = value();
+            OnPropertyCached(name);
+            return cache[name];
+        }
+
+        /// <summary>
+        /// Writes an input cell as the generated setters do; store assigns the backing field.
+        /// </summary>
+        protected void SetCacheValue(Variable value, Action store, [CallerMemberName] string name = null)
+        {
+            OnPropertyWrite(name);
+            if (cache.ContainsKey(name) && cache[name] == value) return;
+            cache[name] = value;
+            OnPropertyCached(name);
+            store();
+            OnPropertyChanged(name);
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Text.RegularExpressions;
 using System.Globalization;
 
-using BELLENO.Diagnostics;
 
 namespace BELLENO.Data
 {
@@ -50,6 +49,12 @@ namespace BELLENO.Data
 		public Variable(double value)
 		{
             mDouble = value;
+		}
+		/// <summary>
+		/// The unit text is not kept; the value is the number alone.
+		/// </summary>
+		public Variable(double value, string unit) : this(value)
+		{
 		}
 		public Variable(string value)
 		{

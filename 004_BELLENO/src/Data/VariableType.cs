@@ -27,6 +27,14 @@ namespace BELLENO.Data
     /// </summary>
     HighPrecisionDecimal,
     /// <summary>
+    /// Double-precision float.
+    /// </summary>
+    Double,
+    /// <summary>
+    /// Single-precision float.
+    /// </summary>
+    Float,
+    /// <summary>
     /// Text line.
     /// </summary>
     String,

@@ -2,7 +2,7 @@ using System;
 using BELLENO.Data;
 using System.Globalization;
 
-namespace BELLENO.SearchAlgorithms {
+namespace TridentGoalSeek {
 	/// <summary>
 	/// Searches for an input whose output lies within acceptanceDistance of the goal. Each stab
 	/// evaluates three points and moves toward the closest.

@@ -1,4 +1,4 @@
-namespace BELLENO.SearchAlgorithms {
+namespace TridentGoalSeek {
 	/// <summary>
 	/// Immutable outcome of a seek. WithinAcceptanceThreshold is false when attempts ran out or no
 	/// tine produced an output.

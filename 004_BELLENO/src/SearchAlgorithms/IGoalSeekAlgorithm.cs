@@ -1,4 +1,4 @@
-namespace BELLENO.SearchAlgorithms {
+namespace TridentGoalSeek {
 	/// <summary>
 	/// Exceptions thrown by Calculate are caught during the search and treated as no output.
 	/// </summary>

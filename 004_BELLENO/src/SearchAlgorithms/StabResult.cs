@@ -1,4 +1,4 @@
-namespace BELLENO.SearchAlgorithms
+namespace TridentGoalSeek
 {
   /// <summary>
   /// Holds the outputs and distances for the three tines of one stab, plus which tine came closest

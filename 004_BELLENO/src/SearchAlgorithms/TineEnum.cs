@@ -1,4 +1,4 @@
-namespace BELLENO.SearchAlgorithms
+namespace TridentGoalSeek
 {
   enum TineEnum
   {

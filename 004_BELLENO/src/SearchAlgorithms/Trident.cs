@@ -1,6 +1,6 @@
 using System;
 
-namespace BELLENO.SearchAlgorithms
+namespace TridentGoalSeek
 {
   /// <summary>
   /// Evaluates the goal function at a point and at one spacing to either side of it.
