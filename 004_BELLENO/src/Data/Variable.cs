@@ -349,6 +349,18 @@ namespace BELLENO.Data
 
 			return a * (double)b;
 		}
+		public static Variable operator * (Variable a, float b)
+		{
+            if (a == null || a.IsNaN) return NaN;
+
+			return (double)a * b;
+		}
+		public static Variable operator * (float a, Variable b)
+		{
+            if (b == null || b.IsNaN) return NaN;
+
+			return a * (double)b;
+		}
 		public static Variable operator * (Variable a, decimal b)
 		{
             if (a == null || a.IsNaN) return NaN;
@@ -401,6 +413,18 @@ namespace BELLENO.Data
 			return (double)a / b;
 		}
 		public static Variable operator / (double a, Variable b)
+		{
+			if (b == null || b.IsNaN || b.IsZero) return NaN;
+
+			return a / (double)b;
+		}
+		public static Variable operator / (Variable a, float b)
+		{
+			if (a == null || a.IsNaN || b == 0) return NaN;
+
+			return (double)a / b;
+		}
+		public static Variable operator / (float a, Variable b)
 		{
 			if (b == null || b.IsNaN || b.IsZero) return NaN;
 
