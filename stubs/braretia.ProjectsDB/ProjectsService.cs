@@ -1,11 +1,13 @@
 // Stands in for the maker's projects-database service and the host's project manager, as the host
 // reaches them: HOST.Message(sender, "ProjectsDB", "PROJECTDB", section) gives the ProjectHelper of
-// that startup-INI section; HOST.Message(sender, "Application.Projects", "ADDNEWPOS", mode, rebate,
+// that startup-INI section (null, with a message, when it cannot be opened); HOST.Message(sender, "Application.Projects", "ADDNEWPOS", mode, rebate,
 // tzFactor, proRID) adds a position to the project in the database opened last and gives its RID.
 using System;
 using System.Collections.Generic;
 using braretia.pluginmanager;
 using braretia.pluginmanager.host;
+using braretia.pluginmanager.Messenger;
+using Microsoft.VisualBasic;
 
 namespace braretia.ProjectsDB
 {
@@ -22,7 +24,18 @@ namespace braretia.ProjectsDB
             {
                 string sSection = Convert.ToString(oArg[0]);
                 ProjectHelper oHelper;
-                if (!moHelpers.TryGetValue(sSection, out oHelper)) moHelpers[sSection] = oHelper = new ProjectHelper(sSection);
+                if (!moHelpers.TryGetValue(sSection, out oHelper))
+                {
+                    try
+                    {
+                        moHelpers[sSection] = oHelper = new ProjectHelper(sSection);
+                    }
+                    catch (Exception ex)
+                    {
+                        SharedMessenger.SystemMessageLog("Cannot open the projects database " + sSection, MsgBoxStyle.Critical, ex);
+                        return null;
+                    }
+                }
                 return LastOpened = oHelper;
             }
         }

@@ -26,7 +26,7 @@ namespace braretia.pluginmanager.Messenger
                             foreach (string sKey in oSection.GetKeys())
                                 if (new[] { "1", "true", "yes" }.Contains(oSection.GetValue(sKey).ToLowerInvariant())) oGranted.Add(sKey);
                     }
-                    catch (FileNotFoundException) { }
+                    catch (IOException) { }   // no startup INI: nothing granted
                     moGranted = oGranted;
                 }
                 return moGranted;
