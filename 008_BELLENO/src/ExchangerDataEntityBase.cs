@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Globalization;
 
@@ -38,11 +37,12 @@ namespace BELLENO
 		}
 
 		/// <summary>
-		/// The value rounded to the given decimals, printed with a point and no trailing zeros.
+		/// The value with that many decimals and a point, e.g. 30.00, as Helper.RestoreInterfaceTest
+		/// reads an agent's part back.
 		/// </summary>
 		protected static string d2s(double value, int decimals)
 		{
-			return Math.Round(value, decimals).ToString(CultureInfo.InvariantCulture);
+			return value.ToString("F" + decimals, CultureInfo.InvariantCulture);
 		}
 	}
 }
