@@ -63,7 +63,7 @@ namespace DevExpress.XtraBars
 
         internal override Control CreateControl()
         {
-            var b = new CheckBox { AutoSize = true, Appearance = System.Windows.Forms.Appearance.Button, Margin = new Padding(2) };
+            var b = new CheckBox { AutoSize = true, AutoCheck = false, Appearance = System.Windows.Forms.Appearance.Button, Margin = new Padding(2) };
             void Sync() { b.Text = Caption; b.Enabled = Enabled; b.Checked = Checked; b.Visible = Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime; b.Name = Name; }
             Sync();
             Changed += (s, e) => Sync();

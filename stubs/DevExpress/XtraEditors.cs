@@ -106,15 +106,25 @@ namespace DevExpress.XtraEditors
             set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal;
         }
 
+        private int _pendingPosition = -1;
+
+        /// <summary>The size of the first panel; a position that does not fit yet is applied once the control is large enough.</summary>
         public int SplitterPosition
         {
-            get => SplitterDistance;
-            set
-            {
-                int max = (Orientation == Orientation.Vertical ? Width : Height) - Panel2MinSize - SplitterWidth;
-                if (value >= Panel1MinSize && value <= max) SplitterDistance = value;
-            }
+            get => _pendingPosition >= 0 ? _pendingPosition : SplitterDistance;
+            set { _pendingPosition = value; ApplyPosition(); }
         }
+
+        private void ApplyPosition()
+        {
+            if (_pendingPosition < 0) return;
+            int max = (Orientation == Orientation.Vertical ? Width : Height) - Panel2MinSize - SplitterWidth;
+            if (_pendingPosition < Panel1MinSize || _pendingPosition > max) return;
+            SplitterDistance = _pendingPosition;
+            _pendingPosition = -1;
+        }
+
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); ApplyPosition(); }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -135,6 +145,7 @@ namespace DevExpress.XtraEditors
         public BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public event EventHandler EditValueChanged;
@@ -223,6 +234,13 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
+
+        // the text box shows the editor's back colour (a text box cannot be transparent: it then shows the window colour)
+        protected override void OnBackColorChanged(EventArgs e)
+        {
+            base.OnBackColorChanged(e);
+            Box.BackColor = BackColor.A < 255 ? SystemColors.Window : BackColor;
+        }
 
         public override bool IsEditorActive => _editing;
 
@@ -315,7 +333,8 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton eb in Properties.Buttons)
             {
                 if (!eb.Visible) continue;
-                var b = new Button { Text = eb.DisplayText, Enabled = eb.Enabled, Dock = DockStyle.Left, Width = eb.Width > 0 ? eb.Width : 24, TabStop = false, Image = eb.ImageOptions.Image };
+                int width = eb.Width > 0 ? eb.Width : Math.Max(24, TextRenderer.MeasureText(eb.DisplayText, Font).Width + 12);
+                var b = new Button { Text = eb.DisplayText, Enabled = eb.Enabled, Dock = DockStyle.Left, Width = width, TabStop = false, Image = eb.ImageOptions.Image };
                 var btn = eb;
                 b.Click += (s, e) => { DoValidate(); OnClickButton(btn); };
                 if (eb.IsLeft) { _leftButtons.Controls.Add(b); b.BringToFront(); left += b.Width; }

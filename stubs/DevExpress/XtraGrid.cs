@@ -404,7 +404,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (_binding || GridControl?.MainView != this) return;
                 SetFocused(g.CurrentCell != null ? g.CurrentCell.RowIndex : (g.Rows.Count > 0 ? _focused : GridControl.InvalidRowHandle));
             };
-            g.RowsRemoved += (s, e) => { if (!_binding && GridControl?.MainView == this && g.Rows.Count == 0) SetFocused(GridControl.InvalidRowHandle); };
+            // the grid drops and adds its rows again when its window is made; only an empty data source loses the focused row
+            g.RowsRemoved += (s, e) => { if (!_binding && GridControl?.MainView == this && g.Rows.Count == 0 && SourceCount() == 0) SetFocused(GridControl.InvalidRowHandle); };
             g.RowsAdded += (s, e) => { if (!_binding && GridControl?.MainView == this && _focused < 0) SetFocused(0); };
             g.SelectionChanged += (s, e) =>
             {
@@ -420,6 +421,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 try { e.Value = col.ColumnEdit.ParseEditValue(Convert.ToString(e.Value), g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) ?? DBNull.Value; e.ParsingApplied = true; }
                 catch (FormatException) { }
             };
+        }
+
+        private int SourceCount()
+        {
+            object source = GridControl?.DataSource;
+            if (source is DataTable t) return t.DefaultView.Count;
+            return source is System.Collections.IList l ? l.Count : 0;
         }
 
         internal virtual void OnSorted() { }

@@ -228,9 +228,9 @@ namespace DevExpress.XtraLayout
 
         public LayoutControl()
         {
-            AutoScroll = true;
             Root = new LayoutControlGroup { Name = "Root" };
             Root.Attach(this);
+            AutoScroll = true;
             OptionsView.Changed = ApplyReadOnly;
         }
 
@@ -319,7 +319,7 @@ namespace DevExpress.XtraLayout
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            if (_updateCount > 0) return;
+            if (_updateCount > 0 || Root == null) return;
             int y = 4 + AutoScrollPosition.Y;
             int tab = 0;
             ArrangeGroup(Root, 4 + AutoScrollPosition.X, ref y, Math.Max(100, ClientSize.Width - 8), ref tab);
