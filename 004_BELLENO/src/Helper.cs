@@ -72,8 +72,8 @@ namespace BELLENO
 
         /// <summary>
         /// Accepts Excel-style text: TRUE/FALSE, integers, decimals with a point or comma,
-        /// mantissa-exponent like 1,5E-03 and percents like 12,5% (0.125). Anything else, including
-        /// null, gives NaN.
+        /// mantissa-exponent like 1,5E-03 or 5E-05 (as HehWriter writes small values) and percents
+        /// like 12,5% (0.125). Anything else, including null, gives NaN.
         /// </summary>
         public static double ParseNumeric(string raw)
         {
@@ -101,9 +101,9 @@ namespace BELLENO
             }
 
             // 1.0E-5
-            if (Regex.IsMatch(raw, @"^(\-?\d+[\.,]\d+)E([\+\-]\d+)$"))
+            if (Regex.IsMatch(raw, @"^(\-?\d+(?:[\.,]\d+)?)E([\+\-]\d+)$"))
             {
-                Match m = Regex.Match(raw, @"^(\-?\d+[\.,]\d+)E([\+\-]\d+)$");
+                Match m = Regex.Match(raw, @"^(\-?\d+(?:[\.,]\d+)?)E([\+\-]\d+)$");
 
                 // parse pre comma
                 double pc = double.Parse(m.Groups[1].Value.Replace(',', '.'), CultureInfo.InvariantCulture);

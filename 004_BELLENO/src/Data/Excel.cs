@@ -374,7 +374,7 @@ namespace BELLENO.Data {
 		public static Variable Odd(Variable number) {
 			// Rounds the magnitude and restores the sign, so rounding is away from zero. Examples:
 			// 2.1 gives 3; -2 gives 3 and then -3; 0 gives 1.
-			double result = Math.Abs(number);
+			double result = Math.Abs((double)number);
 			result = Math.Ceiling(result);
 			if (result % 2 == 0) { result++; }
 			return (number<0?-1:1) * result;
@@ -388,7 +388,7 @@ namespace BELLENO.Data {
 		public static Variable Even(Variable number) {
 			// Same scheme as Odd. Examples: 2.1 gives 3 and then 4; -1 gives 2 and then -2; 0
 			// stays 0.
-			double result = Math.Abs(number);
+			double result = Math.Abs((double)number);
 			result = Math.Ceiling(result);
 			if (result % 2 != 0) { result++; }
 			return (number < 0 ? -1 : 1) * result;

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace BELLENO.Base.Tests
+{
+    public class SearchTests
+    {
+        // The iteration the exchangers hand to a search: set the input, read the output, report the distance.
+        static Func<double, IterationResult> Iterate(Func<double, double> f, double expected)
+        {
+            return x =>
+            {
+                double y = f(x);
+                return new IterationResult(y) { VariablePropertyValue = x, Difference = Math.Abs(y - expected) };
+            };
+        }
+
+        public static IEnumerable<object[]> Algorithms()
+        {
+            yield return new object[] { new BisectionSearchAlgorithm() };
+            yield return new object[] { new LinearSearchAlgorithm(0, 10, 0.25) };
+            yield return new object[] { new SimpleSearchAlgorithm() };
+            yield return new object[] { new TridentSearchAlgorithm() };
+            yield return new object[] { new UniversalSearchAlgorithm() };
+            yield return new object[] { new XIRRSearchAlgorithm() };
+        }
+
+        [Theory]
+        [MemberData(nameof(Algorithms))]
+        public void EachAlgorithmFindsTheRoot(ISearchAlgorithm search)
+        {
+            search.LowerBracket = 0;
+            search.UpperBracket = 10;
+            ApproxResult result = search.Search(0, Iterate(x => 2 * x - 6, 0));
+            Assert.InRange(result.InputValue, 2.99, 3.01);
+            Assert.InRange(result.ActualValue, -0.02, 0.02);
+        }
+    
+        public static IEnumerable<object[]> NaNTolerant()
+        {
+            yield return new object[] { new BisectionSearchAlgorithm() };
+            yield return new object[] { new TridentSearchAlgorithm() };
+        }
+
+        // Sheets give NaN (or throw) outside the inputs they can calculate.
+        [Theory]
+        [MemberData(nameof(NaNTolerant))]
+        public void AlgorithmsStepPastInputsThatCannotBeCalculated(ISearchAlgorithm search)
+        {
+            search.LowerBracket = 0;
+            search.UpperBracket = 10;
+            ApproxResult result = search.Search(0, Iterate(x => x < 1 ? double.NaN : 2 * x - 6, 0));
+            Assert.InRange(result.InputValue, 2.99, 3.01);
+        }
+
+        public static IEnumerable<object[]> BracketChecking()
+        {
+            yield return new object[] { new BisectionSearchAlgorithm() };
+            yield return new object[] { new TridentSearchAlgorithm() };
+            yield return new object[] { new XIRRSearchAlgorithm() };
+        }
+
+        [Theory]
+        [MemberData(nameof(BracketChecking))]
+        public void ReversedBracketsAreRefused(ISearchAlgorithm search)
+        {
+            search.LowerBracket = 10;
+            search.UpperBracket = 0;
+            Assert.Throws<SearchException>(() => search.Search(0, Iterate(x => 2 * x - 6, 0)));
+        }
+    }
+}
