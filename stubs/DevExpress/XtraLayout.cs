@@ -322,7 +322,10 @@ namespace DevExpress.XtraLayout
             if (_updateCount > 0 || Root == null) return;
             int y = 4 + AutoScrollPosition.Y;
             int tab = 0;
-            ArrangeGroup(Root, 4 + AutoScrollPosition.X, ref y, Math.Max(100, ClientSize.Width - 8), ref tab);
+            // moving the items must not lay the control out again
+            SuspendLayout();
+            try { ArrangeGroup(Root, 4 + AutoScrollPosition.X, ref y, Math.Max(100, ClientSize.Width - 8 - (VerticalScroll.Visible ? 0 : SystemInformation.VerticalScrollBarWidth)), ref tab); }
+            finally { ResumeLayout(false); }
         }
 
         private void ArrangeGroup(LayoutControlGroup group, int x, ref int y, int width, ref int tab)
