@@ -159,7 +159,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public string NullText { get => _nullText; set { _nullText = value ?? ""; OnPropertiesChanged(); } }
         public bool ReadOnly { get => _readOnly; set { _readOnly = value; OnPropertiesChanged(); } }
-        public bool AutoHeight { get; set; } = true;
 
         /// <summary>The text shown for a value when the editor is not being edited.</summary>
         public virtual string GetDisplayText(object editValue)

@@ -136,16 +136,6 @@ namespace DevExpress.Utils
         private readonly Dictionary<int, string> _keys = new Dictionary<int, string>();
 
         public void SetKeyName(int index, string name) { _keys[index] = name; }
-
-        public Image this[string key]
-        {
-            get
-            {
-                foreach (var kv in _keys)
-                    if (kv.Value == key && kv.Key < Count) return this[kv.Key];
-                return null;
-            }
-        }
     }
 
     public class ImageCollection : Component, ISupportInitialize

@@ -33,8 +33,6 @@ namespace DevExpress.XtraBars
         public BarItemVisibility Visibility { get => _visibility; set { _visibility = value; OnChanged(); } }
         public event ItemClickEventHandler ItemClick;
 
-        public void PerformClick() { OnClick(); }
-
         internal virtual void OnClick() { ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
         internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
@@ -147,12 +145,6 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         public RibbonPageCollection Pages { get; }
-
-        public RibbonPage SelectedPage
-        {
-            get { foreach (var p in Pages) if (p.Tab == Tabs.SelectedTab) return p; return null; }
-            set { if (value != null) Tabs.SelectedTab = value.Tab; }
-        }
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -128,13 +128,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
 
-        public GridColumn AddField(string fieldName)
-        {
-            var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName };
-            Add(c);
-            return c;
-        }
-
         protected override void InsertItem(int index, GridColumn item)
         {
             base.InsertItem(index, item);
@@ -464,8 +457,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             set { _horzScrollVisibility = value; ApplyOptions(); }
         }
 
-        public GridColumn this[string fieldName] => Columns[fieldName];
-
         internal override void ApplyOptions()
         {
             base.ApplyOptions();
@@ -481,10 +472,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (GridControl == null) return info;
             var g = GridControl.Grid;
             var hit = g.HitTest(pt.X - g.Left, pt.Y - g.Top);
-            info.RowHandle = hit.RowIndex >= 0 ? hit.RowIndex : GridControl.InvalidRowHandle;
             info.InRowCell = hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0;
             info.InRow = hit.RowIndex >= 0 && (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader);
-            if (hit.ColumnIndex >= 0) info.Column = g.Columns[hit.ColumnIndex].Tag as GridColumn;
             return info;
         }
 
@@ -513,8 +502,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public bool InRow { get; internal set; }
         public bool InRowCell { get; internal set; }
-        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
-        public GridColumn Column { get; internal set; }
     }
 }
 

@@ -86,9 +86,6 @@ namespace DevExpress.XtraLayout
         private Control _control;
         internal readonly Label Label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
 
-        public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl owner, Control control) { Control = control; owner?.Root.AddItem(this); }
-
         public int EditorPreferredWidth { get; set; }
 
         public Control Control

@@ -45,8 +45,6 @@ namespace DevExpress.XtraRichEdit
             if (RichTextIO.CanRead(format)) RichTextIO.Load(this, stream, format);
             else Text = RichTextIO.NotSupported(format);
         }
-
-        public void SaveDocument(Stream stream, DocumentFormat format) { RichTextIO.Save(this, stream, format); }
     }
 
     public class DocumentRange
