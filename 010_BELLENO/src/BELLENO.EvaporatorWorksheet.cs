@@ -4,14 +4,13 @@ using BELLENO.Data;
 
 namespace BELLENO
 {
-    public class EvaporatorWorksheet : Spreadsheet
+    public partial class EvaporatorWorksheet : Spreadsheet
     {
         /// <summary>
         /// Backing stores for the settable cells. Change them only through their properties. The
         /// getter prefers the cache entry whenever one exists, so writing a field directly would
         /// leave the old cached copy in place, and reads would keep returning it.
         /// </summary>
-        Variable _E50;
         Variable _A1025;
         Variable _C1025;
         Variable _A1028;
@@ -44,82 +43,6 @@ namespace BELLENO
         Variable _A1051;
         Variable _A1052;
 
-        /// <summary>
-        /// Target Address
-        /// </summary>
-        public Variable D74 { get; set; }
-
-        /// <summary>
-        /// Short-Half life
-        /// </summary>
-        public Variable C75 { get; set; }
-
-        /// <summary>
-        /// Long-half life
-        /// </summary>
-        public Variable C78 { get; }
-
-        /// <summary>
-        /// Lookup table value next to target energy
-        /// </summary>
-        public Variable B346 { get; set; }
-
-        /// <summary>
-        /// Lookup table label/value beside target energy
-        /// </summary>
-        public Variable C346 { get; set; }
-
-        /// <summary>
-        /// Lookup table
-        /// </summary>
-        public Variable D355 { get; set; }
-
-        /// <summary>
-        /// Lookup table value next to source energy
-        /// </summary>
-        public Variable B358 { get; set; }
-
-        /// <summary>
-        /// Lookup table label/value beside source energy
-        /// </summary>
-        public Variable C358 { get; set; }
-
-        /// <summary>
-        /// Lookup table
-        /// </summary>
-        public Variable D367 { get; set; }
-
-        /// <summary>
-        /// Output - Isotopic breakdown of evaporation products (not including electron loss)
-        /// </summary>
-        public Variable M917 { get; }
-
-        /// <summary>
-        /// Output - How long the simulation would need to run (and gain) to achieve the requested target address
-        /// </summary>
-        public Variable M928 { get; }
-
-        /// <summary>
-        /// Output - Isotopic breakdown of adjacent address evaporation products (i.e. Z+/-1) (not including electron loss)
-        /// </summary>
-        public Variable M932 { get; }
-
-        /// <summary>
-        /// Output - How long the simulation would need to run (and gain) to achieve adjacent target addresses
-        /// </summary>
-        public Variable M943 { get; }
-        /// <summary>
-        /// Molar mass of Dolomite
-        /// </summary>
-        public Variable D1009 { get; }
-        /// <summary>
-        /// Avogadro's constant
-        /// </summary>
-        public Variable D1012 { get; }
-        /// <summary>
-        /// Total mass of material evaporated (within chemical element of choice)
-        /// </summary>
-        public Variable D1023 { get; }
         /// <summary>
         /// Simulator title
         /// </summary>

@@ -2,7 +2,6 @@ using System;
 
 using BELLENO;
 using BELLENO.Data;
-using BELLENO.Text;
 
  
 namespace BELLENO {

@@ -978,11 +978,10 @@ namespace BELLENO
 
                 if (this.cache.ContainsKey("Q12")) return this.cache["Q12"];
 
-                // Q11 is divided by 3, rounded up and multiplied back by 3, giving a multiple of
-                // three with 3 as the floor. Roundup is called without a digits argument. If it
-                // rounds to whole numbers, Q11 = 7.2 gives 2.4, which rounds to 3, giving 9. Any
-                // Q11 of zero or below still yields 3, because of the Max.
-                cache["Q12"] = Excel.Max(3, Excel.Roundup(Q11 / 3) * 3);
+                // Q11 is divided by 3, rounded up to a whole number and multiplied back by 3,
+                // giving a multiple of three with 3 as the floor: Q11 = 7.2 gives 2.4, which rounds
+                // to 3, giving 9. Any Q11 of zero or below still yields 3, because of the Max.
+                cache["Q12"] = Excel.Max(3, Excel.Roundup(Q11 / 3, 0) * 3);
                 OnPropertyCached("Q12");
                 return cache["Q12"];
             }

@@ -137,7 +137,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _B290 = BELLENO.Data.Excel.N(39.60);
+		BELLENO.Data.Variable _B290 = BELLENO.Data.Excel.N(4);
 		public BELLENO.Data.Variable B290
 		{
 			get
@@ -172,7 +172,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C290 = BELLENO.Data.Excel.N(50.00);
+		BELLENO.Data.Variable _C290 = BELLENO.Data.Excel.N(1);
 		public BELLENO.Data.Variable C290
 		{
 			get
@@ -242,7 +242,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E290 = BELLENO.Data.Excel.N(805.00);
+		BELLENO.Data.Variable _E290 = BELLENO.Data.Excel.N(7850);
 		public BELLENO.Data.Variable E290
 		{
 			get
@@ -331,7 +331,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C291 = BELLENO.Data.Excel.N(51.00);
+		BELLENO.Data.Variable _C291 = BELLENO.Data.Excel.N(2);
 		public BELLENO.Data.Variable C291
 		{
 			get
@@ -401,7 +401,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E291 = BELLENO.Data.Excel.N(1200.00);
+		BELLENO.Data.Variable _E291 = BELLENO.Data.Excel.N(7850);
 		public BELLENO.Data.Variable E291
 		{
 			get
@@ -490,7 +490,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C292 = BELLENO.Data.Excel.N(52.00);
+		BELLENO.Data.Variable _C292 = BELLENO.Data.Excel.N(3);
 		public BELLENO.Data.Variable C292
 		{
 			get
@@ -560,7 +560,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E292 = BELLENO.Data.Excel.N(1300.00);
+		BELLENO.Data.Variable _E292 = BELLENO.Data.Excel.N(2660);
 		public BELLENO.Data.Variable E292
 		{
 			get
@@ -649,7 +649,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C293 = BELLENO.Data.Excel.N(53.00);
+		BELLENO.Data.Variable _C293 = BELLENO.Data.Excel.N(4);
 		public BELLENO.Data.Variable C293
 		{
 			get
@@ -719,7 +719,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E293 = BELLENO.Data.Excel.N(1400.00);
+		BELLENO.Data.Variable _E293 = BELLENO.Data.Excel.N(2660);
 		public BELLENO.Data.Variable E293
 		{
 			get
@@ -808,7 +808,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C294 = BELLENO.Data.Excel.N(54.00);
+		BELLENO.Data.Variable _C294 = BELLENO.Data.Excel.N(5);
 		public BELLENO.Data.Variable C294
 		{
 			get
@@ -878,7 +878,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E294 = BELLENO.Data.Excel.N(1500.00);
+		BELLENO.Data.Variable _E294 = BELLENO.Data.Excel.N(8960);
 		public BELLENO.Data.Variable E294
 		{
 			get
@@ -967,7 +967,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C295 = BELLENO.Data.Excel.N(55.00);
+		BELLENO.Data.Variable _C295 = BELLENO.Data.Excel.N(6);
 		public BELLENO.Data.Variable C295
 		{
 			get
@@ -1037,7 +1037,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E295 = BELLENO.Data.Excel.N(1600.00);
+		BELLENO.Data.Variable _E295 = BELLENO.Data.Excel.N(8800);
 		public BELLENO.Data.Variable E295
 		{
 			get
@@ -1126,7 +1126,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C296 = BELLENO.Data.Excel.N(56.00);
+		BELLENO.Data.Variable _C296 = BELLENO.Data.Excel.N(7);
 		public BELLENO.Data.Variable C296
 		{
 			get
@@ -1196,7 +1196,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E296 = BELLENO.Data.Excel.N(1700.00);
+		BELLENO.Data.Variable _E296 = BELLENO.Data.Excel.N(8880);
 		public BELLENO.Data.Variable E296
 		{
 			get
@@ -1285,7 +1285,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C297 = BELLENO.Data.Excel.N(57.00);
+		BELLENO.Data.Variable _C297 = BELLENO.Data.Excel.N(8);
 		public BELLENO.Data.Variable C297
 		{
 			get
@@ -1339,7 +1339,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E297 = BELLENO.Data.Excel.N(1800.00);
+		BELLENO.Data.Variable _E297 = BELLENO.Data.Excel.N(7900);
 		public BELLENO.Data.Variable E297
 		{
 			get
@@ -1428,7 +1428,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C298 = BELLENO.Data.Excel.N(58.00);
+		BELLENO.Data.Variable _C298 = BELLENO.Data.Excel.N(9);
 		public BELLENO.Data.Variable C298
 		{
 			get
@@ -1482,7 +1482,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E298 = BELLENO.Data.Excel.N(1900.00);
+		BELLENO.Data.Variable _E298 = BELLENO.Data.Excel.N(7900);
 		public BELLENO.Data.Variable E298
 		{
 			get
@@ -1571,7 +1571,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _C299 = BELLENO.Data.Excel.N(59.00);
+		BELLENO.Data.Variable _C299 = BELLENO.Data.Excel.N(10);
 		public BELLENO.Data.Variable C299
 		{
 			get
@@ -1641,7 +1641,7 @@ namespace BELLENO
 			}
 		}
 
-		BELLENO.Data.Variable _E299 = BELLENO.Data.Excel.N(2000.00);
+		BELLENO.Data.Variable _E299 = BELLENO.Data.Excel.N(7900);
 		public BELLENO.Data.Variable E299
 		{
 			get

@@ -1,10 +1,6 @@
 using System;
 using BELLENO.Data;
-using BELLENO.Data.Excel;
-using static BELLENO.Data.Excel.XMath;
-using static BELLENO.Data.Excel.Math;
-using static BELLENO.Data.Excel.Statistics;
-using static BELLENO.Data.Excel.CompositeFunctions;
+using static BELLENO.Data.Excel;
 namespace BELLENO
 {
 	public partial class EvaporatorWorksheet: Spreadsheet {

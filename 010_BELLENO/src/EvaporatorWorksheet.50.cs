@@ -1,8 +1,5 @@
 using System;
-using BELLENO.Common;
-using BELLENO.Common.Interface;
 using BELLENO.Data;
-using BELLENO.Data.Function;
 
 namespace BELLENO
 {

@@ -2,7 +2,6 @@ namespace BELLENO
 {
 using System;
 using BELLENO.Data;
-using Auditor = BELLENO.Data.Auditor;
 using Excel = BELLENO.Data.Excel; 
 public partial class EvaporatorWorksheet : Spreadsheet {
 

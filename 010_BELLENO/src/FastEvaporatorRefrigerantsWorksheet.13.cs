@@ -2313,25 +2313,6 @@ namespace BELLENO
 
 		#region State
 
-		/// <summary>
-		/// These flags are all false at start. Each one is set the first time its cell is read and
-		/// is never cleared here.
-		/// </summary>
-		public bool
-		bO651, bO652, bO653, bQ653, bO654, bO657, bQ657,
-		bS657, bU657, bO659, bQ659, bS659, bU659,
-		bO660, bS660, bO661, bQ661, bO662, bO663,
-		bQ663, bO664, bQ664, bO665, bQ665, bS665,
-		bT665, bO666, bQ666, bO667, bQ667, bO668,
-		bQ668, bO669, bQ669, bO670, bQ670, bO671,
-		bQ671, bO672, bO673, bO674, bQ674, bO675,
-		bO676, bO677, bQ677, bS677, bO678, bO679,
-		bO681, bO682, bO683, bQ683, bO684, bO687,
-		bO694, bQ694, bS694, bU694, bO695, bQ695,
-		bS695, bU695, bO696, bQ696, bS696, bO697,
-		bS697, bO698, bO699, bO700, bQ700, bO701,
-		bQ701, bS701, bT701, bO702, bQ702, bS702,
-		bT702, bO703, bQ703, bO704 = false;
 
 		#endregion State
 

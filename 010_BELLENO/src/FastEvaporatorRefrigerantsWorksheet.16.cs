@@ -1,7 +1,5 @@
 using System;
 using BELLENO.Data;
-using RangeAction = System.Action<BELLENO.Data.Range>;
-using RangeFunc = System.Func<BELLENO.Data.Range, double>;
 namespace BELLENO
 {
 	public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet

@@ -11,7 +11,7 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	/// stays 0 and is never retried for the life of the instance. A cell that depends on itself
 	/// also reads 0 instead of recursing.
 	/// </summary>
-	public double D4 { get { if (!D4C) { D4C=true; try  { D4V = EvaluationWorksheet.B120 /*Evaluation-Tips&Boxes-input a flow rate:B120*/; } catch {} } return D4V; } }
+	public double D4 { get { if (!bD4) { bD4=true; try  { vD4 = EvaluationWorksheet.B120 /*Evaluation-Tips&Boxes-input a flow rate:B120*/; } catch {} } return vD4; } }
 	/// <summary>
 	/// This is an alias of B30, so it follows whichever branch B30 takes, including the fallback of
 	/// 25.
@@ -21,33 +21,33 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	/// This is one bound of the temperature-window test in column B of rows 36 to 59. A row is only
 	/// chosen when both this value and D12 fall inside that row's F..G range.
 	/// </summary>
-	public double D7 { get { if (!D7C) { D7C=true; try  { D7V = EvaluationWorksheet.F28 /*Evaluation-Ref-check evap out degC:F28*/; } catch {} } return D7V; } }
+	public double D7 { get { if (!bD7) { bD7=true; try  { vD7 = EvaluationWorksheet.F28 /*Evaluation-Ref-check evap out degC:F28*/; } catch {} } return vD7; } }
 	/// <summary>
 	/// The suction line temperature is the evaporator outlet temperature minus T30, the suction
 	/// pressure drop of the selected row. For example, with D9 = 5 and T30 = 1.5, D8 = 3.5. If the
 	/// lookup fails, T30 reads 0 and D8 equals D9.
 	/// </summary>
-	public double D8 { get { if (!D8C) { D8C=true; try  { D8V = D9-T30 /*Fast-Ev_Refrigerants-suction line degC:D8*/; } catch {} } return D8V; } }
+	public double D8 { get { if (!bD8) { bD8=true; try  { vD8 = D9-T30 /*Fast-Ev_Refrigerants-suction line degC:D8*/; } catch {} } return vD8; } }
 	/// <summary>
 	/// D8 is derived from this value. Reading it here does not force D8 to refresh, because D8 is
 	/// cached on first read.
 	/// </summary>
-	public double D9 { get { if (!D9C) { D9C=true; try  { D9V = EvaluationWorksheet.D28 /*Evaluation-Ref-evap outlet temp calc degC:D28*/; } catch {} } return D9V; } }
+	public double D9 { get { if (!bD9) { bD9=true; try  { vD9 = EvaluationWorksheet.D28 /*Evaluation-Ref-evap outlet temp calc degC:D28*/; } catch {} } return vD9; } }
 	/// <summary>
 	/// The discharge temperature is the dew temperature minus T30. It uses the same T30 column as
 	/// D8, so both corrected temperatures shift by the same amount when the selected row changes.
 	/// For example, with D12 = 7 and T30 = 1.5, D11 = 5.5.
 	/// </summary>
-	public double D11 { get { if (!D11C) { D11C=true; try  { D11V = D12-T30 /*Fast-Ev_Refrigerants-discharge degC:D11*/; } catch {} } return D11V; } }
+	public double D11 { get { if (!bD11) { bD11=true; try  { vD11 = D12-T30 /*Fast-Ev_Refrigerants-discharge degC:D11*/; } catch {} } return vD11; } }
 	/// <summary>
 	/// This is the second operand of the window test in column B, checked against the same F..G
 	/// range as D7. It is also the base for D11.
 	/// </summary>
-	public double D12 { get { if (!D12C) { D12C=true; try  { D12V = EvaluationWorksheet.G28 /*Evaluation-Ref-dew degC:G28*/; } catch {} } return D12V; } }
+	public double D12 { get { if (!bD12) { bD12=true; try  { vD12 = EvaluationWorksheet.G28 /*Evaluation-Ref-dew degC:G28*/; } catch {} } return vD12; } }
 	/// <summary>
 	/// This superheat value is copied from the evaluation sheet. No other member here reads it.
 	/// </summary>
-	public double D13 { get { if (!D13C) { D13C=true; try  { D13V = EvaluationWorksheet.H28 /*Evaluation-Ref-super heat calc:H28*/; } catch {} } return D13V; } }
+	public double D13 { get { if (!bD13) { bD13=true; try  { vD13 = EvaluationWorksheet.H28 /*Evaluation-Ref-super heat calc:H28*/; } catch {} } return vD13; } }
 	/// <summary>
 	/// This is the lookup key for all of row 30. The lookups use exact match, so the key must equal
 	/// a value in A36..A59 exactly. A fractional capacity such as 10.5 finds no row, and every
@@ -60,65 +60,65 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	/// when they do not. So A30 = 10 with a fitting row gives 10, and A30 = 10 with a failing
 	/// temperature window gives 25.
 	/// </summary>
-	public double B30 { get { if (!B30C) { B30C=true; try  { B30V = ExcelDouble.If (A30<=24 ? 1 : 0, Vlookup_Range_A36_W59(A30, 2, 0), 25) /*Fast-Ev_Refrigerants-calc flow rate per circuit:B30*/; } catch {} } return B30V; } }
+	public double B30 { get { if (!bB30) { bB30=true; try  { vB30 = ExcelDouble.If (A30<=24 ? 1 : 0, Vlookup_Range_A36_W59(A30, 2, 0), 25) /*Fast-Ev_Refrigerants-calc flow rate per circuit:B30*/; } catch {} } return vB30; } }
 	/// <summary>
 	/// The column index maps directly to the sheet letter of the A36..W59 table: 1 is A, 2 is B, 3
 	/// is C, and so on. This value therefore comes from column C of the matching row.
 	/// </summary>
-	public double C30 { get { if (!C30C) { C30C=true; try  { C30V = Vlookup_Range_A36_W59(A30, 3, 0) /*Fast-Ev_Refrigerants-calc handle by circuit total:C30*/; } catch {} } return C30V; } }
+	public double C30 { get { if (!bC30) { bC30=true; try  { vC30 = Vlookup_Range_A36_W59(A30, 3, 0) /*Fast-Ev_Refrigerants-calc handle by circuit total:C30*/; } catch {} } return vC30; } }
 	/// <summary>
 	/// This is column 6, which is F, the lower temperature bound of the selected row. It is
 	/// unrelated to whether the row passed its temperature test.
 	/// </summary>
-	public double F30 { get { if (!F30C) { F30C=true; try  { F30V = Vlookup_Range_A36_W59(A30, 6, 0) /*Fast-Ev_Refrigerants-dis. mass vel:F30*/; } catch {} } return F30V; } }
+	public double F30 { get { if (!bF30) { bF30=true; try  { vF30 = Vlookup_Range_A36_W59(A30, 6, 0) /*Fast-Ev_Refrigerants-dis. mass vel:F30*/; } catch {} } return vF30; } }
 	/// <summary>
 	/// This is column 7, which is G, the upper temperature bound of the selected row.
 	/// </summary>
-	public double G30 { get { if (!G30C) { G30C=true; try  { G30V = Vlookup_Range_A36_W59(A30, 7, 0) /*Fast-Ev_Refrigerants-calc dis. mass vel:G30*/; } catch {} } return G30V; } }
+	public double G30 { get { if (!bG30) { bG30=true; try  { vG30 = Vlookup_Range_A36_W59(A30, 7, 0) /*Fast-Ev_Refrigerants-calc dis. mass vel:G30*/; } catch {} } return vG30; } }
 	/// <summary>
 	/// This is column 8, which is H, the discharge line size. The lookup is always by the key in A,
 	/// so a row whose temperature window fails still returns its sizes here. Only B30 reflects that
 	/// failure.
 	/// </summary>
-	public double H30 { get { if (!H30C) { H30C=true; try  { H30V = Vlookup_Range_A36_W59(A30, 8, 0) /*Fast-Ev_Refrigerants-dis.line size:H30*/; } catch {} } return H30V; } }
-	public double I30 { get { if (!I30C) { I30C=true; try  { I30V = Vlookup_Range_A36_W59(A30, 9, 0) /*Fast-Ev_Refrigerants-dis.Fric.Drop:I30*/; } catch {} } return I30V; } }
-	public double J30 { get { if (!J30C) { J30C=true; try  { J30V = Vlookup_Range_A36_W59(A30, 10, 0) /*Fast-Ev_Refrigerants-calc dis.fric.drop:J30*/; } catch {} } return J30V; } }
-	public double K30 { get { if (!K30C) { K30C=true; try  { K30V = Vlookup_Range_A36_W59(A30, 11, 0) /*Fast-Ev_Refrigerants-dis.Vel:K30*/; } catch {} } return K30V; } }
-	public double L30 { get { if (!L30C) { L30C=true; try  { L30V = Vlookup_Range_A36_W59(A30, 12, 0) /*Fast-Ev_Refrigerants-calc dis. vel:L30*/; } catch {} } return L30V; } }
+	public double H30 { get { if (!bH30) { bH30=true; try  { vH30 = Vlookup_Range_A36_W59(A30, 8, 0) /*Fast-Ev_Refrigerants-dis.line size:H30*/; } catch {} } return vH30; } }
+	public double I30 { get { if (!bI30) { bI30=true; try  { vI30 = Vlookup_Range_A36_W59(A30, 9, 0) /*Fast-Ev_Refrigerants-dis.Fric.Drop:I30*/; } catch {} } return vI30; } }
+	public double J30 { get { if (!bJ30) { bJ30=true; try  { vJ30 = Vlookup_Range_A36_W59(A30, 10, 0) /*Fast-Ev_Refrigerants-calc dis.fric.drop:J30*/; } catch {} } return vJ30; } }
+	public double K30 { get { if (!bK30) { bK30=true; try  { vK30 = Vlookup_Range_A36_W59(A30, 11, 0) /*Fast-Ev_Refrigerants-dis.Vel:K30*/; } catch {} } return vK30; } }
+	public double L30 { get { if (!bL30) { bL30=true; try  { vL30 = Vlookup_Range_A36_W59(A30, 12, 0) /*Fast-Ev_Refrigerants-calc dis. vel:L30*/; } catch {} } return vL30; } }
 	/// <summary>
 	/// Column 13 is M. The indices 6 through 23 line up one-to-one with the letters F through W. A
 	/// new output column must keep that mapping, or it will read a neighbouring field.
 	/// </summary>
-	public double M30 { get { if (!M30C) { M30C=true; try  { M30V = Vlookup_Range_A36_W59(A30, 13, 0) /*Fast-Ev_Refrigerants-suc mass vel:M30*/; } catch {} } return M30V; } }
-	public double N30 { get { if (!N30C) { N30C=true; try  { N30V = Vlookup_Range_A36_W59(A30, 14, 0) /*Fast-Ev_Refrigerants-calc suc mass vel:N30*/; } catch {} } return N30V; } }
-	public double O30 { get { if (!O30C) { O30C=true; try  { O30V = Vlookup_Range_A36_W59(A30, 15, 0) /*Fast-Ev_Refrigerants-suc line size:O30*/; } catch {} } return O30V; } }
-	public double P30 { get { if (!P30C) { P30C=true; try  { P30V = Vlookup_Range_A36_W59(A30, 16, 0) /*Fast-Ev_Refrigerants-suc fric drop:P30*/; } catch {} } return P30V; } }
-	public double Q30 { get { if (!Q30C) { Q30C=true; try  { Q30V = Vlookup_Range_A36_W59(A30, 17, 0) /*Fast-Ev_Refrigerants-calc fric drop:Q30*/; } catch {} } return Q30V; } }
-	public double R30 { get { if (!R30C) { R30C=true; try  { R30V = Vlookup_Range_A36_W59(A30, 18, 0) /*Fast-Ev_Refrigerants-suc vel:R30*/; } catch {} } return R30V; } }
-	public double S30 { get { if (!S30C) { S30C=true; try  { S30V = Vlookup_Range_A36_W59(A30, 19, 0) /*Fast-Ev_Refrigerants-calc suc vel:S30*/; } catch {} } return S30V; } }
+	public double M30 { get { if (!bM30) { bM30=true; try  { vM30 = Vlookup_Range_A36_W59(A30, 13, 0) /*Fast-Ev_Refrigerants-suc mass vel:M30*/; } catch {} } return vM30; } }
+	public double N30 { get { if (!bN30) { bN30=true; try  { vN30 = Vlookup_Range_A36_W59(A30, 14, 0) /*Fast-Ev_Refrigerants-calc suc mass vel:N30*/; } catch {} } return vN30; } }
+	public double O30 { get { if (!bO30) { bO30=true; try  { vO30 = Vlookup_Range_A36_W59(A30, 15, 0) /*Fast-Ev_Refrigerants-suc line size:O30*/; } catch {} } return vO30; } }
+	public double P30 { get { if (!bP30) { bP30=true; try  { vP30 = Vlookup_Range_A36_W59(A30, 16, 0) /*Fast-Ev_Refrigerants-suc fric drop:P30*/; } catch {} } return vP30; } }
+	public double Q30 { get { if (!bQ30) { bQ30=true; try  { vQ30 = Vlookup_Range_A36_W59(A30, 17, 0) /*Fast-Ev_Refrigerants-calc fric drop:Q30*/; } catch {} } return vQ30; } }
+	public double R30 { get { if (!bR30) { bR30=true; try  { vR30 = Vlookup_Range_A36_W59(A30, 18, 0) /*Fast-Ev_Refrigerants-suc vel:R30*/; } catch {} } return vR30; } }
+	public double S30 { get { if (!bS30) { bS30=true; try  { vS30 = Vlookup_Range_A36_W59(A30, 19, 0) /*Fast-Ev_Refrigerants-calc suc vel:S30*/; } catch {} } return vS30; } }
 	/// <summary>
 	/// This is column 20, which is T, the suction pressure drop. Both D8 and D11 subtract this
 	/// value. Changing the column index here moves both corrected temperatures.
 	/// </summary>
-	public double T30 { get { if (!T30C) { T30C=true; try  { T30V = Vlookup_Range_A36_W59(A30, 20, 0) /*Fast-Ev_Refrigerants-suction press. drop:T30*/; } catch {} } return T30V; } }
-	public double U30 { get { if (!U30C) { U30C=true; try  { U30V = Vlookup_Range_A36_W59(A30, 21, 0) /*Fast-Ev_Refrigerants-discharge press. drop:U30*/; } catch {} } return U30V; } }
+	public double T30 { get { if (!bT30) { bT30=true; try  { vT30 = Vlookup_Range_A36_W59(A30, 20, 0) /*Fast-Ev_Refrigerants-suction press. drop:T30*/; } catch {} } return vT30; } }
+	public double U30 { get { if (!bU30) { bU30=true; try  { vU30 = Vlookup_Range_A36_W59(A30, 21, 0) /*Fast-Ev_Refrigerants-discharge press. drop:U30*/; } catch {} } return vU30; } }
 	/// <summary>
 	/// This is column 22, which is V. The table cell reads O84 from the row's data block, not a
 	/// scaled value.
 	/// </summary>
-	public double V30 { get { if (!V30C) { V30C=true; try  { V30V = Vlookup_Range_A36_W59(A30, 22, 0) /*Fast-Ev_Refrigerants-dis. velocity:V30*/; } catch {} } return V30V; } }
+	public double V30 { get { if (!bV30) { bV30=true; try  { vV30 = Vlookup_Range_A36_W59(A30, 22, 0) /*Fast-Ev_Refrigerants-dis. velocity:V30*/; } catch {} } return vV30; } }
 	/// <summary>
 	/// This is column 23, which is W. The table cell holds a block value divided by 100000, so the
 	/// result is already scaled.
 	/// </summary>
-	public double W30 { get { if (!W30C) { W30C=true; try  { W30V = Vlookup_Range_A36_W59(A30, 23, 0) /*Fast-Ev_Refrigerants-calc dis. vel:W30*/; } catch {} } return W30V; } }
+	public double W30 { get { if (!bW30) { bW30=true; try  { vW30 = Vlookup_Range_A36_W59(A30, 23, 0) /*Fast-Ev_Refrigerants-calc dis. vel:W30*/; } catch {} } return vW30; } }
 	/// <summary>
 	/// A row is accepted only when all four flags are 1, with both temperatures inclusive at both
 	/// ends. For example, with F36 = -5, G36 = 10, D12 = 7 and D7 = 3, the result is A36. If D7 =
 	/// 11, the result is 25. The value 25 matches the fallback in B30, so it acts as the "no fit"
 	/// marker in both places.
 	/// </summary>
-	public double B36 { get { if (!B36C) { B36C=true; try  { B36V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F36 ? 1 : 0, D12<=G36 ? 1 : 0, D7>=F36 ? 1 : 0, D7<=G36 ? 1 : 0}), A36, 25) /*Fast-Ev_Refrigerants-calc in Ton:B36*/; } catch {} } return B36V; } }
+	public double B36 { get { if (!bB36) { bB36=true; try  { vB36 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F36 ? 1 : 0, D12<=G36 ? 1 : 0, D7>=F36 ? 1 : 0, D7<=G36 ? 1 : 0}), A36, 25) /*Fast-Ev_Refrigerants-calc in Ton:B36*/; } catch {} } return vB36; } }
 	/// <summary>
 	/// Each table row reads a fixed set of cells from its own data block. Row 36 starts at row 62,
 	/// and every following table row moves 70 rows further down: 62, 132, 202 and so on. The block
@@ -168,23 +168,23 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	/// The division by 100000 rescales the block value into the table's units. For example, Q99 =
 	/// 250000 gives 2.5. A missing Q99 gives 0.
 	/// </summary>
-	public double U36 { get { if (!U36C) { U36C=true; try  { U36V = Q99/100000 /*Fast-Ev_Refrigerants-:U36*/; } catch {} } return U36V; } }
+	public double U36 { get { if (!bU36) { bU36=true; try  { vU36 = Q99/100000 /*Fast-Ev_Refrigerants-:U36*/; } catch {} } return vU36; } }
 	public double V36 { get { return O84 /*Fast-Ev_Refrigerants-:V36*/; } }
 	/// <summary>
 	/// This uses the same scaling as U36 but reads Q66, near the top of the block.
 	/// </summary>
-	public double W36 { get { if (!W36C) { W36C=true; try  { W36V = Q66/100000 /*Fast-Ev_Refrigerants-:W36*/; } catch {} } return W36V; } }
+	public double W36 { get { if (!bW36) { bW36=true; try  { vW36 = Q66/100000 /*Fast-Ev_Refrigerants-:W36*/; } catch {} } return vW36; } }
 	/// <summary>
 	/// The keys rise by 1 from A36 down the table. Row 37 is A36 + 1 and row 38 is A36 + 2. The 24
 	/// rows 36..59 hold 24 consecutive keys, and the exact-match lookup in row 30 depends on these
 	/// being whole numbers.
 	/// </summary>
-	public double A37 { get { if (!A37C) { A37C=true; try  { A37V = A36+1 /*Fast-Ev_Refrigerants-in Ton:A37*/; } catch {} } return A37V; } }
+	public double A37 { get { if (!bA37) { bA37=true; try  { vA37 = A36+1 /*Fast-Ev_Refrigerants-in Ton:A37*/; } catch {} } return vA37; } }
 	/// <summary>
 	/// This applies the same four-way inclusive window test as row 36, against this row's own
 	/// F37..G37.
 	/// </summary>
-	public double B37 { get { if (!B37C) { B37C=true; try  { B37V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F37 ? 1 : 0, D12<=G37 ? 1 : 0, D7>=F37 ? 1 : 0, D7<=G37 ? 1 : 0}), A37, 25) /*Fast-Ev_Refrigerants-calc in Ton:B37*/; } catch {} } return B37V; } }
+	public double B37 { get { if (!bB37) { bB37=true; try  { vB37 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F37 ? 1 : 0, D12<=G37 ? 1 : 0, D7>=F37 ? 1 : 0, D7<=G37 ? 1 : 0}), A37, 25) /*Fast-Ev_Refrigerants-calc in Ton:B37*/; } catch {} } return vB37; } }
 	/// <summary>
 	/// This block starts 70 rows below row 36's block, at row 132.
 	/// </summary>
@@ -216,17 +216,17 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	/// <summary>
 	/// Q169 is at offset 37, mirroring Q99. The same 100000 scaling applies.
 	/// </summary>
-	public double U37 { get { if (!U37C) { U37C=true; try  { U37V = Q169/100000 /*Fast-Ev_Refrigerants-:U37*/; } catch {} } return U37V; } }
+	public double U37 { get { if (!bU37) { bU37=true; try  { vU37 = Q169/100000 /*Fast-Ev_Refrigerants-:U37*/; } catch {} } return vU37; } }
 	public double V37 { get { return O154 /*Fast-Ev_Refrigerants-:V37*/; } }
 	/// <summary>
 	/// Q136 is at offset 4, mirroring Q66. The same 100000 scaling applies.
 	/// </summary>
-	public double W37 { get { if (!W37C) { W37C=true; try  { W37V = Q136/100000 /*Fast-Ev_Refrigerants-:W37*/; } catch {} } return W37V; } }
+	public double W37 { get { if (!bW37) { bW37=true; try  { vW37 = Q136/100000 /*Fast-Ev_Refrigerants-:W37*/; } catch {} } return vW37; } }
 	/// <summary>
 	/// The key continues the +1 chain.
 	/// </summary>
-	public double A38 { get { if (!A38C) { A38C=true; try  { A38V = A37+1 /*Fast-Ev_Refrigerants-in Ton:A38*/; } catch {} } return A38V; } }
-	public double B38 { get { if (!B38C) { B38C=true; try  { B38V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F38 ? 1 : 0, D12<=G38 ? 1 : 0, D7>=F38 ? 1 : 0, D7<=G38 ? 1 : 0}), A38, 25) /*Fast-Ev_Refrigerants-calc in Ton:B38*/; } catch {} } return B38V; } }
+	public double A38 { get { if (!bA38) { bA38=true; try  { vA38 = A37+1 /*Fast-Ev_Refrigerants-in Ton:A38*/; } catch {} } return vA38; } }
+	public double B38 { get { if (!bB38) { bB38=true; try  { vB38 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F38 ? 1 : 0, D12<=G38 ? 1 : 0, D7>=F38 ? 1 : 0, D7<=G38 ? 1 : 0}), A38, 25) /*Fast-Ev_Refrigerants-calc in Ton:B38*/; } catch {} } return vB38; } }
 	/// <summary>
 	/// This block starts at row 202, which is 132 + 70.
 	/// </summary>
@@ -246,14 +246,14 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R38 { get { return U205 /*Fast-Ev_Refrigerants-discharge press. drop:R38*/; } }
 	public double S38 { get { return O256 /*Fast-Ev_Refrigerants-suction press. drop:S38*/; } }
 	public double T38 { get { return O257 /*Fast-Ev_Refrigerants-suction line max. velocity:T38*/; } }
-	public double U38 { get { if (!U38C) { U38C=true; try  { U38V = Q239/100000 /*Fast-Ev_Refrigerants-:U38*/; } catch {} } return U38V; } }
+	public double U38 { get { if (!bU38) { bU38=true; try  { vU38 = Q239/100000 /*Fast-Ev_Refrigerants-:U38*/; } catch {} } return vU38; } }
 	public double V38 { get { return O224 /*Fast-Ev_Refrigerants-:V38*/; } }
-	public double W38 { get { if (!W38C) { W38C=true; try  { W38V = Q206/100000 /*Fast-Ev_Refrigerants-:W38*/; } catch {} } return W38V; } }
+	public double W38 { get { if (!bW38) { bW38=true; try  { vW38 = Q206/100000 /*Fast-Ev_Refrigerants-:W38*/; } catch {} } return vW38; } }
 	/// <summary>
 	/// This row's key is A36 + 3.
 	/// </summary>
-	public double A39 { get { if (!A39C) { A39C=true; try  { A39V = A38+1 /*Fast-Ev_Refrigerants-in Ton:A39*/; } catch {} } return A39V; } }
-	public double B39 { get { if (!B39C) { B39C=true; try  { B39V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F39 ? 1 : 0, D12<=G39 ? 1 : 0, D7>=F39 ? 1 : 0, D7<=G39 ? 1 : 0}), A39, 25) /*Fast-Ev_Refrigerants-calc in Ton:B39*/; } catch {} } return B39V; } }
+	public double A39 { get { if (!bA39) { bA39=true; try  { vA39 = A38+1 /*Fast-Ev_Refrigerants-in Ton:A39*/; } catch {} } return vA39; } }
+	public double B39 { get { if (!bB39) { bB39=true; try  { vB39 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F39 ? 1 : 0, D12<=G39 ? 1 : 0, D7>=F39 ? 1 : 0, D7<=G39 ? 1 : 0}), A39, 25) /*Fast-Ev_Refrigerants-calc in Ton:B39*/; } catch {} } return vB39; } }
 	/// <summary>
 	/// This block starts at row 272, which is 202 + 70.
 	/// </summary>
@@ -273,14 +273,14 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R39 { get { return U275 /*Fast-Ev_Refrigerants-discharge press. drop:R39*/; } }
 	public double S39 { get { return O326 /*Fast-Ev_Refrigerants-suction press. drop:S39*/; } }
 	public double T39 { get { return O327 /*Fast-Ev_Refrigerants-suction line max. velocity:T39*/; } }
-	public double U39 { get { if (!U39C) { U39C=true; try  { U39V = Q309/100000 /*Fast-Ev_Refrigerants-:U39*/; } catch {} } return U39V; } }
+	public double U39 { get { if (!bU39) { bU39=true; try  { vU39 = Q309/100000 /*Fast-Ev_Refrigerants-:U39*/; } catch {} } return vU39; } }
 	public double V39 { get { return O294 /*Fast-Ev_Refrigerants-:V39*/; } }
-	public double W39 { get { if (!W39C) { W39C=true; try  { W39V = Q276/100000 /*Fast-Ev_Refrigerants-:W39*/; } catch {} } return W39V; } }
+	public double W39 { get { if (!bW39) { bW39=true; try  { vW39 = Q276/100000 /*Fast-Ev_Refrigerants-:W39*/; } catch {} } return vW39; } }
 	/// <summary>
 	/// This row's key is A36 + 4.
 	/// </summary>
-	public double A40 { get { if (!A40C) { A40C=true; try  { A40V = A39+1 /*Fast-Ev_Refrigerants-in Ton:A40*/; } catch {} } return A40V; } }
-	public double B40 { get { if (!B40C) { B40C=true; try  { B40V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F40 ? 1 : 0, D12<=G40 ? 1 : 0, D7>=F40 ? 1 : 0, D7<=G40 ? 1 : 0}), A40, 25) /*Fast-Ev_Refrigerants-calc in Ton:B40*/; } catch {} } return B40V; } }
+	public double A40 { get { if (!bA40) { bA40=true; try  { vA40 = A39+1 /*Fast-Ev_Refrigerants-in Ton:A40*/; } catch {} } return vA40; } }
+	public double B40 { get { if (!bB40) { bB40=true; try  { vB40 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F40 ? 1 : 0, D12<=G40 ? 1 : 0, D7>=F40 ? 1 : 0, D7<=G40 ? 1 : 0}), A40, 25) /*Fast-Ev_Refrigerants-calc in Ton:B40*/; } catch {} } return vB40; } }
 	/// <summary>
 	/// This block starts at row 342, which is 272 + 70.
 	/// </summary>
@@ -300,14 +300,14 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R40 { get { return U345 /*Fast-Ev_Refrigerants-discharge press. drop:R40*/; } }
 	public double S40 { get { return O396 /*Fast-Ev_Refrigerants-suction press. drop:S40*/; } }
 	public double T40 { get { return O397 /*Fast-Ev_Refrigerants-suction line max. velocity:T40*/; } }
-	public double U40 { get { if (!U40C) { U40C=true; try  { U40V = Q379/100000 /*Fast-Ev_Refrigerants-:U40*/; } catch {} } return U40V; } }
+	public double U40 { get { if (!bU40) { bU40=true; try  { vU40 = Q379/100000 /*Fast-Ev_Refrigerants-:U40*/; } catch {} } return vU40; } }
 	public double V40 { get { return O364 /*Fast-Ev_Refrigerants-:V40*/; } }
-	public double W40 { get { if (!W40C) { W40C=true; try  { W40V = Q346/100000 /*Fast-Ev_Refrigerants-:W40*/; } catch {} } return W40V; } }
+	public double W40 { get { if (!bW40) { bW40=true; try  { vW40 = Q346/100000 /*Fast-Ev_Refrigerants-:W40*/; } catch {} } return vW40; } }
 	/// <summary>
 	/// This row's key is A36 + 5.
 	/// </summary>
-	public double A41 { get { if (!A41C) { A41C=true; try  { A41V = A40+1 /*Fast-Ev_Refrigerants-in Ton:A41*/; } catch {} } return A41V; } }
-	public double B41 { get { if (!B41C) { B41C=true; try  { B41V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F41 ? 1 : 0, D12<=G41 ? 1 : 0, D7>=F41 ? 1 : 0, D7<=G41 ? 1 : 0}), A41, 25) /*Fast-Ev_Refrigerants-calc in Ton:B41*/; } catch {} } return B41V; } }
+	public double A41 { get { if (!bA41) { bA41=true; try  { vA41 = A40+1 /*Fast-Ev_Refrigerants-in Ton:A41*/; } catch {} } return vA41; } }
+	public double B41 { get { if (!bB41) { bB41=true; try  { vB41 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F41 ? 1 : 0, D12<=G41 ? 1 : 0, D7>=F41 ? 1 : 0, D7<=G41 ? 1 : 0}), A41, 25) /*Fast-Ev_Refrigerants-calc in Ton:B41*/; } catch {} } return vB41; } }
 	/// <summary>
 	/// This block starts at row 412, which is 342 + 70.
 	/// </summary>
@@ -327,14 +327,14 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R41 { get { return U415 /*Fast-Ev_Refrigerants-discharge press. drop:R41*/; } }
 	public double S41 { get { return O466 /*Fast-Ev_Refrigerants-suction press. drop:S41*/; } }
 	public double T41 { get { return O467 /*Fast-Ev_Refrigerants-suction line max. velocity:T41*/; } }
-	public double U41 { get { if (!U41C) { U41C=true; try  { U41V = Q449/100000 /*Fast-Ev_Refrigerants-:U41*/; } catch {} } return U41V; } }
+	public double U41 { get { if (!bU41) { bU41=true; try  { vU41 = Q449/100000 /*Fast-Ev_Refrigerants-:U41*/; } catch {} } return vU41; } }
 	public double V41 { get { return O434 /*Fast-Ev_Refrigerants-:V41*/; } }
-	public double W41 { get { if (!W41C) { W41C=true; try  { W41V = Q416/100000 /*Fast-Ev_Refrigerants-:W41*/; } catch {} } return W41V; } }
+	public double W41 { get { if (!bW41) { bW41=true; try  { vW41 = Q416/100000 /*Fast-Ev_Refrigerants-:W41*/; } catch {} } return vW41; } }
 	/// <summary>
 	/// This row's key is A36 + 6.
 	/// </summary>
-	public double A42 { get { if (!A42C) { A42C=true; try  { A42V = A41+1 /*Fast-Ev_Refrigerants-in Ton:A42*/; } catch {} } return A42V; } }
-	public double B42 { get { if (!B42C) { B42C=true; try  { B42V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F42 ? 1 : 0, D12<=G42 ? 1 : 0, D7>=F42 ? 1 : 0, D7<=G42 ? 1 : 0}), A42, 25) /*Fast-Ev_Refrigerants-calc in Ton:B42*/; } catch {} } return B42V; } }
+	public double A42 { get { if (!bA42) { bA42=true; try  { vA42 = A41+1 /*Fast-Ev_Refrigerants-in Ton:A42*/; } catch {} } return vA42; } }
+	public double B42 { get { if (!bB42) { bB42=true; try  { vB42 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F42 ? 1 : 0, D12<=G42 ? 1 : 0, D7>=F42 ? 1 : 0, D7<=G42 ? 1 : 0}), A42, 25) /*Fast-Ev_Refrigerants-calc in Ton:B42*/; } catch {} } return vB42; } }
 	/// <summary>
 	/// This block starts at row 482, which is 412 + 70.
 	/// </summary>
@@ -354,14 +354,14 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R42 { get { return U485 /*Fast-Ev_Refrigerants-discharge press. drop:R42*/; } }
 	public double S42 { get { return O536 /*Fast-Ev_Refrigerants-suction press. drop:S42*/; } }
 	public double T42 { get { return O537 /*Fast-Ev_Refrigerants-suction line max. velocity:T42*/; } }
-	public double U42 { get { if (!U42C) { U42C=true; try  { U42V = Q519/100000 /*Fast-Ev_Refrigerants-:U42*/; } catch {} } return U42V; } }
+	public double U42 { get { if (!bU42) { bU42=true; try  { vU42 = Q519/100000 /*Fast-Ev_Refrigerants-:U42*/; } catch {} } return vU42; } }
 	public double V42 { get { return O504 /*Fast-Ev_Refrigerants-:V42*/; } }
-	public double W42 { get { if (!W42C) { W42C=true; try  { W42V = Q486/100000 /*Fast-Ev_Refrigerants-:W42*/; } catch {} } return W42V; } }
+	public double W42 { get { if (!bW42) { bW42=true; try  { vW42 = Q486/100000 /*Fast-Ev_Refrigerants-:W42*/; } catch {} } return vW42; } }
 	/// <summary>
 	/// This row's key is A36 + 7.
 	/// </summary>
-	public double A43 { get { if (!A43C) { A43C=true; try  { A43V = A42+1 /*Fast-Ev_Refrigerants-in Ton:A43*/; } catch {} } return A43V; } }
-	public double B43 { get { if (!B43C) { B43C=true; try  { B43V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F43 ? 1 : 0, D12<=G43 ? 1 : 0, D7>=F43 ? 1 : 0, D7<=G43 ? 1 : 0}), A43, 25) /*Fast-Ev_Refrigerants-calc in Ton:B43*/; } catch {} } return B43V; } }
+	public double A43 { get { if (!bA43) { bA43=true; try  { vA43 = A42+1 /*Fast-Ev_Refrigerants-in Ton:A43*/; } catch {} } return vA43; } }
+	public double B43 { get { if (!bB43) { bB43=true; try  { vB43 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F43 ? 1 : 0, D12<=G43 ? 1 : 0, D7>=F43 ? 1 : 0, D7<=G43 ? 1 : 0}), A43, 25) /*Fast-Ev_Refrigerants-calc in Ton:B43*/; } catch {} } return vB43; } }
 	/// <summary>
 	/// This block starts at row 552, which is 482 + 70.
 	/// </summary>
@@ -381,14 +381,14 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R43 { get { return U555 /*Fast-Ev_Refrigerants-discharge press. drop:R43*/; } }
 	public double S43 { get { return O606 /*Fast-Ev_Refrigerants-suction press. drop:S43*/; } }
 	public double T43 { get { return O607 /*Fast-Ev_Refrigerants-suction line max. velocity:T43*/; } }
-	public double U43 { get { if (!U43C) { U43C=true; try  { U43V = Q589/100000 /*Fast-Ev_Refrigerants-:U43*/; } catch {} } return U43V; } }
+	public double U43 { get { if (!bU43) { bU43=true; try  { vU43 = Q589/100000 /*Fast-Ev_Refrigerants-:U43*/; } catch {} } return vU43; } }
 	public double V43 { get { return O574 /*Fast-Ev_Refrigerants-:V43*/; } }
-	public double W43 { get { if (!W43C) { W43C=true; try  { W43V = Q556/100000 /*Fast-Ev_Refrigerants-:W43*/; } catch {} } return W43V; } }
+	public double W43 { get { if (!bW43) { bW43=true; try  { vW43 = Q556/100000 /*Fast-Ev_Refrigerants-:W43*/; } catch {} } return vW43; } }
 	/// <summary>
 	/// This row's key is A36 + 8.
 	/// </summary>
-	public double A44 { get { if (!A44C) { A44C=true; try  { A44V = A43+1 /*Fast-Ev_Refrigerants-in Ton:A44*/; } catch {} } return A44V; } }
-	public double B44 { get { if (!B44C) { B44C=true; try  { B44V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F44 ? 1 : 0, D12<=G44 ? 1 : 0, D7>=F44 ? 1 : 0, D7<=G44 ? 1 : 0}), A44, 25) /*Fast-Ev_Refrigerants-calc in Ton:B44*/; } catch {} } return B44V; } }
+	public double A44 { get { if (!bA44) { bA44=true; try  { vA44 = A43+1 /*Fast-Ev_Refrigerants-in Ton:A44*/; } catch {} } return vA44; } }
+	public double B44 { get { if (!bB44) { bB44=true; try  { vB44 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F44 ? 1 : 0, D12<=G44 ? 1 : 0, D7>=F44 ? 1 : 0, D7<=G44 ? 1 : 0}), A44, 25) /*Fast-Ev_Refrigerants-calc in Ton:B44*/; } catch {} } return vB44; } }
 	/// <summary>
 	/// This block starts at row 622, which is 552 + 70.
 	/// </summary>
@@ -408,14 +408,14 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R44 { get { return U625 /*Fast-Ev_Refrigerants-discharge press. drop:R44*/; } }
 	public double S44 { get { return O676 /*Fast-Ev_Refrigerants-suction press. drop:S44*/; } }
 	public double T44 { get { return O677 /*Fast-Ev_Refrigerants-suction line max. velocity:T44*/; } }
-	public double U44 { get { if (!U44C) { U44C=true; try  { U44V = Q659/100000 /*Fast-Ev_Refrigerants-:U44*/; } catch {} } return U44V; } }
+	public double U44 { get { if (!bU44) { bU44=true; try  { vU44 = Q659/100000 /*Fast-Ev_Refrigerants-:U44*/; } catch {} } return vU44; } }
 	public double V44 { get { return O644 /*Fast-Ev_Refrigerants-:V44*/; } }
-	public double W44 { get { if (!W44C) { W44C=true; try  { W44V = Q626/100000 /*Fast-Ev_Refrigerants-:W44*/; } catch {} } return W44V; } }
+	public double W44 { get { if (!bW44) { bW44=true; try  { vW44 = Q626/100000 /*Fast-Ev_Refrigerants-:W44*/; } catch {} } return vW44; } }
 	/// <summary>
 	/// This row's key is A36 + 9.
 	/// </summary>
-	public double A45 { get { if (!A45C) { A45C=true; try  { A45V = A44+1 /*Fast-Ev_Refrigerants-in Ton:A45*/; } catch {} } return A45V; } }
-	public double B45 { get { if (!B45C) { B45C=true; try  { B45V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F45 ? 1 : 0, D12<=G45 ? 1 : 0, D7>=F45 ? 1 : 0, D7<=G45 ? 1 : 0}), A45, 25) /*Fast-Ev_Refrigerants-calc in Ton:B45*/; } catch {} } return B45V; } }
+	public double A45 { get { if (!bA45) { bA45=true; try  { vA45 = A44+1 /*Fast-Ev_Refrigerants-in Ton:A45*/; } catch {} } return vA45; } }
+	public double B45 { get { if (!bB45) { bB45=true; try  { vB45 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F45 ? 1 : 0, D12<=G45 ? 1 : 0, D7>=F45 ? 1 : 0, D7<=G45 ? 1 : 0}), A45, 25) /*Fast-Ev_Refrigerants-calc in Ton:B45*/; } catch {} } return vB45; } }
 	/// <summary>
 	/// This block starts at row 692, which is 622 + 70.
 	/// </summary>
@@ -435,14 +435,14 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R45 { get { return U695 /*Fast-Ev_Refrigerants-discharge press. drop:R45*/; } }
 	public double S45 { get { return O746 /*Fast-Ev_Refrigerants-suction press. drop:S45*/; } }
 	public double T45 { get { return O747 /*Fast-Ev_Refrigerants-suction line max. velocity:T45*/; } }
-	public double U45 { get { if (!U45C) { U45C=true; try  { U45V = Q729/100000 /*Fast-Ev_Refrigerants-:U45*/; } catch {} } return U45V; } }
+	public double U45 { get { if (!bU45) { bU45=true; try  { vU45 = Q729/100000 /*Fast-Ev_Refrigerants-:U45*/; } catch {} } return vU45; } }
 	public double V45 { get { return O714 /*Fast-Ev_Refrigerants-:V45*/; } }
-	public double W45 { get { if (!W45C) { W45C=true; try  { W45V = Q696/100000 /*Fast-Ev_Refrigerants-:W45*/; } catch {} } return W45V; } }
+	public double W45 { get { if (!bW45) { bW45=true; try  { vW45 = Q696/100000 /*Fast-Ev_Refrigerants-:W45*/; } catch {} } return vW45; } }
 	/// <summary>
 	/// This row's key is A36 + 10.
 	/// </summary>
-	public double A46 { get { if (!A46C) { A46C=true; try  { A46V = A45+1 /*Fast-Ev_Refrigerants-in Ton:A46*/; } catch {} } return A46V; } }
-	public double B46 { get { if (!B46C) { B46C=true; try  { B46V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F46 ? 1 : 0, D12<=G46 ? 1 : 0, D7>=F46 ? 1 : 0, D7<=G46 ? 1 : 0}), A46, 25) /*Fast-Ev_Refrigerants-calc in Ton:B46*/; } catch {} } return B46V; } }
+	public double A46 { get { if (!bA46) { bA46=true; try  { vA46 = A45+1 /*Fast-Ev_Refrigerants-in Ton:A46*/; } catch {} } return vA46; } }
+	public double B46 { get { if (!bB46) { bB46=true; try  { vB46 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F46 ? 1 : 0, D12<=G46 ? 1 : 0, D7>=F46 ? 1 : 0, D7<=G46 ? 1 : 0}), A46, 25) /*Fast-Ev_Refrigerants-calc in Ton:B46*/; } catch {} } return vB46; } }
 	/// <summary>
 	/// This block starts at row 762, which is 692 + 70.
 	/// </summary>
@@ -462,14 +462,14 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R46 { get { return U765 /*Fast-Ev_Refrigerants-discharge press. drop:R46*/; } }
 	public double S46 { get { return O816 /*Fast-Ev_Refrigerants-suction press. drop:S46*/; } }
 	public double T46 { get { return O817 /*Fast-Ev_Refrigerants-suction line max. velocity:T46*/; } }
-	public double U46 { get { if (!U46C) { U46C=true; try  { U46V = Q799/100000 /*Fast-Ev_Refrigerants-:U46*/; } catch {} } return U46V; } }
+	public double U46 { get { if (!bU46) { bU46=true; try  { vU46 = Q799/100000 /*Fast-Ev_Refrigerants-:U46*/; } catch {} } return vU46; } }
 	public double V46 { get { return O784 /*Fast-Ev_Refrigerants-:V46*/; } }
-	public double W46 { get { if (!W46C) { W46C=true; try  { W46V = Q766/100000 /*Fast-Ev_Refrigerants-:W46*/; } catch {} } return W46V; } }
+	public double W46 { get { if (!bW46) { bW46=true; try  { vW46 = Q766/100000 /*Fast-Ev_Refrigerants-:W46*/; } catch {} } return vW46; } }
 	/// <summary>
 	/// This row's key is A36 + 11.
 	/// </summary>
-	public double A47 { get { if (!A47C) { A47C=true; try  { A47V = A46+1 /*Fast-Ev_Refrigerants-in Ton:A47*/; } catch {} } return A47V; } }
-	public double B47 { get { if (!B47C) { B47C=true; try  { B47V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F47 ? 1 : 0, D12<=G47 ? 1 : 0, D7>=F47 ? 1 : 0, D7<=G47 ? 1 : 0}), A47, 25) /*Fast-Ev_Refrigerants-calc in Ton:B47*/; } catch {} } return B47V; } }
+	public double A47 { get { if (!bA47) { bA47=true; try  { vA47 = A46+1 /*Fast-Ev_Refrigerants-in Ton:A47*/; } catch {} } return vA47; } }
+	public double B47 { get { if (!bB47) { bB47=true; try  { vB47 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F47 ? 1 : 0, D12<=G47 ? 1 : 0, D7>=F47 ? 1 : 0, D7<=G47 ? 1 : 0}), A47, 25) /*Fast-Ev_Refrigerants-calc in Ton:B47*/; } catch {} } return vB47; } }
 	/// <summary>
 	/// This block starts at row 832, which is 762 + 70.
 	/// </summary>
@@ -489,18 +489,18 @@ public partial class FastEvaporatorRefrigerantsWorksheet : Spreadsheet {
 	public double R47 { get { return U835 /*Fast-Ev_Refrigerants-discharge press. drop:R47*/; } }
 	public double S47 { get { return O886 /*Fast-Ev_Refrigerants-suction press. drop:S47*/; } }
 	public double T47 { get { return O887 /*Fast-Ev_Refrigerants-suction line max. velocity:T47*/; } }
-	public double U47 { get { if (!U47C) { U47C=true; try  { U47V = Q869/100000 /*Fast-Ev_Refrigerants-:U47*/; } catch {} } return U47V; } }
+	public double U47 { get { if (!bU47) { bU47=true; try  { vU47 = Q869/100000 /*Fast-Ev_Refrigerants-:U47*/; } catch {} } return vU47; } }
 	public double V47 { get { return O854 /*Fast-Ev_Refrigerants-:V47*/; } }
-	public double W47 { get { if (!W47C) { W47C=true; try  { W47V = Q836/100000 /*Fast-Ev_Refrigerants-:W47*/; } catch {} } return W47V; } }
+	public double W47 { get { if (!bW47) { bW47=true; try  { vW47 = Q836/100000 /*Fast-Ev_Refrigerants-:W47*/; } catch {} } return vW47; } }
 	/// <summary>
 	/// This row's key is A36 + 12.
 	/// </summary>
-	public double A48 { get { if (!A48C) { A48C=true; try  { A48V = A47+1 /*Fast-Ev_Refrigerants-in Ton:A48*/; } catch {} } return A48V; } }
+	public double A48 { get { if (!bA48) { bA48=true; try  { vA48 = A47+1 /*Fast-Ev_Refrigerants-in Ton:A48*/; } catch {} } return vA48; } }
 	/// <summary>
 	/// As in every row, failing either temperature bound gives 25 here. If this row's key is the
 	/// capacity in A30, B30 then reports 25.
 	/// </summary>
-	public double B48 { get { if (!B48C) { B48C=true; try  { B48V = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F48 ? 1 : 0, D12<=G48 ? 1 : 0, D7>=F48 ? 1 : 0, D7<=G48 ? 1 : 0}), A48, 25) /*Fast-Ev_Refrigerants-calc in Ton:B48*/; } catch {} } return B48V; } }
+	public double B48 { get { if (!bB48) { bB48=true; try  { vB48 = ExcelDouble.If (ExcelDouble.And(new double[]{D12>=F48 ? 1 : 0, D12<=G48 ? 1 : 0, D7>=F48 ? 1 : 0, D7<=G48 ? 1 : 0}), A48, 25) /*Fast-Ev_Refrigerants-calc in Ton:B48*/; } catch {} } return vB48; } }
 	/// <summary>
 	/// This block starts at row 902, which is 832 + 70. The same offsets apply: O961 is the start
 	/// plus 59 and O952 is the start plus 50.

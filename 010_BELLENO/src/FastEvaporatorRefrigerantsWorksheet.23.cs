@@ -7,7 +7,7 @@ namespace BELLENO
 	/// so a cell whose formula throws keeps 0 and is never retried. A cell that reaches itself
 	/// again during its own evaluation also gets 0 instead of recursing without end.
 	/// </summary>
-	public class FastEvaporatorRefrigerantsWorksheet : BELLENO.Data.Spreadsheet
+	public partial class FastEvaporatorRefrigerantsWorksheet : BELLENO.Data.Spreadsheet
 	{
 		public double O1207 { get {
 			// Q1207 gives the 1-based position of the first row whose flag in Q1208:Q1210 equals

@@ -62,11 +62,10 @@ namespace BELLENO
 		}
 		
 		/// <summary>
-		/// Backing value and "already evaluated" flag for the cell. Until the first read, the value
-		/// is 0.
+		/// Backing value for the cell (its "already evaluated" flag stands with the others in
+		/// FastEvaporatorRefrigerantsWorksheet.cs). Until the first read, the value is 0.
 		/// </summary>
 		private double vU48;
-		private bool bU48;
 		/// <summary>
 		/// U48
 		/// </summary>
@@ -105,7 +104,6 @@ namespace BELLENO
 		}
 		
 		private double vW48;
-		private bool bW48;
 		/// <summary>
 		/// W48
 		/// </summary>
@@ -131,7 +129,6 @@ namespace BELLENO
 		}
 		
 		private double vA49;
-		private bool bA49;
 		/// <summary>
 		/// A49
 		/// </summary>
@@ -158,7 +155,6 @@ namespace BELLENO
 		}
 		
 		private double vB49;
-		private bool bB49;
 		/// <summary>
 		/// B49
 		/// </summary>
@@ -327,7 +323,6 @@ namespace BELLENO
 		}
 		
 		private double vU49;
-		private bool bU49;
 		/// <summary>
 		/// U49
 		/// </summary>
@@ -360,7 +355,6 @@ namespace BELLENO
 		}
 		
 		private double vW49;
-		private bool bW49;
 		/// <summary>
 		/// W49
 		/// </summary>
@@ -385,7 +379,6 @@ namespace BELLENO
 		}
 		
 		private double vA50;
-		private bool bA50;
 		/// <summary>
 		/// A50
 		/// </summary>
@@ -409,7 +402,6 @@ namespace BELLENO
 		}
 		
 		private double vB50;
-		private bool bB50;
 		/// <summary>
 		/// B50
 		/// </summary>
@@ -572,7 +564,6 @@ namespace BELLENO
 		}
 		
 		private double vU50;
-		private bool bU50;
 		/// <summary>
 		/// U50
 		/// </summary>
@@ -604,7 +595,6 @@ namespace BELLENO
 		}
 		
 		private double vW50;
-		private bool bW50;
 		/// <summary>
 		/// W50
 		/// </summary>
@@ -628,7 +618,6 @@ namespace BELLENO
 		}
 		
 		private double vA51;
-		private bool bA51;
 		/// <summary>
 		/// A51
 		/// </summary>
@@ -652,7 +641,6 @@ namespace BELLENO
 		}
 		
 		private double vB51;
-		private bool bB51;
 		/// <summary>
 		/// B51
 		/// </summary>
@@ -814,7 +802,6 @@ namespace BELLENO
 		}
 		
 		private double vU51;
-		private bool bU51;
 		/// <summary>
 		/// U51
 		/// </summary>
@@ -846,7 +833,6 @@ namespace BELLENO
 		}
 		
 		private double vW51;
-		private bool bW51;
 		/// <summary>
 		/// W51
 		/// </summary>
@@ -870,7 +856,6 @@ namespace BELLENO
 		}
 		
 		private double vA52;
-		private bool bA52;
 		/// <summary>
 		/// A52
 		/// </summary>
@@ -894,7 +879,6 @@ namespace BELLENO
 		}
 		
 		private double vB52;
-		private bool bB52;
 		/// <summary>
 		/// B52
 		/// </summary>
@@ -1056,7 +1040,6 @@ namespace BELLENO
 		}
 		
 		private double vU52;
-		private bool bU52;
 		/// <summary>
 		/// U52
 		/// </summary>
@@ -1088,7 +1071,6 @@ namespace BELLENO
 		}
 		
 		private double vW52;
-		private bool bW52;
 		/// <summary>
 		/// W52
 		/// </summary>
@@ -1112,7 +1094,6 @@ namespace BELLENO
 		}
 		
 		private double vA53;
-		private bool bA53;
 		/// <summary>
 		/// A53
 		/// </summary>
@@ -1136,7 +1117,6 @@ namespace BELLENO
 		}
 		
 		private double vB53;
-		private bool bB53;
 		/// <summary>
 		/// B53
 		/// </summary>
@@ -1298,7 +1278,6 @@ namespace BELLENO
 		}
 		
 		private double vU53;
-		private bool bU53;
 		/// <summary>
 		/// U53
 		/// </summary>
@@ -1330,7 +1309,6 @@ namespace BELLENO
 		}
 		
 		private double vW53;
-		private bool bW53;
 		/// <summary>
 		/// W53
 		/// </summary>
@@ -1354,7 +1332,6 @@ namespace BELLENO
 		}
 		
 		private double vA54;
-		private bool bA54;
 		/// <summary>
 		/// A54
 		/// </summary>
@@ -1378,7 +1355,6 @@ namespace BELLENO
 		}
 		
 		private double vB54;
-		private bool bB54;
 		/// <summary>
 		/// B54
 		/// </summary>
@@ -1540,7 +1516,6 @@ namespace BELLENO
 		}
 		
 		private double vU54;
-		private bool bU54;
 		/// <summary>
 		/// U54
 		/// </summary>
@@ -1572,7 +1547,6 @@ namespace BELLENO
 		}
 		
 		private double vW54;
-		private bool bW54;
 		/// <summary>
 		/// W54
 		/// </summary>
@@ -1596,7 +1570,6 @@ namespace BELLENO
 		}
 		
 		private double vA55;
-		private bool bA55;
 		/// <summary>
 		/// A55
 		/// </summary>
@@ -1620,7 +1593,6 @@ namespace BELLENO
 		}
 		
 		private double vB55;
-		private bool bB55;
 		/// <summary>
 		/// B55
 		/// </summary>
@@ -1782,7 +1754,6 @@ namespace BELLENO
 		}
 		
 		private double vU55;
-		private bool bU55;
 		/// <summary>
 		/// U55
 		/// </summary>
@@ -1814,7 +1785,6 @@ namespace BELLENO
 		}
 		
 		private double vW55;
-		private bool bW55;
 		/// <summary>
 		/// W55
 		/// </summary>
@@ -1838,7 +1808,6 @@ namespace BELLENO
 		}
 		
 		private double vA56;
-		private bool bA56;
 		/// <summary>
 		/// A56
 		/// </summary>
@@ -1862,7 +1831,6 @@ namespace BELLENO
 		}
 		
 		private double vB56;
-		private bool bB56;
 		/// <summary>
 		/// B56
 		/// </summary>
@@ -2024,7 +1992,6 @@ namespace BELLENO
 		}
 		
 		private double vU56;
-		private bool bU56;
 		/// <summary>
 		/// U56
 		/// </summary>
@@ -2056,7 +2023,6 @@ namespace BELLENO
 		}
 		
 		private double vW56;
-		private bool bW56;
 		/// <summary>
 		/// W56
 		/// </summary>
@@ -2080,7 +2046,6 @@ namespace BELLENO
 		}
 		
 		private double vA57;
-		private bool bA57;
 		/// <summary>
 		/// A57
 		/// </summary>
@@ -2104,7 +2069,6 @@ namespace BELLENO
 		}
 		
 		private double vB57;
-		private bool bB57;
 		/// <summary>
 		/// B57
 		/// </summary>
@@ -2266,7 +2230,6 @@ namespace BELLENO
 		}
 		
 		private double vU57;
-		private bool bU57;
 		/// <summary>
 		/// U57
 		/// </summary>
@@ -2298,7 +2261,6 @@ namespace BELLENO
 		}
 		
 		private double vW57;
-		private bool bW57;
 		/// <summary>
 		/// W57
 		/// </summary>
@@ -2322,7 +2284,6 @@ namespace BELLENO
 		}
 		
 		private double vA58;
-		private bool bA58;
 		/// <summary>
 		/// A58
 		/// </summary>
@@ -2346,7 +2307,6 @@ namespace BELLENO
 		}
 		
 		private double vB58;
-		private bool bB58;
 		/// <summary>
 		/// B58
 		/// </summary>
@@ -2508,7 +2468,6 @@ namespace BELLENO
 		}
 		
 		private double vU58;
-		private bool bU58;
 		/// <summary>
 		/// U58
 		/// </summary>
@@ -2540,7 +2499,6 @@ namespace BELLENO
 		}
 		
 		private double vW58;
-		private bool bW58;
 		/// <summary>
 		/// W58
 		/// </summary>
@@ -2564,7 +2522,6 @@ namespace BELLENO
 		}
 		
 		private double vA59;
-		private bool bA59;
 		/// <summary>
 		/// A59
 		/// </summary>
@@ -2588,7 +2545,6 @@ namespace BELLENO
 		}
 		
 		private double vB59;
-		private bool bB59;
 		/// <summary>
 		/// B59
 		/// </summary>
@@ -2750,7 +2706,6 @@ namespace BELLENO
 		}
 		
 		private double vU59;
-		private bool bU59;
 		/// <summary>
 		/// U59
 		/// </summary>
@@ -2782,7 +2737,6 @@ namespace BELLENO
 		}
 		
 		private double vW59;
-		private bool bW59;
 		/// <summary>
 		/// W59
 		/// </summary>
@@ -2806,7 +2760,6 @@ namespace BELLENO
 		}
 		
 		private double vO64;
-		private bool bO64;
 		/// <summary>
 		/// O64
 		/// </summary>
@@ -2833,7 +2786,6 @@ namespace BELLENO
 		}
 		
 		private double vQ64;
-		private bool bQ64;
 		/// <summary>
 		/// Q64
 		/// </summary>
@@ -2860,7 +2812,6 @@ namespace BELLENO
 		}
 		
 		private double vS64;
-		private bool bS64;
 		/// <summary>
 		/// S64
 		/// </summary>
@@ -2886,7 +2837,6 @@ namespace BELLENO
 		}
 		
 		private double vU64;
-		private bool bU64;
 		/// <summary>
 		/// U64
 		/// </summary>
@@ -2920,7 +2870,6 @@ namespace BELLENO
 		}
 		
 		private double vO65;
-		private bool bO65;
 		/// <summary>
 		/// O65
 		/// </summary>
@@ -2946,7 +2895,6 @@ namespace BELLENO
 		}
 		
 		private double vQ65;
-		private bool bQ65;
 		/// <summary>
 		/// Q65
 		/// </summary>
@@ -2971,7 +2919,6 @@ namespace BELLENO
 		}
 		
 		private double vS65;
-		private bool bS65;
 		/// <summary>
 		/// S65
 		/// </summary>
@@ -2996,7 +2943,6 @@ namespace BELLENO
 		}
 		
 		private double vU65;
-		private bool bU65;
 		/// <summary>
 		/// U65
 		/// </summary>
@@ -3029,7 +2975,6 @@ namespace BELLENO
 		}
 		
 		private double vO66;
-		private bool bO66;
 		/// <summary>
 		/// O66
 		/// </summary>
@@ -3067,7 +3012,6 @@ namespace BELLENO
 		}
 		
 		private double vQ66;
-		private bool bQ66;
 		/// <summary>
 		/// Q66
 		/// </summary>
@@ -3093,7 +3037,6 @@ namespace BELLENO
 		}
 		
 		private double vS66;
-		private bool bS66;
 		/// <summary>
 		/// S66
 		/// </summary>
@@ -3118,7 +3061,6 @@ namespace BELLENO
 		}
 		
 		private double vO67;
-		private bool bO67;
 		/// <summary>
 		/// O67
 		/// </summary>
@@ -3156,7 +3098,6 @@ namespace BELLENO
 		}
 		
 		private double vS67;
-		private bool bS67;
 		/// <summary>
 		/// S67
 		/// </summary>
@@ -3181,7 +3122,6 @@ namespace BELLENO
 		}
 		
 		private double vO68;
-		private bool bO68;
 		/// <summary>
 		/// O68
 		/// </summary>
@@ -3223,7 +3163,6 @@ namespace BELLENO
 		}
 		
 		private double vO69;
-		private bool bO69;
 		/// <summary>
 		/// O69
 		/// </summary>
@@ -3263,7 +3202,6 @@ namespace BELLENO
 		}
 		
 		private double vO70;
-		private bool bO70;
 		/// <summary>
 		/// O70
 		/// </summary>
@@ -3294,7 +3232,6 @@ namespace BELLENO
 		}
 		
 		private double vQ70;
-		private bool bQ70;
 		/// <summary>
 		/// Q70
 		/// </summary>
@@ -3325,7 +3262,6 @@ namespace BELLENO
 		}
 		
 		private double vO71;
-		private bool bO71;
 		/// <summary>
 		/// O71
 		/// </summary>
@@ -3365,7 +3301,6 @@ namespace BELLENO
 		}
 		
 		private double vQ71;
-		private bool bQ71;
 		/// <summary>
 		/// Q71
 		/// </summary>
@@ -3393,7 +3328,6 @@ namespace BELLENO
 		}
 		
 		private double vO72;
-		private bool bO72;
 		/// <summary>
 		/// O72
 		/// </summary>
@@ -3422,7 +3356,6 @@ namespace BELLENO
 		}
 		
 		private double vQ72;
-		private bool bQ72;
 		/// <summary>
 		/// Q72
 		/// </summary>
@@ -3450,7 +3383,6 @@ namespace BELLENO
 		}
 		
 		private double vS72;
-		private bool bS72;
 		/// <summary>
 		/// S72
 		/// </summary>
@@ -3477,7 +3409,6 @@ namespace BELLENO
 		}
 		
 		private double vT72;
-		private bool bT72;
 		/// <summary>
 		/// T72
 		/// </summary>

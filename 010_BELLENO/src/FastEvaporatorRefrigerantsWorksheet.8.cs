@@ -1,6 +1,6 @@
 namespace BELLENO
 {
-    public class FastEvaporatorRefrigerantsWorksheet : BELLENO.Data.Spreadsheet
+    public partial class FastEvaporatorRefrigerantsWorksheet : BELLENO.Data.Spreadsheet
     {
         /// <summary>
         /// The cached properties below all follow one pattern. The flag is set before the formula

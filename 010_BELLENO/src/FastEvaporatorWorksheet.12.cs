@@ -2,7 +2,7 @@ namespace BELLENO
 {
 	using System;
 	using BELLENO.Data;
-	public partial class FastEvaporatorWorksheet : FastSpreadsheet, Common.IUnifiedConnectorSizeWorksheet
+	public partial class FastEvaporatorWorksheet : FastSpreadsheet, IUnifiedConnectorSizeWorksheet
 	{
 		/// <summary>
 		/// Each cached cell sets its flag before computing, so a failed computation is never

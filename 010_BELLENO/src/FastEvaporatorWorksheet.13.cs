@@ -10,8 +10,6 @@ namespace BELLENO
 		/// of 0, and the set flag stops any retry. Double division by zero does not throw in C#. It
 		/// yields Infinity or NaN, and that result is cached and passed on to dependent cells.
 		/// </summary>
-		private double vD838;
-		private bool bD838;
 		public double D838
 		{
 			get
@@ -33,8 +31,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD840;
-		private bool bD840;
 		public double D840
 		{
 			get
@@ -79,8 +75,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD844;
-		private bool bD844;
 		public double D844
 		{
 			get
@@ -103,8 +97,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE844;
-		private bool bE844;
 		public double E844
 		{
 			get
@@ -126,8 +118,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vF844;
-		private bool bF844;
 		public double F844
 		{
 			get
@@ -149,8 +139,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vG844;
-		private bool bG844;
 		public double G844
 		{
 			get
@@ -180,8 +168,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD846;
-		private bool bD846;
 		public double D846
 		{
 			get
@@ -204,8 +190,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD851;
-		private bool bD851;
 		public double D851
 		{
 			get
@@ -228,8 +212,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE851;
-		private bool bE851;
 		public double E851
 		{
 			get
@@ -257,8 +239,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE852;
-		private bool bE852;
 		public double E852
 		{
 			get
@@ -278,8 +258,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vG852;
-		private bool bG852;
 		public double G852
 		{
 			get
@@ -301,8 +279,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD853;
-		private bool bD853;
 		public double D853
 		{
 			get
@@ -322,8 +298,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE853;
-		private bool bE853;
 		public double E853
 		{
 			get
@@ -343,8 +317,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD854;
-		private bool bD854;
 		public double D854
 		{
 			get
@@ -364,8 +336,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE854;
-		private bool bE854;
 		public double E854
 		{
 			get
@@ -385,8 +355,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD856;
-		private bool bD856;
 		public double D856
 		{
 			get
@@ -409,8 +377,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE856;
-		private bool bE856;
 		public double E856
 		{
 			get
@@ -430,8 +396,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE857;
-		private bool bE857;
 		public double E857
 		{
 			get
@@ -451,8 +415,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vG857;
-		private bool bG857;
 		public double G857
 		{
 			get
@@ -474,8 +436,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD858;
-		private bool bD858;
 		public double D858
 		{
 			get
@@ -495,8 +455,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE858;
-		private bool bE858;
 		public double E858
 		{
 			get
@@ -516,8 +474,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD859;
-		private bool bD859;
 		public double D859
 		{
 			get
@@ -537,8 +493,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE859;
-		private bool bE859;
 		public double E859
 		{
 			get
@@ -558,8 +512,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD861;
-		private bool bD861;
 		public double D861
 		{
 			get
@@ -581,8 +533,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE861;
-		private bool bE861;
 		public double E861
 		{
 			get
@@ -602,8 +552,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE862;
-		private bool bE862;
 		public double E862
 		{
 			get
@@ -623,8 +571,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD863;
-		private bool bD863;
 		public double D863
 		{
 			get
@@ -644,8 +590,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE863;
-		private bool bE863;
 		public double E863
 		{
 			get
@@ -665,8 +609,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD864;
-		private bool bD864;
 		public double D864
 		{
 			get
@@ -689,8 +631,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE864;
-		private bool bE864;
 		public double E864
 		{
 			get
@@ -718,8 +658,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD870;
-		private bool bD870;
 		public double D870
 		{
 			get
@@ -740,8 +678,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD871;
-		private bool bD871;
 		public double D871
 		{
 			get
@@ -762,8 +698,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD872;
-		private bool bD872;
 		public double D872
 		{
 			get
@@ -786,8 +720,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD873;
-		private bool bD873;
 		public double D873
 		{
 			get
@@ -809,8 +741,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD874;
-		private bool bD874;
 		public double D874
 		{
 			get
@@ -831,8 +761,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD875;
-		private bool bD875;
 		public double D875
 		{
 			get
@@ -854,8 +782,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD876;
-		private bool bD876;
 		public double D876
 		{
 			get
@@ -875,8 +801,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD877;
-		private bool bD877;
 		public double D877
 		{
 			get
@@ -904,8 +828,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD879;
-		private bool bD879;
 		public double D879
 		{
 			get
@@ -927,8 +849,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD880;
-		private bool bD880;
 		public double D880
 		{
 			get
@@ -949,8 +869,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD881;
-		private bool bD881;
 		public double D881
 		{
 			get
@@ -971,8 +889,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD882;
-		private bool bD882;
 		public double D882
 		{
 			get
@@ -996,8 +912,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD883;
-		private bool bD883;
 		public double D883
 		{
 			get
@@ -1020,8 +934,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD884;
-		private bool bD884;
 		public double D884
 		{
 			get
@@ -1042,8 +954,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD885;
-		private bool bD885;
 		public double D885
 		{
 			get
@@ -1064,8 +974,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD886;
-		private bool bD886;
 		public double D886
 		{
 			get
@@ -1096,8 +1004,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE887;
-		private bool bE887;
 		public double E887
 		{
 			get
@@ -1121,8 +1027,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vF887;
-		private bool bF887;
 		public double F887
 		{
 			get
@@ -1142,8 +1046,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vG887;
-		private bool bG887;
 		public double G887
 		{
 			get
@@ -1163,8 +1065,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vH887;
-		private bool bH887;
 		public double H887
 		{
 			get
@@ -1184,8 +1084,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vI887;
-		private bool bI887;
 		public double I887
 		{
 			get
@@ -1205,8 +1103,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vJ887;
-		private bool bJ887;
 		public double J887
 		{
 			get
@@ -1226,8 +1122,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vK887;
-		private bool bK887;
 		public double K887
 		{
 			get
@@ -1247,8 +1141,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vL887;
-		private bool bL887;
 		public double L887
 		{
 			get
@@ -1268,8 +1160,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vM887;
-		private bool bM887;
 		public double M887
 		{
 			get
@@ -1289,8 +1179,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vN887;
-		private bool bN887;
 		public double N887
 		{
 			get
@@ -1310,8 +1198,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO887;
-		private bool bO887;
 		public double O887
 		{
 			get
@@ -1331,8 +1217,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vP887;
-		private bool bP887;
 		public double P887
 		{
 			get
@@ -1352,8 +1236,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vQ887;
-		private bool bQ887;
 		public double Q887
 		{
 			get
@@ -1373,8 +1255,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vR887;
-		private bool bR887;
 		public double R887
 		{
 			get
@@ -1394,8 +1274,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vS887;
-		private bool bS887;
 		public double S887
 		{
 			get
@@ -1415,8 +1293,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD888;
-		private bool bD888;
 		public double D888
 		{
 			get
@@ -1448,8 +1324,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vE889;
-		private bool bE889;
 		public double E889
 		{
 			get
@@ -1472,8 +1346,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vF889;
-		private bool bF889;
 		public double F889
 		{
 			get
@@ -1493,8 +1365,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vG889;
-		private bool bG889;
 		public double G889
 		{
 			get
@@ -1514,8 +1384,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vH889;
-		private bool bH889;
 		public double H889
 		{
 			get
@@ -1535,8 +1403,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vI889;
-		private bool bI889;
 		public double I889
 		{
 			get
@@ -1556,8 +1422,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vJ889;
-		private bool bJ889;
 		public double J889
 		{
 			get
@@ -1577,8 +1441,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vK889;
-		private bool bK889;
 		public double K889
 		{
 			get
@@ -1598,8 +1460,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vL889;
-		private bool bL889;
 		public double L889
 		{
 			get
@@ -1619,8 +1479,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vM889;
-		private bool bM889;
 		public double M889
 		{
 			get
@@ -1640,8 +1498,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vN889;
-		private bool bN889;
 		public double N889
 		{
 			get
@@ -1661,8 +1517,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO889;
-		private bool bO889;
 		public double O889
 		{
 			get
@@ -1682,8 +1536,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vP889;
-		private bool bP889;
 		public double P889
 		{
 			get
@@ -1703,8 +1555,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vQ889;
-		private bool bQ889;
 		public double Q889
 		{
 			get
@@ -1724,8 +1574,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vR889;
-		private bool bR889;
 		public double R889
 		{
 			get
@@ -1745,8 +1593,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vS889;
-		private bool bS889;
 		public double S889
 		{
 			get
@@ -1766,8 +1612,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD890;
-		private bool bD890;
 		public double D890
 		{
 			get
@@ -1798,8 +1642,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD892;
-		private bool bD892;
 		public double D892
 		{
 			get
@@ -1836,8 +1678,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD895;
-		private bool bD895;
 		public double D895
 		{
 			get
@@ -1859,8 +1699,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD896;
-		private bool bD896;
 		public double D896
 		{
 			get
@@ -1882,8 +1720,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD897;
-		private bool bD897;
 		public double D897
 		{
 			get
@@ -1905,8 +1741,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD898;
-		private bool bD898;
 		public double D898
 		{
 			get
@@ -1927,8 +1761,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD899;
-		private bool bD899;
 		public double D899
 		{
 			get
@@ -1950,8 +1782,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD900;
-		private bool bD900;
 		public double D900
 		{
 			get
@@ -1979,8 +1809,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD902;
-		private bool bD902;
 		public double D902
 		{
 			get
@@ -2098,8 +1926,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vU906;
-		private bool bU906;
 		public double U906
 		{
 			get
@@ -2144,8 +1970,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO909;
-		private bool bO909;
 		public double O909
 		{
 			get
@@ -2167,8 +1991,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD910;
-		private bool bD910;
 		public double D910
 		{
 			get
@@ -2189,8 +2011,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO910;
-		private bool bO910;
 		public double O910
 		{
 			get
@@ -2210,8 +2030,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD911;
-		private bool bD911;
 		public double D911
 		{
 			get
@@ -2232,8 +2050,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO911;
-		private bool bO911;
 		public double O911
 		{
 			get
@@ -2253,8 +2069,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD912;
-		private bool bD912;
 		public double D912
 		{
 			get
@@ -2276,8 +2090,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO912;
-		private bool bO912;
 		public double O912
 		{
 			get
@@ -2297,8 +2109,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD913;
-		private bool bD913;
 		public double D913
 		{
 			get
@@ -2319,8 +2129,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO913;
-		private bool bO913;
 		public double O913
 		{
 			get
@@ -2340,8 +2148,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO914;
-		private bool bO914;
 		public double O914
 		{
 			get
@@ -2361,8 +2167,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO915;
-		private bool bO915;
 		public double O915
 		{
 			get
@@ -2382,8 +2186,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO916;
-		private bool bO916;
 		public double O916
 		{
 			get
@@ -2403,8 +2205,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vI917;
-		private bool bI917;
 		public double I917
 		{
 			get
@@ -2425,8 +2225,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vM917;
-		private bool bM917;
 		public double M917
 		{
 			get
@@ -2455,8 +2253,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO917;
-		private bool bO917;
 		public double O917
 		{
 			get
@@ -2476,8 +2272,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD918;
-		private bool bD918;
 		public double D918
 		{
 			get
@@ -2498,8 +2292,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vI918;
-		private bool bI918;
 		public double I918
 		{
 			get
@@ -2519,8 +2311,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vM918;
-		private bool bM918;
 		public double M918
 		{
 			get
@@ -2546,8 +2336,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO918;
-		private bool bO918;
 		public double O918
 		{
 			get
@@ -2567,8 +2355,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD919;
-		private bool bD919;
 		public double D919
 		{
 			get
@@ -2590,8 +2376,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vI919;
-		private bool bI919;
 		public double I919
 		{
 			get
@@ -2611,8 +2395,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vM919;
-		private bool bM919;
 		public double M919
 		{
 			get
@@ -2638,8 +2420,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO919;
-		private bool bO919;
 		public double O919
 		{
 			get
@@ -2659,8 +2439,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vD920;
-		private bool bD920;
 		public double D920
 		{
 			get
@@ -2680,8 +2458,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vI920;
-		private bool bI920;
 		public double I920
 		{
 			get
@@ -2701,8 +2477,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vM920;
-		private bool bM920;
 		public double M920
 		{
 			get
@@ -2728,8 +2502,6 @@ namespace BELLENO
 			}
 		}
 		
-		private double vO920;
-		private bool bO920;
 		public double O920
 		{
 			get

@@ -1,4 +1,3 @@
-using BELLENO.Model;
 
 namespace BELLENO
 {

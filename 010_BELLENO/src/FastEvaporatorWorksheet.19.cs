@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BELLENO.Common.Interfaces.Services;
 using BELLENO.Data;
 
 namespace BELLENO

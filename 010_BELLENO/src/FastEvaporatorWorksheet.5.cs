@@ -17,7 +17,6 @@ using System;
 
 using BELLENO;
 using BELLENO.Data;
-using X2CS;
 #endregion //usings
 namespace BELLENO
 {

@@ -11,8 +11,6 @@ namespace BELLENO
 		/// failing or reentrant evaluation returns the default 0 rather than retrying. A dependency
 		/// cycle therefore yields 0 and does not recurse.
 		/// </summary>
-		private Boolean bF296;
-		private Double vF296;		
 		public Double F296 
         { 
             get 
@@ -31,8 +29,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF297;
-		private Double vF297;		
 		public Double F297 
         { 
             get 
@@ -48,8 +44,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF298;
-		private Double vF298;		
 		public Double F298 
         { 
             get 
@@ -87,8 +81,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK311;
-		private Double vK311;		
 		public Double K311 
         { 
             get 
@@ -104,8 +96,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK312;
-		private Double vK312;		
 		public Double K312 
         { 
             get 
@@ -121,8 +111,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK313;
-		private Double vK313;		
 		public Double K313 
         { 
             get 
@@ -138,8 +126,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK314;
-		private Double vK314;		
 		public Double K314 
         { 
             get 
@@ -155,8 +141,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK315;
-		private Double vK315;		
 		public Double K315 
         { 
             get 
@@ -172,8 +156,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK316;
-		private Double vK316;		
 		public Double K316 
         { 
             get 
@@ -215,8 +197,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD373;
-		private Double vD373;		
 		public Double D373 
         { 
             get 
@@ -261,8 +241,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD375;
-		private Double vD375;		
 		public Double D375 
         { 
             get 
@@ -289,8 +267,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bF376;
-		private Double vF376;		
 		public Double F376 
         { 
             get 
@@ -318,8 +294,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bF377;
-		private Double vF377;		
 		public Double F377 
         { 
             get 
@@ -380,8 +354,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD384;
-		private Double vD384;		
 		public Double D384 
         { 
             get 
@@ -407,8 +379,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bF384;
-		private Double vF384;		
 		public Double F384 
         { 
             get 
@@ -496,8 +466,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bF388;
-		private Double vF388;		
 		public Double F388 
         { 
             get 
@@ -562,8 +530,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD392;
-		private Double vD392;		
 		public Double D392 
         { 
             get 
@@ -581,8 +547,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bE392;
-		private Double vE392;		
 		public Double E392 
         { 
             get 
@@ -715,8 +679,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bH401;
-		private Double vH401;		
 		public Double H401 
         { 
             get 
@@ -744,8 +706,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bH402;
-		private Double vH402;		
 		public Double H402 
         { 
             get 
@@ -779,8 +739,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD408;
-		private Double vD408;		
 		public Double D408 
         { 
             get 
@@ -796,8 +754,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bG408;
-		private Double vG408;		
 		public Double G408 
         { 
             get 
@@ -813,8 +769,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bH408;
-		private Double vH408;		
 		public Double H408 
         { 
             get 
@@ -830,8 +784,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD409;
-		private Double vD409;		
 		public Double D409 
         { 
             get 
@@ -850,8 +802,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bH409;
-		private Double vH409;		
 		public Double H409 
         { 
             get 
@@ -867,8 +817,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bH410;
-		private Double vH410;		
 		public Double H410 
         { 
             get 
@@ -884,8 +832,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bH411;
-		private Double vH411;		
 		public Double H411 
         { 
             get 
@@ -918,8 +864,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bH412;
-		private Double vH412;		
 		public Double H412 
         { 
             get 
@@ -961,8 +905,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD414;
-		private Double vD414;		
 		public Double D414 
         { 
             get 
@@ -992,8 +934,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bH415;
-		private Double vH415;		
 		public Double H415 
         { 
             get 
@@ -1018,8 +958,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bH416;
-		private Double vH416;		
 		public Double H416 
         { 
             get 
@@ -1054,8 +992,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bH418;
-		private Double vH418;		
 		public Double H418 
         { 
             get 
@@ -1080,8 +1016,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD420;
-		private Double vD420;		
 		public Double D420 
         { 
             get 
@@ -1098,8 +1032,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD421;
-		private Double vD421;		
 		public Double D421 
         { 
             get 
@@ -1124,8 +1056,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD423;
-		private Double vD423;		
 		public Double D423 
         { 
             get 
@@ -1143,8 +1073,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD424;
-		private Double vD424;		
 		public Double D424 
         { 
             get 
@@ -1162,8 +1090,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD425;
-		private Double vD425;		
 		public Double D425 
         { 
             get 
@@ -1179,8 +1105,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD426;
-		private Double vD426;		
 		public Double D426 
         { 
             get 
@@ -1196,8 +1120,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD427;
-		private Double vD427;		
 		public Double D427 
         { 
             get 
@@ -1213,8 +1135,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD428;
-		private Double vD428;		
 		public Double D428 
         { 
             get 
@@ -1230,8 +1150,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD429;
-		private Double vD429;		
 		public Double D429 
         { 
             get 
@@ -1265,8 +1183,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD432;
-		private Double vD432;		
 		public Double D432 
         { 
             get 
@@ -1282,8 +1198,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD433;
-		private Double vD433;		
 		public Double D433 
         { 
             get 
@@ -1299,8 +1213,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bH433;
-		private Double vH433;		
 		public Double H433 
         { 
             get 
@@ -1316,8 +1228,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD434;
-		private Double vD434;		
 		public Double D434 
         { 
             get 
@@ -1333,8 +1243,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bH434;
-		private Double vH434;		
 		public Double H434 
         { 
             get 
@@ -1350,8 +1258,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD435;
-		private Double vD435;		
 		public Double D435 
         { 
             get 
@@ -1367,8 +1273,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bH435;
-		private Double vH435;		
 		public Double H435 
         { 
             get 
@@ -1384,8 +1288,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD436;
-		private Double vD436;		
 		public Double D436 
         { 
             get 
@@ -1401,8 +1303,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bH436;
-		private Double vH436;		
 		public Double H436 
         { 
             get 
@@ -1418,8 +1318,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD437;
-		private Double vD437;		
 		public Double D437 
         { 
             get 
@@ -1462,8 +1360,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bF441;
-		private Double vF441;		
 		public Double F441 
         { 
             get 
@@ -1479,8 +1375,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD444;
-		private Double vD444;		
 		public Double D444 
         { 
             get 
@@ -1496,8 +1390,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bE444;
-		private Double vE444;		
 		public Double E444 
         { 
             get 
@@ -1515,8 +1407,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF444;
-		private Double vF444;		
 		public Double F444 
         { 
             get 
@@ -1532,8 +1422,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bG444;
-		private Double vG444;		
 		public Double G444 
         { 
             get 
@@ -1565,8 +1453,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bI444;
-		private Double vI444;		
 		public Double I444 
         { 
             get 
@@ -1582,8 +1468,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bJ444;
-		private Double vJ444;		
 		public Double J444 
         { 
             get 
@@ -1599,8 +1483,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK444;
-		private Double vK444;		
 		public Double K444 
         { 
             get 
@@ -1619,8 +1501,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bM444;
-		private Double vM444;		
 		public Double M444 
         { 
             get 
@@ -1645,8 +1525,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bF455;
-		private Double vF455;		
 		public Double F455 
         { 
             get 
@@ -1662,8 +1540,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD458;
-		private Double vD458;		
 		public Double D458 
         { 
             get 
@@ -1679,8 +1555,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bE458;
-		private Double vE458;		
 		public Double E458 
         { 
             get 
@@ -1696,8 +1570,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF458;
-		private Double vF458;		
 		public Double F458 
         { 
             get 
@@ -1713,8 +1585,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bG458;
-		private Double vG458;		
 		public Double G458 
         { 
             get 
@@ -1741,8 +1611,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bI458;
-		private Double vI458;		
 		public Double I458 
         { 
             get 
@@ -1758,8 +1626,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bJ458;
-		private Double vJ458;		
 		public Double J458 
         { 
             get 
@@ -1775,8 +1641,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK458;
-		private Double vK458;		
 		public Double K458 
         { 
             get 
@@ -1792,8 +1656,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bM458;
-		private Double vM458;		
 		public Double M458 
         { 
             get 
@@ -1818,8 +1680,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bF469;
-		private Double vF469;		
 		public Double F469 
         { 
             get 
@@ -1835,8 +1695,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD472;
-		private Double vD472;		
 		public Double D472 
         { 
             get 
@@ -1852,8 +1710,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bE472;
-		private Double vE472;		
 		public Double E472 
         { 
             get 
@@ -1869,8 +1725,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF472;
-		private Double vF472;		
 		public Double F472 
         { 
             get 
@@ -1886,8 +1740,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bG472;
-		private Double vG472;		
 		public Double G472 
         { 
             get 
@@ -1913,8 +1765,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bI472;
-		private Double vI472;		
 		public Double I472 
         { 
             get 
@@ -1930,8 +1780,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bJ472;
-		private Double vJ472;		
 		public Double J472 
         { 
             get 
@@ -1947,8 +1795,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK472;
-		private Double vK472;		
 		public Double K472 
         { 
             get 
@@ -1964,8 +1810,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bM472;
-		private Double vM472;		
 		public Double M472 
         { 
             get 
@@ -1990,8 +1834,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bF483;
-		private Double vF483;		
 		public Double F483 
         { 
             get 
@@ -2007,8 +1849,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD486;
-		private Double vD486;		
 		public Double D486 
         { 
             get 
@@ -2024,8 +1864,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bE486;
-		private Double vE486;		
 		public Double E486 
         { 
             get 
@@ -2041,8 +1879,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF486;
-		private Double vF486;		
 		public Double F486 
         { 
             get 
@@ -2058,8 +1894,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bG486;
-		private Double vG486;		
 		public Double G486 
         { 
             get 
@@ -2085,8 +1919,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bI486;
-		private Double vI486;		
 		public Double I486 
         { 
             get 
@@ -2102,8 +1934,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bJ486;
-		private Double vJ486;		
 		public Double J486 
         { 
             get 
@@ -2119,8 +1949,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bK486;
-		private Double vK486;		
 		public Double K486 
         { 
             get 
@@ -2136,8 +1964,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bM486;
-		private Double vM486;		
 		public Double M486 
         { 
             get 
@@ -2153,8 +1979,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD498;
-		private Double vD498;		
 		public Double D498 
         { 
             get 
@@ -2173,8 +1997,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD499;
-		private Double vD499;		
 		public Double D499 
         { 
             get 
@@ -2192,8 +2014,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD500;
-		private Double vD500;		
 		public Double D500 
         { 
             get 
@@ -2209,8 +2029,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD501;
-		private Double vD501;		
 		public Double D501 
         { 
             get 
@@ -2228,8 +2046,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD502;
-		private Double vD502;		
 		public Double D502 
         { 
             get 
@@ -2247,8 +2063,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD503;
-		private Double vD503;		
 		public Double D503 
         { 
             get 
@@ -2273,8 +2087,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD509;
-		private Double vD509;		
 		public Double D509 
         { 
             get 
@@ -2292,8 +2104,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD510;
-		private Double vD510;		
 		public Double D510 
         { 
             get 
@@ -2312,8 +2122,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD516;
-		private Double vD516;		
 		public Double D516 
         { 
             get 
@@ -2333,8 +2141,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bE532;
-		private Double vE532;		
 		public Double E532 
         { 
             get 
@@ -2353,8 +2159,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF532;
-		private Double vF532;		
 		public Double F532 
         { 
             get 
@@ -2372,8 +2176,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bE533;
-		private Double vE533;		
 		public Double E533 
         { 
             get 
@@ -2391,8 +2193,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF533;
-		private Double vF533;		
 		public Double F533 
         { 
             get 
@@ -2426,8 +2226,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bF537;
-		private Double vF537;		
 		public Double F537 
         { 
             get 
@@ -2454,8 +2252,6 @@ namespace BELLENO
             }
         }
 		
-		private Boolean bD538;
-		private Double vD538;		
 		public Double D538 
         { 
             get 
@@ -2474,8 +2270,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bE538;
-		private Double vE538;		
 		public Double E538 
         { 
             get 
@@ -2491,8 +2285,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF538;
-		private Double vF538;		
 		public Double F538 
         { 
             get 
@@ -2508,8 +2300,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bG538;
-		private Double vG538;		
 		public Double G538 
         { 
             get 
@@ -2525,8 +2315,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bD539;
-		private Double vD539;		
 		public Double D539 
         { 
             get 
@@ -2544,8 +2332,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bE539;
-		private Double vE539;		
 		public Double E539 
         { 
             get 
@@ -2561,8 +2347,6 @@ namespace BELLENO
             }  
         }
 		
-		private Boolean bF539;
-		private Double vF539;		
 		public Double F539 
         { 
             get 
