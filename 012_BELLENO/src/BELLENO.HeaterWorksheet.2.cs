@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using System.Xml.Serialization;
-using BELLENO.Common.Interop;
 using BELLENO.Data;
 
 namespace BELLENO {

@@ -1,7 +1,5 @@
 using BELLENO.Data;
 using System;
-using BELLENO.Data.Tables;
-using BELLENO.Interfaces;
 
 namespace BELLENO
 {

@@ -4,7 +4,6 @@ using BELLENO.Data;
 namespace BELLENO {
   public partial class FastHeaterWorksheet : FastSpreadsheet, IUnifiedConnectorSizeWorksheet {
     #region AM
-private bool bAM18;
     private double vAM18;
     public double AM18 {
       get {
@@ -34,7 +33,6 @@ private bool bAM18;
     }
     #endregion
     #region AN
-private bool bAN18;
     private double vAN18;
     public double AN18 {
       get {
@@ -52,7 +50,6 @@ private bool bAN18;
     }
     #endregion
     #region AO
-private bool bAO18;
     private double vAO18;
     public double AO18 {
       get {
@@ -70,7 +67,6 @@ private bool bAO18;
     }
     #endregion
     #region D
-private bool bD19;
     private double vD19;
     public double D19 {
       get {
@@ -90,7 +86,6 @@ private bool bD19;
     }
     #endregion
     #region E
-private bool bE19;
     private double vE19;
     public double E19 {
       get {
@@ -108,7 +103,6 @@ private bool bE19;
     }
     #endregion
     #region D
-private bool bD20;
     private double vD20;
     public double D20 {
       get {
@@ -126,7 +120,6 @@ private bool bD20;
     }
     #endregion
     #region E
-private bool bE20;
     private double vE20;
     public double E20 {
       get {
@@ -144,7 +137,6 @@ private bool bE20;
     }
     #endregion
     #region AB
-private bool bAB20;
     private double vAB20;
     public double AB20 {
       get {
@@ -164,7 +156,6 @@ private bool bAB20;
     }
     #endregion
     #region AC
-private bool bAC20;
     private double vAC20;
     public double AC20 {
       get {
@@ -182,7 +173,6 @@ private bool bAC20;
     }
     #endregion
     #region AD
-private bool bAD20;
     private double vAD20;
     public double AD20 {
       get {
@@ -200,7 +190,6 @@ private bool bAD20;
     }
     #endregion
     #region AE
-private bool bAE20;
     private double vAE20;
     public double AE20 {
       get {
@@ -218,7 +207,6 @@ private bool bAE20;
     }
     #endregion
     #region AF
-private bool bAF20;
     private double vAF20;
     public double AF20 {
       get {
@@ -236,7 +224,6 @@ private bool bAF20;
     }
     #endregion
     #region AG
-private bool bAG20;
     private double vAG20;
     public double AG20 {
       get {
@@ -254,7 +241,6 @@ private bool bAG20;
     }
     #endregion
     #region AH
-private bool bAH20;
     private double vAH20;
     public double AH20 {
       get {
@@ -272,7 +258,6 @@ private bool bAH20;
     }
     #endregion
     #region AI
-private bool bAI20;
     private double vAI20;
     public double AI20 {
       get {
@@ -290,7 +275,6 @@ private bool bAI20;
     }
     #endregion
     #region AJ
-private bool bAJ20;
     private double vAJ20;
     public double AJ20 {
       get {
@@ -308,7 +292,6 @@ private bool bAJ20;
     }
     #endregion
     #region AK
-private bool bAK20;
     private double vAK20;
     public double AK20 {
       get {
@@ -326,7 +309,6 @@ private bool bAK20;
     }
     #endregion
     #region AL
-private bool bAL20;
     private double vAL20;
     public double AL20 {
       get {
@@ -344,7 +326,6 @@ private bool bAL20;
     }
     #endregion
     #region AM
-private bool bAM20;
     private double vAM20;
     public double AM20 {
       get {
@@ -362,7 +343,6 @@ private bool bAM20;
     }
     #endregion
     #region AN
-private bool bAN20;
     private double vAN20;
     public double AN20 {
       get {
@@ -380,7 +360,6 @@ private bool bAN20;
     }
     #endregion
     #region AO
-private bool bAO20;
     private double vAO20;
     public double AO20 {
       get {
@@ -398,7 +377,6 @@ private bool bAO20;
     }
     #endregion
     #region AP
-private bool bAP20;
     private double vAP20;
     public double AP20 {
       get {
@@ -432,7 +410,6 @@ public double E21 {
       }
     }
     #endregion
-private bool bI21;
     private double vI21;
     public double I21 {
       get {
@@ -452,7 +429,6 @@ private bool bI21;
       }
     }
     #region AA
-private bool bAA21;
     private double vAA21;
     public double AA21 {
       get {
@@ -473,7 +449,6 @@ private bool bAA21;
     }
     #endregion
     #region AB
-private bool bAB21;
     private double vAB21;
     public double AB21 {
       get {
@@ -491,7 +466,6 @@ private bool bAB21;
     }
     #endregion
     #region AC
-private bool bAC21;
     private double vAC21;
     public double AC21 {
       get {
@@ -509,7 +483,6 @@ private bool bAC21;
     }
     #endregion
     #region AD
-private bool bAD21;
     private double vAD21;
     public double AD21 {
       get {
@@ -527,7 +500,6 @@ private bool bAD21;
     }
     #endregion
     #region AE
-private bool bAE21;
     private double vAE21;
     public double AE21 {
       get {
@@ -545,7 +517,6 @@ private bool bAE21;
     }
     #endregion
     #region AF
-private bool bAF21;
     private double vAF21;
     public double AF21 {
       get {
@@ -563,7 +534,6 @@ private bool bAF21;
     }
     #endregion
     #region AG
-private bool bAG21;
     private double vAG21;
     public double AG21 {
       get {
@@ -581,7 +551,6 @@ private bool bAG21;
     }
     #endregion
     #region AH
-private bool bAH21;
     private double vAH21;
     public double AH21 {
       get {
@@ -599,7 +568,6 @@ private bool bAH21;
     }
     #endregion
     #region AI
-private bool bAI21;
     private double vAI21;
     public double AI21 {
       get {
@@ -617,7 +585,6 @@ private bool bAI21;
     }
     #endregion
     #region AJ
-private bool bAJ21;
     private double vAJ21;
     public double AJ21 {
       get {
@@ -635,7 +602,6 @@ private bool bAJ21;
     }
     #endregion
     #region AK
-private bool bAK21;
     private double vAK21;
     public double AK21 {
       get {
@@ -653,7 +619,6 @@ private bool bAK21;
     }
     #endregion
     #region AL
-private bool bAL21;
     private double vAL21;
     public double AL21 {
       get {
@@ -671,7 +636,6 @@ private bool bAL21;
     }
     #endregion
     #region AM
-private bool bAM21;
     private double vAM21;
     public double AM21 {
       get {
@@ -689,7 +653,6 @@ private bool bAM21;
     }
     #endregion
     #region AN
-private bool bAN21;
     private double vAN21;
     public double AN21 {
       get {
@@ -707,7 +670,6 @@ private bool bAN21;
     }
     #endregion
     #region AO
-private bool bAO21;
     private double vAO21;
     public double AO21 {
       get {
@@ -725,7 +687,6 @@ private bool bAO21;
     }
     #endregion
     #region AP
-private bool bAP21;
     private double vAP21;
     public double AP21 {
       get {
@@ -750,7 +711,6 @@ public double E22 {
       }
     }
     #endregion
-private bool bI22;
     private double vI22;
     public double I22 {
       get {
@@ -768,7 +728,6 @@ private bool bI22;
       }
     }
     #region J
-private bool bJ22;
     private double vJ22;
     public double J22 {
       get {
@@ -799,7 +758,6 @@ public double AA22 {
     }
     #endregion
     #region AB
-private bool bAB22;
     private double vAB22;
     public double AB22 {
       get {
@@ -821,7 +779,6 @@ private bool bAB22;
     }
     #endregion
     #region AC
-private bool bAC22;
     private double vAC22;
     public double AC22 {
       get {
@@ -839,7 +796,6 @@ private bool bAC22;
     }
     #endregion
     #region AD
-private bool bAD22;
     private double vAD22;
     public double AD22 {
       get {
@@ -857,7 +813,6 @@ private bool bAD22;
     }
     #endregion
     #region AE
-private bool bAE22;
     private double vAE22;
     public double AE22 {
       get {
@@ -875,7 +830,6 @@ private bool bAE22;
     }
     #endregion
     #region AF
-private bool bAF22;
     private double vAF22;
     public double AF22 {
       get {
@@ -893,7 +847,6 @@ private bool bAF22;
     }
     #endregion
     #region AG
-private bool bAG22;
     private double vAG22;
     public double AG22 {
       get {
@@ -911,7 +864,6 @@ private bool bAG22;
     }
     #endregion
     #region AH
-private bool bAH22;
     private double vAH22;
     public double AH22 {
       get {
@@ -929,7 +881,6 @@ private bool bAH22;
     }
     #endregion
     #region AI
-private bool bAI22;
     private double vAI22;
     public double AI22 {
       get {
@@ -947,7 +898,6 @@ private bool bAI22;
     }
     #endregion
     #region AJ
-private bool bAJ22;
     private double vAJ22;
     public double AJ22 {
       get {
@@ -965,7 +915,6 @@ private bool bAJ22;
     }
     #endregion
     #region AK
-private bool bAK22;
     private double vAK22;
     public double AK22 {
       get {
@@ -983,7 +932,6 @@ private bool bAK22;
     }
     #endregion
     #region AL
-private bool bAL22;
     private double vAL22;
     public double AL22 {
       get {
@@ -1001,7 +949,6 @@ private bool bAL22;
     }
     #endregion
     #region AM
-private bool bAM22;
     private double vAM22;
     public double AM22 {
       get {
@@ -1019,7 +966,6 @@ private bool bAM22;
     }
     #endregion
     #region AN
-private bool bAN22;
     private double vAN22;
     public double AN22 {
       get {
@@ -1037,7 +983,6 @@ private bool bAN22;
     }
     #endregion
     #region AO
-private bool bAO22;
     private double vAO22;
     public double AO22 {
       get {
@@ -1055,7 +1000,6 @@ private bool bAO22;
     }
     #endregion
     #region AP
-private bool bAP22;
     private double vAP22;
     public double AP22 {
       get {
@@ -1072,7 +1016,6 @@ private bool bAP22;
       }
     }
     #endregion
-private bool bC23;
     private double vC23;
     public double C23 {
       get {
@@ -1089,7 +1032,6 @@ private bool bC23;
       }
     }
     #region D
-private bool bD23;
     private double vD23;
     public double D23 {
       get {
@@ -1108,7 +1050,6 @@ private bool bD23;
       }
     }
     #endregion
-private bool bI23;
     private double vI23;
     public double I23 {
       get {
@@ -1126,7 +1067,6 @@ private bool bI23;
       }
     }
     #region J
-private bool bJ23;
     private double vJ23;
     public double J23 {
       get {
@@ -1159,7 +1099,6 @@ public double AA23 {
     }
     #endregion
     #region AB
-private bool bAB23;
     private double vAB23;
     public double AB23 {
       get {
@@ -1180,7 +1119,6 @@ private bool bAB23;
     }
     #endregion
     #region AC
-private bool bAC23;
     private double vAC23;
     public double AC23 {
       get {
@@ -1198,7 +1136,6 @@ private bool bAC23;
     }
     #endregion
     #region AD
-private bool bAD23;
     private double vAD23;
     public double AD23 {
       get {
@@ -1216,7 +1153,6 @@ private bool bAD23;
     }
     #endregion
     #region AE
-private bool bAE23;
     private double vAE23;
     public double AE23 {
       get {
@@ -1234,7 +1170,6 @@ private bool bAE23;
     }
     #endregion
     #region AF
-private bool bAF23;
     private double vAF23;
     public double AF23 {
       get {
@@ -1252,7 +1187,6 @@ private bool bAF23;
     }
     #endregion
     #region AG
-private bool bAG23;
     private double vAG23;
     public double AG23 {
       get {
@@ -1270,7 +1204,6 @@ private bool bAG23;
     }
     #endregion
     #region AH
-private bool bAH23;
     private double vAH23;
     public double AH23 {
       get {
@@ -1288,7 +1221,6 @@ private bool bAH23;
     }
     #endregion
     #region AI
-private bool bAI23;
     private double vAI23;
     public double AI23 {
       get {
@@ -1306,7 +1238,6 @@ private bool bAI23;
     }
     #endregion
     #region AJ
-private bool bAJ23;
     private double vAJ23;
     public double AJ23 {
       get {
@@ -1324,7 +1255,6 @@ private bool bAJ23;
     }
     #endregion
     #region AK
-private bool bAK23;
     private double vAK23;
     public double AK23 {
       get {
@@ -1342,7 +1272,6 @@ private bool bAK23;
     }
     #endregion
     #region AL
-private bool bAL23;
     private double vAL23;
     public double AL23 {
       get {
@@ -1360,7 +1289,6 @@ private bool bAL23;
     }
     #endregion
     #region AM
-private bool bAM23;
     private double vAM23;
     public double AM23 {
       get {
@@ -1378,7 +1306,6 @@ private bool bAM23;
     }
     #endregion
     #region AN
-private bool bAN23;
     private double vAN23;
     public double AN23 {
       get {
@@ -1396,7 +1323,6 @@ private bool bAN23;
     }
     #endregion
     #region AO
-private bool bAO23;
     private double vAO23;
     public double AO23 {
       get {
@@ -1414,7 +1340,6 @@ private bool bAO23;
     }
     #endregion
     #region AP
-private bool bAP23;
     private double vAP23;
     public double AP23 {
       get {
@@ -1431,7 +1356,6 @@ private bool bAP23;
       }
     }
     #endregion
-private bool bC24;
     private double vC24;
     public double C24 {
       get {
@@ -1448,7 +1372,6 @@ private bool bC24;
       }
     }
     #region D
-private bool bD24;
     private double vD24;
     public double D24 {
       get {
@@ -1469,7 +1392,6 @@ private bool bD24;
       }
     }
     #endregion
-private bool bI24;
     private double vI24;
     public double I24 {
       get {
@@ -1489,7 +1411,6 @@ private bool bI24;
       }
     }
     #region J
-private bool bJ24;
     private double vJ24;
     public double J24 {
       get {
@@ -1511,7 +1432,6 @@ private bool bJ24;
     }
     #endregion
     #region AB
-private bool bAB24;
     private double vAB24;
     public double AB24 {
       get {
@@ -1531,7 +1451,6 @@ private bool bAB24;
     }
     #endregion
     #region AC
-private bool bAC24;
     private double vAC24;
     public double AC24 {
       get {
@@ -1549,7 +1468,6 @@ private bool bAC24;
     }
     #endregion
     #region AD
-private bool bAD24;
     private double vAD24;
     public double AD24 {
       get {
@@ -1567,7 +1485,6 @@ private bool bAD24;
     }
     #endregion
     #region AE
-private bool bAE24;
     private double vAE24;
     public double AE24 {
       get {
@@ -1585,7 +1502,6 @@ private bool bAE24;
     }
     #endregion
     #region AF
-private bool bAF24;
     private double vAF24;
     public double AF24 {
       get {
@@ -1603,7 +1519,6 @@ private bool bAF24;
     }
     #endregion
     #region AG
-private bool bAG24;
     private double vAG24;
     public double AG24 {
       get {
@@ -1621,7 +1536,6 @@ private bool bAG24;
     }
     #endregion
     #region AH
-private bool bAH24;
     private double vAH24;
     public double AH24 {
       get {
@@ -1639,7 +1553,6 @@ private bool bAH24;
     }
     #endregion
     #region AI
-private bool bAI24;
     private double vAI24;
     public double AI24 {
       get {
@@ -1657,7 +1570,6 @@ private bool bAI24;
     }
     #endregion
     #region AJ
-private bool bAJ24;
     private double vAJ24;
     public double AJ24 {
       get {
@@ -1675,7 +1587,6 @@ private bool bAJ24;
     }
     #endregion
     #region AK
-private bool bAK24;
     private double vAK24;
     public double AK24 {
       get {
@@ -1693,7 +1604,6 @@ private bool bAK24;
     }
     #endregion
     #region AL
-private bool bAL24;
     private double vAL24;
     public double AL24 {
       get {
@@ -1711,7 +1621,6 @@ private bool bAL24;
     }
     #endregion
     #region AM
-private bool bAM24;
     private double vAM24;
     public double AM24 {
       get {
@@ -1729,7 +1638,6 @@ private bool bAM24;
     }
     #endregion
     #region AN
-private bool bAN24;
     private double vAN24;
     public double AN24 {
       get {
@@ -1747,7 +1655,6 @@ private bool bAN24;
     }
     #endregion
     #region AO
-private bool bAO24;
     private double vAO24;
     public double AO24 {
       get {
@@ -1765,7 +1672,6 @@ private bool bAO24;
     }
     #endregion
     #region AP
-private bool bAP24;
     private double vAP24;
     public double AP24 {
       get {
@@ -1791,7 +1697,6 @@ public double A25 {
     }
     #endregion
     #region AB
-private bool bAB25;
     private double vAB25;
     public double AB25 {
       get {

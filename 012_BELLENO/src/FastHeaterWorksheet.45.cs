@@ -1,11 +1,6 @@
 using System;
 using System.Linq;
 using BELLENO.Data;
-using BELLENO.Spreadsheets;
-using BELLENO.Common.Interfaces;
-using BELLENO.Common.Interfaces.Worksheets;
-using BELLENO.Common.Interfaces.Chemistry;
-using BELLENO.Common.Interfaces.ElectricalComponents;
 
 namespace BELLENO
 {

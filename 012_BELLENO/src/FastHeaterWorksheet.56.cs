@@ -7,7 +7,7 @@ namespace BELLENO
     /// row position and column number. Each call returns the member's value at that moment, so a
     /// change to a cell member is seen on the next lookup.
     /// </summary>
-    public class FastHeaterWorksheet : BELLENO.Data.FastSpreadsheet, IUnifiedConnectorSizeWorksheet
+    public partial class FastHeaterWorksheet : BELLENO.Data.FastSpreadsheet, IUnifiedConnectorSizeWorksheet
     {
         /// <summary>
         /// Looks up one cell of a 17-row by 31-column table by row position and column number. The

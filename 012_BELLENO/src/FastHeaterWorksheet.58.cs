@@ -5,8 +5,8 @@ namespace BELLENO {
 	using BELLENO.Data;
 	public partial class FastHeaterWorksheet : FastSpreadsheet, IUnifiedConnectorSizeWorksheet
 	{
-		public double O46, D46, D44, N44, O44, D63, N45, O45, P45, P43, N43, O43, D43;
-		public double B178, D1242, E49;
+		public double O46, D44, N44, O44, D63, N45, O45, P45, P43, N43, O43, D43;
+		public double D1242, E49;
 		public double C299, D299, C300, D300, C301, D301, C302, D302, C303, D303, C304, D304, C305, D305, C306, D306, C307, D307, C308, D308;
 		public double C311, D311, C312, D312, C313, D313, C314, D314, C315, D315, C316, D316, C317, D317, C318, D318, C319, D319, C320;
 		public double H1556, J1556, K1556, L1556;

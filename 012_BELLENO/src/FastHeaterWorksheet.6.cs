@@ -7,8 +7,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property D55</summary>
         private double vD55;
-        /// <summary>Value stored for property D55</summary>
-        private bool bD55;
         
         /// <summary>Computed Property D55 = D377*1000</summary>
         public double D55 {
@@ -56,8 +54,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property Q57</summary>
         private double vQ57;
-        /// <summary>Value stored for property Q57</summary>
-        private bool bQ57;
         
         /// <summary>Computed Property Q57 = AND(P57&lt;=P55,P57&gt;=P58)</summary>
         public double Q57 {
@@ -87,8 +83,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property P58</summary>
         private double vP58;
-        /// <summary>Value stored for property P58</summary>
-        private bool bP58;
         
         /// <summary>Computed Property P58 = (P55+P56)/2</summary>
         public double P58 {
@@ -111,8 +105,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property D60</summary>
         private double vD60;
-        /// <summary>Value stored for property D60</summary>
-        private bool bD60;
         
         /// <summary>Computed Property D60 = D382*1000</summary>
         public double D60 {
@@ -134,8 +126,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property P60</summary>
         private double vP60;
-        /// <summary>Value stored for property P60</summary>
-        private bool bP60;
         
         /// <summary>Computed Property P60 = P61*R60/100</summary>
         public double P60 {
@@ -158,8 +148,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property D61</summary>
         private double vD61;
-        /// <summary>Value stored for property D61</summary>
-        private bool bD61;
         
         /// <summary>Computed Property D61 = D383*1000</summary>
         public double D61 {
@@ -190,8 +178,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property R61</summary>
         private double vR61;
-        /// <summary>Value stored for property R61</summary>
-        private bool bR61;
         
         /// <summary>Computed Property R61 = R65-R64-R63-R62-R60</summary>
         public double R61 {
@@ -218,8 +204,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property D62</summary>
         private double vD62;
-        /// <summary>Value stored for property D62</summary>
-        private bool bD62;
         
         /// <summary>Computed Property D62 = D384*1000</summary>
         public double D62 {
@@ -241,8 +225,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property P62</summary>
         private double vP62;
-        /// <summary>Value stored for property P62</summary>
-        private bool bP62;
         
         /// <summary>Computed Property P62 = P61*R62/100</summary>
         public double P62 {
@@ -264,8 +246,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property P63</summary>
         private double vP63;
-        /// <summary>Value stored for property P63</summary>
-        private bool bP63;
         
         /// <summary>Computed Property P63 = P61*R63/100</summary>
         public double P63 {
@@ -295,8 +275,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property P64</summary>
         private double vP64;
-        /// <summary>Value stored for property P64</summary>
-        private bool bP64;
         
         /// <summary>Computed Property P64 = P61*R64/100</summary>
         public double P64 {
@@ -325,8 +303,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property P65</summary>
         private double vP65;
-        /// <summary>Value stored for property P65</summary>
-        private bool bP65;
         
         /// <summary>Computed Property P65 = SUM(P60:P64)</summary>
         public double P65 {
@@ -363,8 +339,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property P67</summary>
         private double vP67;
-        /// <summary>Value stored for property P67</summary>
-        private bool bP67;
         
         /// <summary>Computed Property P67 = P65/9.81/((D17-E17)*(P57-P56)/(P55-P56))</summary>
         public double P67 {
@@ -413,8 +387,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property Q68</summary>
         private double vQ68;
-        /// <summary>Value stored for property Q68</summary>
-        private bool bQ68;
         
         /// <summary>Computed Property Q68 = AND(P68&gt;=P67)</summary>
         public double Q68 {
@@ -618,8 +590,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property F120</summary>
         private double vF120;
-        /// <summary>Value stored for property F120</summary>
-        private bool bF120;
         
         /// <summary>Computed Property F120 = IF(M120,D501,0)</summary>
         public double F120 {
@@ -644,8 +614,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property G120</summary>
         private double vG120;
-        /// <summary>Value stored for property G120</summary>
-        private bool bG120;
         
         /// <summary>Computed Property G120 = IF(M120,E501,0)</summary>
         public double G120 {
@@ -666,8 +634,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property H120</summary>
         private double vH120;
-        /// <summary>Value stored for property H120</summary>
-        private bool bH120;
         
         /// <summary>Computed Property H120 = IF(M120,F501,0)</summary>
         public double H120 {
@@ -688,8 +654,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property I120</summary>
         private double vI120;
-        /// <summary>Value stored for property I120</summary>
-        private bool bI120;
         
         /// <summary>Computed Property I120 = IF(M120,G501,0)</summary>
         public double I120 {
@@ -710,8 +674,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property J120</summary>
         private double vJ120;
-        /// <summary>Value stored for property J120</summary>
-        private bool bJ120;
         
         /// <summary>Computed Property J120 = IF(M120,H501,0)</summary>
         public double J120 {
@@ -732,8 +694,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property M120</summary>
         private double vM120;
-        /// <summary>Value stored for property M120</summary>
-        private bool bM120;
         
         /// <summary>Computed Property M120 = AND(K119&lt;=K120,L119&gt;=L120)</summary>
         public double M120 {
@@ -845,8 +805,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property A121</summary>
         private double vA121;
-        /// <summary>Value stored for property A121</summary>
-        private bool bA121;
         
         /// <summary>Computed Property A121 = AND(VLOOKUP(B120,C120:M136,11,0),OR(C120=1,C120=2,C120=3,C120=4,C120=5,C120=6,C120=7,C120=8,C120=9,C120=10,C120=11,C120=12,C120=13,C120=14,C120=15,C120=16,C120=17))</summary>
         public double A121 {
@@ -908,8 +866,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property F121</summary>
         private double vF121;
-        /// <summary>Value stored for property F121</summary>
-        private bool bF121;
         
         /// <summary>Computed Property F121 = IF(M121,D470,0)</summary>
         public double F121 {
@@ -932,8 +888,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property G121</summary>
         private double vG121;
-        /// <summary>Value stored for property G121</summary>
-        private bool bG121;
         
         /// <summary>Computed Property G121 = IF(M121,E470,0)</summary>
         public double G121 {
@@ -954,8 +908,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property H121</summary>
         private double vH121;
-        /// <summary>Value stored for property H121</summary>
-        private bool bH121;
         
         /// <summary>Computed Property H121 = IF(M121,F470,0)</summary>
         public double H121 {
@@ -976,8 +928,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property I121</summary>
         private double vI121;
-        /// <summary>Value stored for property I121</summary>
-        private bool bI121;
         
         /// <summary>Computed Property I121 = IF(M121,G470,0)</summary>
         public double I121 {
@@ -998,8 +948,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property J121</summary>
         private double vJ121;
-        /// <summary>Value stored for property J121</summary>
-        private bool bJ121;
         
         /// <summary>Computed Property J121 = IF(M121,H470,0)</summary>
         public double J121 {
@@ -1027,8 +975,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property M121</summary>
         private double vM121;
-        /// <summary>Value stored for property M121</summary>
-        private bool bM121;
         
         /// <summary>Computed Property M121 = AND(K119&lt;=K121,L119&gt;=L121,E121&gt;=0,E121&lt;=50)</summary>
         public double M121 {
@@ -1138,8 +1084,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property A122</summary>
         private double vA122;
-        /// <summary>Value stored for property A122</summary>
-        private bool bA122;
         
         /// <summary>Computed Property A122 = IF(A121,1,2)</summary>
         public double A122 {
@@ -1162,8 +1106,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property F122</summary>
         private double vF122;
-        /// <summary>Value stored for property F122</summary>
-        private bool bF122;
         
         /// <summary>Computed Property F122 = IF(M122,D471,0)</summary>
         public double F122 {
@@ -1186,8 +1128,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property G122</summary>
         private double vG122;
-        /// <summary>Value stored for property G122</summary>
-        private bool bG122;
         
         /// <summary>Computed Property G122 = IF(M122,E471,0)</summary>
         public double G122 {
@@ -1208,8 +1148,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property H122</summary>
         private double vH122;
-        /// <summary>Value stored for property H122</summary>
-        private bool bH122;
         
         /// <summary>Computed Property H122 = IF(M122,F471,0)</summary>
         public double H122 {
@@ -1230,8 +1168,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property I122</summary>
         private double vI122;
-        /// <summary>Value stored for property I122</summary>
-        private bool bI122;
         
         /// <summary>Computed Property I122 = IF(M122,G471,0)</summary>
         public double I122 {
@@ -1252,8 +1188,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property J122</summary>
         private double vJ122;
-        /// <summary>Value stored for property J122</summary>
-        private bool bJ122;
         
         /// <summary>Computed Property J122 = IF(M122,H471,0)</summary>
         public double J122 {
@@ -1281,8 +1215,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property M122</summary>
         private double vM122;
-        /// <summary>Value stored for property M122</summary>
-        private bool bM122;
         
         /// <summary>Computed Property M122 = AND(K119&lt;=K122,L119&gt;=L122,E122&gt;=0,E122&lt;=50)</summary>
         public double M122 {
@@ -1313,8 +1245,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property U122</summary>
         private double vU122;
-        /// <summary>Value stored for property U122</summary>
-        private bool bU122;
         
         /// <summary>Computed Property U122 = T122*R122/S122</summary>
         public double U122 {
@@ -1410,8 +1340,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property F123</summary>
         private double vF123;
-        /// <summary>Value stored for property F123</summary>
-        private bool bF123;
         
         /// <summary>Computed Property F123 = IF(M123,D899,0)</summary>
         public double F123 {
@@ -1434,8 +1362,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property G123</summary>
         private double vG123;
-        /// <summary>Value stored for property G123</summary>
-        private bool bG123;
         
         /// <summary>Computed Property G123 = IF(M123,E899,0)</summary>
         public double G123 {
@@ -1456,8 +1382,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property H123</summary>
         private double vH123;
-        /// <summary>Value stored for property H123</summary>
-        private bool bH123;
         
         /// <summary>Computed Property H123 = IF(M123,F899,0)</summary>
         public double H123 {
@@ -1478,8 +1402,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property I123</summary>
         private double vI123;
-        /// <summary>Value stored for property I123</summary>
-        private bool bI123;
         
         /// <summary>Computed Property I123 = IF(M123,G899,0)</summary>
         public double I123 {
@@ -1500,8 +1422,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property J123</summary>
         private double vJ123;
-        /// <summary>Value stored for property J123</summary>
-        private bool bJ123;
         
         /// <summary>Computed Property J123 = IF(M123,H899,0)</summary>
         public double J123 {
@@ -1522,8 +1442,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property M123</summary>
         private double vM123;
-        /// <summary>Value stored for property M123</summary>
-        private bool bM123;
         
         /// <summary>Computed Property M123 = AND(K119&lt;=K123,L119&gt;=L123)</summary>
         public double M123 {
@@ -1550,8 +1468,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property U123</summary>
         private double vU123;
-        /// <summary>Value stored for property U123</summary>
-        private bool bU123;
         
         /// <summary>Computed Property U123 = T123*R123/S123</summary>
         public double U123 {
@@ -1645,8 +1561,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property F124</summary>
         private double vF124;
-        /// <summary>Value stored for property F124</summary>
-        private bool bF124;
         
         /// <summary>Computed Property F124 = IF(M124,D913,0)</summary>
         public double F124 {
@@ -1669,8 +1583,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property G124</summary>
         private double vG124;
-        /// <summary>Value stored for property G124</summary>
-        private bool bG124;
         
         /// <summary>Computed Property G124 = IF(M124,E913,0)</summary>
         public double G124 {
@@ -1691,8 +1603,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property H124</summary>
         private double vH124;
-        /// <summary>Value stored for property H124</summary>
-        private bool bH124;
         
         /// <summary>Computed Property H124 = IF(M124,F913,0)</summary>
         public double H124 {
@@ -1713,8 +1623,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property I124</summary>
         private double vI124;
-        /// <summary>Value stored for property I124</summary>
-        private bool bI124;
         
         /// <summary>Computed Property I124 = IF(M124,G913,0)</summary>
         public double I124 {
@@ -1735,8 +1643,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property J124</summary>
         private double vJ124;
-        /// <summary>Value stored for property J124</summary>
-        private bool bJ124;
         
         /// <summary>Computed Property J124 = IF(M124,H913,0)</summary>
         public double J124 {
@@ -1757,8 +1663,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property M124</summary>
         private double vM124;
-        /// <summary>Value stored for property M124</summary>
-        private bool bM124;
         
         /// <summary>Computed Property M124 = AND(K119&lt;=K124,L119&gt;=L124)</summary>
         public double M124 {
@@ -1784,8 +1688,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property U124</summary>
         private double vU124;
-        /// <summary>Value stored for property U124</summary>
-        private bool bU124;
         
         /// <summary>Computed Property U124 = T124*R124/S124</summary>
         public double U124 {
@@ -1879,8 +1781,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property F125</summary>
         private double vF125;
-        /// <summary>Value stored for property F125</summary>
-        private bool bF125;
         
         /// <summary>Computed Property F125 = IF(M125,D927,0)</summary>
         public double F125 {
@@ -1903,8 +1803,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property G125</summary>
         private double vG125;
-        /// <summary>Value stored for property G125</summary>
-        private bool bG125;
         
         /// <summary>Computed Property G125 = IF(M125,E927,0)</summary>
         public double G125 {
@@ -1925,8 +1823,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property H125</summary>
         private double vH125;
-        /// <summary>Value stored for property H125</summary>
-        private bool bH125;
         
         /// <summary>Computed Property H125 = IF(M125,F927,0)</summary>
         public double H125 {
@@ -1947,8 +1843,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property I125</summary>
         private double vI125;
-        /// <summary>Value stored for property I125</summary>
-        private bool bI125;
         
         /// <summary>Computed Property I125 = IF(M125,G927,0)</summary>
         public double I125 {
@@ -1969,8 +1863,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property J125</summary>
         private double vJ125;
-        /// <summary>Value stored for property J125</summary>
-        private bool bJ125;
         
         /// <summary>Computed Property J125 = IF(M125,H927,0)</summary>
         public double J125 {
@@ -1991,8 +1883,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property M125</summary>
         private double vM125;
-        /// <summary>Value stored for property M125</summary>
-        private bool bM125;
         
         /// <summary>Computed Property M125 = AND(K119&lt;=K125,L119&gt;=L125)</summary>
         public double M125 {
@@ -2090,8 +1980,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property F126</summary>
         private double vF126;
-        /// <summary>Value stored for property F126</summary>
-        private bool bF126;
         
         /// <summary>Computed Property F126 = IF(M126,D941,0)</summary>
         public double F126 {
@@ -2114,8 +2002,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property G126</summary>
         private double vG126;
-        /// <summary>Value stored for property G126</summary>
-        private bool bG126;
         
         /// <summary>Computed Property G126 = IF(M126,E941,0)</summary>
         public double G126 {
@@ -2136,8 +2022,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property H126</summary>
         private double vH126;
-        /// <summary>Value stored for property H126</summary>
-        private bool bH126;
         
         /// <summary>Computed Property H126 = IF(M126,F941,0)</summary>
         public double H126 {
@@ -2158,8 +2042,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property I126</summary>
         private double vI126;
-        /// <summary>Value stored for property I126</summary>
-        private bool bI126;
         
         /// <summary>Computed Property I126 = IF(M126,G941,0)</summary>
         public double I126 {
@@ -2180,8 +2062,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property J126</summary>
         private double vJ126;
-        /// <summary>Value stored for property J126</summary>
-        private bool bJ126;
         
         /// <summary>Computed Property J126 = IF(M126,H941,0)</summary>
         public double J126 {
@@ -2202,8 +2082,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property M126</summary>
         private double vM126;
-        /// <summary>Value stored for property M126</summary>
-        private bool bM126;
         
         /// <summary>Computed Property M126 = AND(K119&lt;=K126,L119&gt;=L126)</summary>
         public double M126 {
@@ -2229,8 +2107,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property P126</summary>
         private double vP126;
-        /// <summary>Value stored for property P126</summary>
-        private bool bP126;
         
         /// <summary>Computed Property P126 = AND(P122&gt;=P120,P123&lt;P120,P123&gt;P121,P124&lt;=P121)</summary>
         public double P126 {
@@ -2335,8 +2211,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property F127</summary>
         private double vF127;
-        /// <summary>Value stored for property F127</summary>
-        private bool bF127;
         
         /// <summary>Computed Property F127 = IF(M127,D955,0)</summary>
         public double F127 {
@@ -2359,8 +2233,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property G127</summary>
         private double vG127;
-        /// <summary>Value stored for property G127</summary>
-        private bool bG127;
         
         /// <summary>Computed Property G127 = IF(M127,E955,0)</summary>
         public double G127 {
@@ -2381,8 +2253,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property H127</summary>
         private double vH127;
-        /// <summary>Value stored for property H127</summary>
-        private bool bH127;
         
         /// <summary>Computed Property H127 = IF(M127,F955,0)</summary>
         public double H127 {
@@ -2403,8 +2273,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property I127</summary>
         private double vI127;
-        /// <summary>Value stored for property I127</summary>
-        private bool bI127;
         
         /// <summary>Computed Property I127 = IF(M127,G955,0)</summary>
         public double I127 {
@@ -2425,8 +2293,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property J127</summary>
         private double vJ127;
-        /// <summary>Value stored for property J127</summary>
-        private bool bJ127;
         
         /// <summary>Computed Property J127 = IF(M127,H955,0)</summary>
         public double J127 {
@@ -2447,8 +2313,6 @@ namespace BELLENO {
         
         /// <summary>Internal cache for Property M127</summary>
         private double vM127;
-        /// <summary>Value stored for property M127</summary>
-        private bool bM127;
         
         /// <summary>Computed Property M127 = AND(K119&lt;=K127,L119&gt;=L127)</summary>
         public double M127 {

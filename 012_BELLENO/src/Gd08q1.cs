@@ -222,27 +222,27 @@ using System; using System.Collections.Generic; using System.Linq; using System.
             // At exactly 0 the G1254..G1256 coefficient set is used, and above 0 the H1254..H1256
             // set. Either set is a quadratic in D1268: c0 + y * (c1 + y * c2). The comparison
             // yields 1 for true, which is what the "== 1" test relies on.
-            get { this.OnPropertyRead(nameof(this.D1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.D1269))) return this.cache[nameof(this.D1269)];  this.cache[nameof(this.D1269)] =  (((this.D1264 <= ((Variable)(0.0))))==1 ? ((this.G1254) + this.D1268 * (this.G1255 + this.D1268 * this.G1256)) : ((this.H1254) + this.D1268 * (this.H1255 + this.D1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.D1269)); return this.cache[nameof(this.D1269)]; }
+            get { this.OnPropertyRead(nameof(this.D1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.D1269))) return this.cache[nameof(this.D1269)];  this.cache[nameof(this.D1269)] =  (((this.D1264 <= ((Variable)(0.0)))) ? ((this.G1254) + this.D1268 * (this.G1255 + this.D1268 * this.G1256)) : ((this.H1254) + this.D1268 * (this.H1255 + this.D1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.D1269)); return this.cache[nameof(this.D1269)]; }
         }
 
         public  Variable E1269{
             // Same split at 0 on E1264, with E1268 as the variable.
-            get { this.OnPropertyRead(nameof(this.E1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.E1269))) return this.cache[nameof(this.E1269)];  this.cache[nameof(this.E1269)] =  (((this.E1264 <= ((Variable)(0.0))))==1 ? ((this.G1254) + this.E1268 * (this.G1255 + this.E1268 * this.G1256)) : ((this.H1254) + this.E1268 * (this.H1255 + this.E1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.E1269)); return this.cache[nameof(this.E1269)]; }
+            get { this.OnPropertyRead(nameof(this.E1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.E1269))) return this.cache[nameof(this.E1269)];  this.cache[nameof(this.E1269)] =  (((this.E1264 <= ((Variable)(0.0)))) ? ((this.G1254) + this.E1268 * (this.G1255 + this.E1268 * this.G1256)) : ((this.H1254) + this.E1268 * (this.H1255 + this.E1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.E1269)); return this.cache[nameof(this.E1269)]; }
         }
 
         public  Variable F1269{
             // Same split at 0 on F1264, with F1268 as the variable.
-            get { this.OnPropertyRead(nameof(this.F1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.F1269))) return this.cache[nameof(this.F1269)];  this.cache[nameof(this.F1269)] =  (((this.F1264 <= ((Variable)(0.0))))==1 ? ((this.G1254) + this.F1268 * (this.G1255 + this.F1268 * this.G1256)) : ((this.H1254) + this.F1268 * (this.H1255 + this.F1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.F1269)); return this.cache[nameof(this.F1269)]; }
+            get { this.OnPropertyRead(nameof(this.F1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.F1269))) return this.cache[nameof(this.F1269)];  this.cache[nameof(this.F1269)] =  (((this.F1264 <= ((Variable)(0.0)))) ? ((this.G1254) + this.F1268 * (this.G1255 + this.F1268 * this.G1256)) : ((this.H1254) + this.F1268 * (this.H1255 + this.F1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.F1269)); return this.cache[nameof(this.F1269)]; }
         }
 
         public  Variable G1269{
             // Same split at 0 on G1264, with G1268 as the variable.
-            get { this.OnPropertyRead(nameof(this.G1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.G1269))) return this.cache[nameof(this.G1269)];  this.cache[nameof(this.G1269)] =  (((this.G1264 <= ((Variable)(0.0))))==1 ? ((this.G1254) + this.G1268 * (this.G1255 + this.G1268 * this.G1256)) : ((this.H1254) + this.G1268 * (this.H1255 + this.G1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.G1269)); return this.cache[nameof(this.G1269)]; }
+            get { this.OnPropertyRead(nameof(this.G1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.G1269))) return this.cache[nameof(this.G1269)];  this.cache[nameof(this.G1269)] =  (((this.G1264 <= ((Variable)(0.0)))) ? ((this.G1254) + this.G1268 * (this.G1255 + this.G1268 * this.G1256)) : ((this.H1254) + this.G1268 * (this.H1255 + this.G1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.G1269)); return this.cache[nameof(this.G1269)]; }
         }
 
         public  Variable H1269{
             // Same split at 0 on H1264, with H1268 as the variable.
-            get { this.OnPropertyRead(nameof(this.H1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.H1269))) return this.cache[nameof(this.H1269)];  this.cache[nameof(this.H1269)] =  (((this.H1264 <= ((Variable)(0.0))))==1 ? ((this.G1254) + this.H1268 * (this.G1255 + this.H1268 * this.G1256)) : ((this.H1254) + this.H1268 * (this.H1255 + this.H1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.H1269)); return this.cache[nameof(this.H1269)]; }
+            get { this.OnPropertyRead(nameof(this.H1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.H1269))) return this.cache[nameof(this.H1269)];  this.cache[nameof(this.H1269)] =  (((this.H1264 <= ((Variable)(0.0)))) ? ((this.G1254) + this.H1268 * (this.G1255 + this.H1268 * this.G1256)) : ((this.H1254) + this.H1268 * (this.H1255 + this.H1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.H1269)); return this.cache[nameof(this.H1269)]; }
         }
 
         public  Variable A1270{
@@ -351,7 +351,7 @@ using System; using System.Collections.Generic; using System.Linq; using System.
             // D1271 = 0.5, D1270 = 4000 and D1245 = 102000 give p = 2000, so the result is D1241 /
             // D1240 * 2000 / 100000, that is 0.02 * D1241 / D1240. When p exceeds D1245 the
             // denominator would turn negative, so the fixed value 1000 is returned instead.
-            get { this.OnPropertyRead(nameof(this.D1272)); if (this.cache != null && this.cache.ContainsKey(nameof(this.D1272))) return this.cache[nameof(this.D1272)];  this.cache[nameof(this.D1272)] =  (((this.D1245 >= this.D1271 * this.D1270))==1 ? (this.D1241 * this.D1271 * this.D1270 / this.D1240 / (this.D1245 - this.D1271 * this.D1270)) : ((Variable)(1000.0))) ; this.OnPropertyCached(nameof(this.D1272)); return this.cache[nameof(this.D1272)]; }
+            get { this.OnPropertyRead(nameof(this.D1272)); if (this.cache != null && this.cache.ContainsKey(nameof(this.D1272))) return this.cache[nameof(this.D1272)];  this.cache[nameof(this.D1272)] =  (((this.D1245 >= this.D1271 * this.D1270)) ? (this.D1241 * this.D1271 * this.D1270 / this.D1240 / (this.D1245 - this.D1271 * this.D1270)) : ((Variable)(1000.0))) ; this.OnPropertyCached(nameof(this.D1272)); return this.cache[nameof(this.D1272)]; }
         }
 
         public  Variable E1272{
@@ -370,12 +370,12 @@ using System; using System.Collections.Generic; using System.Linq; using System.
         public  Variable G1272{
             // Same formula and the same 1000 fallback as D1272, applied to column G's own G1271
             // and G1270. Pressure D1245 and the D1241 / D1240 pair are shared with column D.
-            get { this.OnPropertyRead(nameof(this.G1272)); if (this.cache != null && this.cache.ContainsKey(nameof(this.G1272))) return this.cache[nameof(this.G1272)];  this.cache[nameof(this.G1272)] =  (((this.D1245 >= this.G1271 * this.G1270))==1 ? (this.D1241 * this.G1271 * this.G1270 / this.D1240 / (this.D1245 - this.G1271 * this.G1270)) : ((Variable)(1000.0))) ; this.OnPropertyCached(nameof(this.G1272)); return this.cache[nameof(this.G1272)]; }
+            get { this.OnPropertyRead(nameof(this.G1272)); if (this.cache != null && this.cache.ContainsKey(nameof(this.G1272))) return this.cache[nameof(this.G1272)];  this.cache[nameof(this.G1272)] =  (((this.D1245 >= this.G1271 * this.G1270)) ? (this.D1241 * this.G1271 * this.G1270 / this.D1240 / (this.D1245 - this.G1271 * this.G1270)) : ((Variable)(1000.0))) ; this.OnPropertyCached(nameof(this.G1272)); return this.cache[nameof(this.G1272)]; }
         }
 
         public  Variable H1272{
             // Same as G1272, applied to column H.
-            get { this.OnPropertyRead(nameof(this.H1272)); if (this.cache != null && this.cache.ContainsKey(nameof(this.H1272))) return this.cache[nameof(this.H1272)];  this.cache[nameof(this.H1272)] =  (((this.D1245 >= this.H1271 * this.H1270))==1 ? (this.D1241 * this.H1271 * this.H1270 / this.D1240 / (this.D1245 - this.H1271 * this.H1270)) : ((Variable)(1000.0))) ; this.OnPropertyCached(nameof(this.H1272)); return this.cache[nameof(this.H1272)]; }
+            get { this.OnPropertyRead(nameof(this.H1272)); if (this.cache != null && this.cache.ContainsKey(nameof(this.H1272))) return this.cache[nameof(this.H1272)];  this.cache[nameof(this.H1272)] =  (((this.D1245 >= this.H1271 * this.H1270)) ? (this.D1241 * this.H1271 * this.H1270 / this.D1240 / (this.D1245 - this.H1271 * this.H1270)) : ((Variable)(1000.0))) ; this.OnPropertyCached(nameof(this.H1272)); return this.cache[nameof(this.H1272)]; }
         }
 
         public  Variable A1273{

@@ -1,6 +1,4 @@
-using BELLENO.Common;
 using BELLENO.Data;
-using BELLENO.Heater;
 
 namespace BELLENO
 {

@@ -71,7 +71,7 @@ namespace BELLENO
                 // subtracted term reaches or passes 1. The expression itself is defined only when
                 // F1120 is nonzero and below 1. Example: F1120 = 0.5 and F1121 = 0.25 give ln(1 /
                 // 0.5) = 0.6931, then 0.25 / 0.5 * 0.6931 = 0.3466, so the result is 0.6534.
-                cache["F1122"] = Excel.Max(new [] {1 - F1121 / F1120 * Excel.Ln(1 / (1 - F1120)), 1E-300});
+                cache["F1122"] = Excel.Max(new Variable[] {1 - F1121 / F1120 * Excel.Ln(1 / (1 - F1120)), 1E-300});
                 OnPropertyCached("F1122");
                 return cache["F1122"];
             }
@@ -83,7 +83,7 @@ namespace BELLENO
                 OnPropertyRead("G1122");
                 if (cache.ContainsKey("G1122")) return cache["G1122"];
                 // This is the column G counterpart of F1122, with the same floor and domain rules.
-                cache["G1122"] = Excel.Max(new [] {1 - G1121 / G1120 * Excel.Ln(1 / (1 - G1120)), 1E-300});
+                cache["G1122"] = Excel.Max(new Variable[] {1 - G1121 / G1120 * Excel.Ln(1 / (1 - G1120)), 1E-300});
                 OnPropertyCached("G1122");
                 return cache["G1122"];
             }
@@ -95,7 +95,7 @@ namespace BELLENO
                 OnPropertyRead("H1122");
                 if (cache.ContainsKey("H1122")) return cache["H1122"];
                 // This is the column H counterpart of F1122, with the same floor and domain rules.
-                cache["H1122"] = Excel.Max(new [] {1 - H1121 / H1120 * Excel.Ln(1 / (1 - H1120)), 1E-300});
+                cache["H1122"] = Excel.Max(new Variable[] {1 - H1121 / H1120 * Excel.Ln(1 / (1 - H1120)), 1E-300});
                 OnPropertyCached("H1122");
                 return cache["H1122"];
             }
@@ -1146,7 +1146,7 @@ namespace BELLENO
                 // This has the same form and floor as F1122, taking row 1132 over row 1131.
                 // Example: 0.25 / 0.35 = 0.7143, times ln(1 / 0.65) = 0.4308, gives 0.3077, so the
                 // result is 0.6923.
-                cache["F1133"] = Excel.Max(new [] {1 - F1132 / F1131 * Excel.Ln(1 / (1 - F1131)), 1E-300});
+                cache["F1133"] = Excel.Max(new Variable[] {1 - F1132 / F1131 * Excel.Ln(1 / (1 - F1131)), 1E-300});
                 OnPropertyCached("F1133");
                 return cache["F1133"];
             }
@@ -1158,7 +1158,7 @@ namespace BELLENO
                 OnPropertyRead("G1133");
                 if (cache.ContainsKey("G1133")) return cache["G1133"];
                 // This is the column G counterpart of F1133.
-                cache["G1133"] = Excel.Max(new [] {1 - G1132 / G1131 * Excel.Ln(1 / (1 - G1131)), 1E-300});
+                cache["G1133"] = Excel.Max(new Variable[] {1 - G1132 / G1131 * Excel.Ln(1 / (1 - G1131)), 1E-300});
                 OnPropertyCached("G1133");
                 return cache["G1133"];
             }
@@ -1170,7 +1170,7 @@ namespace BELLENO
                 OnPropertyRead("H1133");
                 if (cache.ContainsKey("H1133")) return cache["H1133"];
                 // This is the column H counterpart of F1133.
-                cache["H1133"] = Excel.Max(new [] {1 - H1132 / H1131 * Excel.Ln(1 / (1 - H1131)), 1E-300});
+                cache["H1133"] = Excel.Max(new Variable[] {1 - H1132 / H1131 * Excel.Ln(1 / (1 - H1131)), 1E-300});
                 OnPropertyCached("H1133");
                 return cache["H1133"];
             }
@@ -1181,7 +1181,7 @@ namespace BELLENO
             {
                 OnPropertyRead("I1133");
                 if (cache.ContainsKey("I1133")) return cache["I1133"];
-                cache["I1133"] = Excel.Max(new [] {1 - I1132 / I1131 * Excel.Ln(1 / (1 - I1131)), 1E-300});
+                cache["I1133"] = Excel.Max(new Variable[] {1 - I1132 / I1131 * Excel.Ln(1 / (1 - I1131)), 1E-300});
                 OnPropertyCached("I1133");
                 return cache["I1133"];
             }

@@ -2,7 +2,6 @@
 namespace BELLENO{
 using Excel = BELLENO.Data.Excel;
 using Variable = BELLENO.Data.Variable;
-using Worksheet = BELLENO.Data.Worksheet;
 using Spreadsheet = BELLENO.Data.Spreadsheet;
 
 

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using System.Runtime.Serialization.Formatters.Soap;
 
 
 using BELLENO.Data;

@@ -7,13 +7,6 @@ namespace BELLENO
     {
         #region 热水系统 * 快速计算
         #region 基本设计数据
-        /// <summary>
-        /// These are the Reynolds numbers that the friction formulas read. X1297 and AR1297 both
-        /// return MGP, so each formula column fed by them gives the same value for both.
-        /// </summary>
-        public Variable D1297 => MGT;
-        public Variable X1297 => MGP;
-        public Variable AR1297 => MGP;
         #endregion
 
         #region 水的雷诺数
@@ -74,8 +67,7 @@ namespace BELLENO
         public Variable AQ1300 { get { OnPropertyRead("AQ1300"); if (cache.ContainsKey("AQ1300")) return cache["AQ1300"]; else cache["AQ1300"] = _AQ1300; OnPropertyCached("AQ1300"); return _AQ1300; } set { OnPropertyWrite("AQ1300"); if (_AQ1300 != value) { cache["AQ1300"] = value; OnPropertyCached("AQ1300"); _AQ1300 = value; OnPropertyChanged("AQ1300"); } } }
 
         /// <summary>
-        /// Same first steel-pipe formula, applied to AR1297; this equals X1300 because both
-        /// Reynolds numbers come from MGP.
+        /// Same first steel-pipe formula, applied to AR1297.
         /// </summary>
         public Variable AR1300 { get { OnPropertyRead("AR1300"); if (cache.ContainsKey("AR1300")) return cache["AR1300"]; else cache["AR1300"] = 0.3164 * Math.Pow(AR1297, -0.25); OnPropertyCached("AR1300"); return cache["AR1300"]; } }
         #endregion

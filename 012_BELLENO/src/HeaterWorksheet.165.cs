@@ -1,8 +1,6 @@
 using System;
 using BELLENO;
 using BELLENO.Data;
-using BELLENO.Works;
-using BELLENO.Works.Data;
 
 namespace BELLENO {
 	public partial class HeaterWorksheet : Spreadsheet {

@@ -1,12 +1,7 @@
 namespace BELLENO {
 	using BELLENO.Data;
 
-	public class HeaterWorksheet : Spreadsheet {
-		public Variable C75 { get; set; }
-		public Variable B311 { get; set; }
-		public Variable C311 { get; set; }
-		public Variable D320 { get; set; }
-		public Variable D1674 { get; }
+	public partial class HeaterWorksheet : Spreadsheet {
 
 		// A1675: Drains subcooling (this heater) - Select one
 		public Variable A1675 {

@@ -2,7 +2,6 @@ namespace BELLENO
 {
     using System;
     using BELLENO.Data;
-    using BELLENO.UnitConversion;
 
     public partial class HeaterWorksheet : Spreadsheet
     {

@@ -2,8 +2,6 @@ namespace BELLENO
 {
     using System;
     using BELLENO.Data;
-    using BELLENO.UnitConversion;
-    using BELLENO.Tables;
 
     public partial class HeaterWorksheet : Spreadsheet
     {

@@ -2,7 +2,6 @@ namespace BELLENO
 {
     using System;
     using BELLENO.Data;
-    using BELLENO.Data.Utilities;
 
     public partial class HeaterWorksheet
     {

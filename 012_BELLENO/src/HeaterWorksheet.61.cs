@@ -1,7 +1,6 @@
 using System;
 using BELLENO.Data;
 using math = System.Math;
-using gl = BELLENO.Data.GlobalVariables;
 namespace BELLENO
 {
     public partial class HeaterWorksheet : BELLENO.Data.Spreadsheet

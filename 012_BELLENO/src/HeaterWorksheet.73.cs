@@ -1,6 +1,4 @@
-using BELLENO.Common.Data;
 using BELLENO.Data;
-using BELLENO.Common;
 
 namespace BELLENO
 {

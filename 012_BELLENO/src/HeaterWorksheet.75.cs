@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Excel = Microsoft.Office.Interop.Excel;
 using BELLENO.Data;
 namespace BELLENO {
     public partial class HeaterWorksheet : Spreadsheet {

@@ -1,6 +1,5 @@
 namespace BELLENO
 {
-    using BELLENO.Common;
     using BELLENO.Data;
 
     public partial class HeaterWorksheet : Spreadsheet

@@ -1,13 +1,6 @@
 namespace BELLENO {
 	using System.Runtime.CompilerServices;
-	using BELLENO.CalculationCore;
 	using BELLENO.Data;
-	using BELLENO.Data.Design;
-	using BELLENO.Data.Emulation;
-	using BELLENO.Data.HybridEmulator;
-	using BELLENO.Data.Internal;
-	using BELLENO.Data.Stream;
-	using BELLENO.Data.Units;
 	
 	public partial class HeaterWorksheet {
 		/// <summary>

@@ -3,7 +3,6 @@
 namespace BELLENO
 {
     using BELLENO.Data;
-    using BELLENO.Data.Functions;
 
 
     /// <summary>

@@ -1,6 +1,4 @@
-using System.Windows.Resources;
 using System.Windows;
-using BELLENO.Common.CurveFits;
 using BELLENO.Data;
 
 namespace BELLENO {

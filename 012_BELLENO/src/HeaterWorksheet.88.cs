@@ -1,8 +1,6 @@
 #region Auto-Generated
 
-using BELLENO.Common.Interface;
 using BELLENO.Data;
-using BELLENO.Formula;
 
 namespace BELLENO
 {

@@ -1,7 +1,6 @@
 namespace BELLENO {
     using System;
     using BELLENO.Data;
-    using BELLENO.Functions;
 
     /// <summary>
     /// A calculation worksheet.

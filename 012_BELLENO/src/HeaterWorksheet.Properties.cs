@@ -16,7 +16,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable X444 { get { OnPropertyRead(); if (cache.ContainsKey("X444")) return cache["X444"];  cache["X444"] = (Variable)(Math.Pow(10, (double)X443) * 100000); OnPropertyCached(); return cache["X444"]; } }
+        public Variable X444 { get { OnPropertyRead(); if (cache.ContainsKey("X444")) return cache["X444"];  cache["X444"] = (X443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)X443) * 100000) : "n/a"; OnPropertyCached(); return cache["X444"]; } }
         /// <summary>
         /// HeaterWorksheet.Y444
         /// 
@@ -25,7 +25,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable Y444 { get { OnPropertyRead(); if (cache.ContainsKey("Y444")) return cache["Y444"];  cache["Y444"] = (Variable)(Math.Pow(10, (double)Y443) * 100000); OnPropertyCached(); return cache["Y444"]; } }
+        public Variable Y444 { get { OnPropertyRead(); if (cache.ContainsKey("Y444")) return cache["Y444"];  cache["Y444"] = (Y443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)Y443) * 100000) : "n/a"; OnPropertyCached(); return cache["Y444"]; } }
         /// <summary>
         /// HeaterWorksheet.Z444
         /// 
@@ -34,7 +34,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable Z444 { get { OnPropertyRead(); if (cache.ContainsKey("Z444")) return cache["Z444"];  cache["Z444"] = (Variable)(Math.Pow(10, (double)Z443) * 100000); OnPropertyCached(); return cache["Z444"]; } }
+        public Variable Z444 { get { OnPropertyRead(); if (cache.ContainsKey("Z444")) return cache["Z444"];  cache["Z444"] = (Z443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)Z443) * 100000) : "n/a"; OnPropertyCached(); return cache["Z444"]; } }
         /// <summary>
         /// HeaterWorksheet.AA444
         /// 
@@ -43,7 +43,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable AA444 { get { OnPropertyRead(); if (cache.ContainsKey("AA444")) return cache["AA444"];  cache["AA444"] = (Variable)(Math.Pow(10, (double)AA443) * 100000); OnPropertyCached(); return cache["AA444"]; } }
+        public Variable AA444 { get { OnPropertyRead(); if (cache.ContainsKey("AA444")) return cache["AA444"];  cache["AA444"] = (AA443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)AA443) * 100000) : "n/a"; OnPropertyCached(); return cache["AA444"]; } }
         /// <summary>
         /// HeaterWorksheet.AB444
         /// 
@@ -52,7 +52,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable AB444 { get { OnPropertyRead(); if (cache.ContainsKey("AB444")) return cache["AB444"];  cache["AB444"] = (Variable)(Math.Pow(10, (double)AB443) * 100000); OnPropertyCached(); return cache["AB444"]; } }
+        public Variable AB444 { get { OnPropertyRead(); if (cache.ContainsKey("AB444")) return cache["AB444"];  cache["AB444"] = (AB443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)AB443) * 100000) : "n/a"; OnPropertyCached(); return cache["AB444"]; } }
         /// <summary>
         /// HeaterWorksheet.AC444
         /// 
@@ -61,7 +61,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable AC444 { get { OnPropertyRead(); if (cache.ContainsKey("AC444")) return cache["AC444"];  cache["AC444"] = (Variable)(Math.Pow(10, (double)AC443) * 100000); OnPropertyCached(); return cache["AC444"]; } }
+        public Variable AC444 { get { OnPropertyRead(); if (cache.ContainsKey("AC444")) return cache["AC444"];  cache["AC444"] = (AC443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)AC443) * 100000) : "n/a"; OnPropertyCached(); return cache["AC444"]; } }
         /// <summary>
         /// HeaterWorksheet.AD444
         /// 
@@ -70,7 +70,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable AD444 { get { OnPropertyRead(); if (cache.ContainsKey("AD444")) return cache["AD444"];  cache["AD444"] = (Variable)(Math.Pow(10, (double)AD443) * 100000); OnPropertyCached(); return cache["AD444"]; } }
+        public Variable AD444 { get { OnPropertyRead(); if (cache.ContainsKey("AD444")) return cache["AD444"];  cache["AD444"] = (AD443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)AD443) * 100000) : "n/a"; OnPropertyCached(); return cache["AD444"]; } }
         /// <summary>
         /// HeaterWorksheet.AE444
         /// 
@@ -79,7 +79,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable AE444 { get { OnPropertyRead(); if (cache.ContainsKey("AE444")) return cache["AE444"];  cache["AE444"] = (Variable)(Math.Pow(10, (double)AE443) * 100000); OnPropertyCached(); return cache["AE444"]; } }
+        public Variable AE444 { get { OnPropertyRead(); if (cache.ContainsKey("AE444")) return cache["AE444"];  cache["AE444"] = (AE443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)AE443) * 100000) : "n/a"; OnPropertyCached(); return cache["AE444"]; } }
         /// <summary>
         /// HeaterWorksheet.AF444
         /// 
@@ -88,7 +88,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable AF444 { get { OnPropertyRead(); if (cache.ContainsKey("AF444")) return cache["AF444"];  cache["AF444"] = (Variable)(Math.Pow(10, (double)AF443) * 100000); OnPropertyCached(); return cache["AF444"]; } }
+        public Variable AF444 { get { OnPropertyRead(); if (cache.ContainsKey("AF444")) return cache["AF444"];  cache["AF444"] = (AF443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)AF443) * 100000) : "n/a"; OnPropertyCached(); return cache["AF444"]; } }
         /// <summary>
         /// HeaterWorksheet.AG444
         /// 
@@ -97,7 +97,7 @@ namespace BELLENO
         /// <remarks>
         /// Derivative Calculation Properties
         /// </remarks>
-        public Variable AG444 { get { OnPropertyRead(); if (cache.ContainsKey("AG444")) return cache["AG444"];  cache["AG444"] = (Variable)(Math.Pow(10, (double)AG443) * 100000); OnPropertyCached(); return cache["AG444"]; } }
+        public Variable AG444 { get { OnPropertyRead(); if (cache.ContainsKey("AG444")) return cache["AG444"];  cache["AG444"] = (AG443?.IsNumeric ?? false) ? (Variable)(Math.Pow(10, (double)AG443) * 100000) : "n/a"; OnPropertyCached(); return cache["AG444"]; } }
         /// <summary>
         /// clcA445
         /// 

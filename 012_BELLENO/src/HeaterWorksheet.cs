@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using BELLENO.Data;
-using BELLENO.Data.Items;
-using BELLENO.Data.Switch;
  
 namespace BELLENO
 {
