@@ -528,7 +528,7 @@ namespace BELLENO
 
 		/// <summary>
 		/// Parsed from the trimmed text in H45. Null, unknown text or different letter case all
-		/// yield None.
+		/// yield Unknown.
 		/// </summary>
 		public CapillaryCirculationMode TechCirculationMode
 		{
@@ -539,7 +539,7 @@ namespace BELLENO
 					case "Default": return CapillaryCirculationMode.Default;
 					case "Parallel": return CapillaryCirculationMode.Parallel;
 					case "In each other": return CapillaryCirculationMode.InEachOther;
-					default: return CapillaryCirculationMode.None;
+					default: return CapillaryCirculationMode.Unknown;
 				}
 			}
 		}
