@@ -1,9 +1,5 @@
 using System;
 using BELLENO.Data;
-using BELLENO.Builder;
-using BELLENO.Data.Errors;
-using BELLENO.Data.Errors.BELLENOExceptions;
-using BELLENO.Data.GoalSeek;
 
 namespace BELLENO
 {
@@ -1549,7 +1545,7 @@ namespace BELLENO
                 // The key is matched against column C of rows 167 to 176 only. B167 itself lies
                 // outside the table.
                 Variable lookup_value = B167;
-                Variable table_range = Range("C167:I176");
+                VariableRange table_range = Range("C167:I176");
                 Variable column_index = index;
                 // false asks for an exact match on the key, so the rows need not be sorted. A key
                 // that equals no C value gives whatever Data.Excel.Vlookup yields for a miss, and

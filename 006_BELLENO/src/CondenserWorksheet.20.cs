@@ -8,7 +8,6 @@
 namespace BELLENO {
 	using System;
 	using BELLENO.Data;
-	using BELLENO.Data.Expressions.Collections;
 	using _ = BELLENO.CondenserWorksheet;
 	
 	public partial class CondenserWorksheet: Spreadsheet {

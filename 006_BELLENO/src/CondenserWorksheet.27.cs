@@ -1,7 +1,6 @@
 namespace BELLENO
 {
     using BELLENO.Data;
-    using BELLENO.Common;
 
     public partial class CondenserWorksheet : BELLENO.Data.Spreadsheet
     {

@@ -53,7 +53,7 @@ namespace BELLENO
             }
         }
 
-        Variable _D28;
+        Variable _D28 = 120;
         public Variable D28 {
             get {
                 OnPropertyRead("D28");
@@ -74,7 +74,7 @@ namespace BELLENO
             }
         }
 
-        Variable _E28;
+        Variable _E28 = 120;
         public Variable E28 {
             get {
                 OnPropertyRead("E28");
@@ -114,7 +114,7 @@ namespace BELLENO
         /// G28 is an entered temperature. It takes part in the I28 range check and in the
         /// comparison with F28.
         /// </summary>
-        Variable _G28;
+        Variable _G28 = 120;
         public Variable G28 {
             get {
                 OnPropertyRead("G28");
@@ -992,7 +992,7 @@ namespace BELLENO
             }
         }
 
-        Variable _D43;
+        Variable _D43 = 1;
         public Variable D43 {
             get {
                 OnPropertyRead("D43");
@@ -1072,7 +1072,7 @@ namespace BELLENO
             }
         }
 
-        Variable _N43;
+        Variable _N43 = 1;
         public Variable N43 {
             get {
                 OnPropertyRead("N43");
@@ -1093,7 +1093,7 @@ namespace BELLENO
             }
         }
 
-        Variable _O43;
+        Variable _O43 = 24;
         public Variable O43 {
             get {
                 OnPropertyRead("O43");
@@ -1114,7 +1114,7 @@ namespace BELLENO
             }
         }
 
-        Variable _P43;
+        Variable _P43 = 1;
         public Variable P43 {
             get {
                 OnPropertyRead("P43");
@@ -1157,7 +1157,7 @@ namespace BELLENO
             }
         }
 
-        Variable _D44;
+        Variable _D44 = 22;
         public Variable D44 {
             get {
                 OnPropertyRead("D44");
@@ -1234,7 +1234,7 @@ namespace BELLENO
             }
         }
 
-        Variable _N44;
+        Variable _N44 = 1;
         public Variable N44 {
             get {
                 OnPropertyRead("N44");

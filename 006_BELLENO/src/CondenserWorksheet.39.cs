@@ -1,7 +1,5 @@
 using System;
 using BELLENO.Data;
-using BELLENO.Data.Tables;
-using BELLENO.Data.Json;
 using BELLENO;
 
 namespace BELLENO

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 
-using BELLENO.Properties;
 using BELLENO.Data;
-using Point = BELLENO.Data.Point;
 
 namespace BELLENO
 {

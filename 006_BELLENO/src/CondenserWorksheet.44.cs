@@ -1312,7 +1312,7 @@ namespace BELLENO
             }
         }
 
-        private BELLENO.Data.Variable _H758;
+        private BELLENO.Data.Variable _H758 = 1;
 
         public BELLENO.Data.Variable H758
         {

@@ -1,8 +1,5 @@
 using System;
 using BELLENO.Data;
-using BELLENO.Configurable;
-using BELLENO.Common;
-using BELLENO.Data.Spreadsheets;
 namespace BELLENO {
 	#region Worksheet
 	/// <summary>

@@ -10,41 +10,41 @@ namespace BELLENO
         /// removed from the shared cache. The label, echo and NaN cells below have no field, so
         /// their cache entry is the only place their value lives.
         /// </summary>
-        private BELLENO.Data.Variable  _C97;
+        private BELLENO.Data.Variable  _C97 = 3;
 
-        private BELLENO.Data.Variable  _D97;
+        private BELLENO.Data.Variable  _D97 = 0.0001;
 
-        private BELLENO.Data.Variable  _C98;
+        private BELLENO.Data.Variable  _C98 = 4;
 
-        private BELLENO.Data.Variable  _D98;
+        private BELLENO.Data.Variable  _D98 = 0.0002;
 
-        private BELLENO.Data.Variable  _C99;
+        private BELLENO.Data.Variable  _C99 = 5;
 
-        private BELLENO.Data.Variable  _D99;
+        private BELLENO.Data.Variable  _D99 = 0.0005;
 
-        private BELLENO.Data.Variable  _C100;
+        private BELLENO.Data.Variable  _C100 = 6;
 
-        private BELLENO.Data.Variable  _D100;
+        private BELLENO.Data.Variable  _D100 = 0.001;
 
-        private BELLENO.Data.Variable  _B103;
+        private BELLENO.Data.Variable  _B103 = 1;
 
-        private BELLENO.Data.Variable  _C103;
+        private BELLENO.Data.Variable  _C103 = 1;
 
-        private BELLENO.Data.Variable  _C104;
+        private BELLENO.Data.Variable  _C104 = 2;
 
-        private BELLENO.Data.Variable  _B107;
+        private BELLENO.Data.Variable  _B107 = 1;
 
-        private BELLENO.Data.Variable  _C107;
+        private BELLENO.Data.Variable  _C107 = 1;
 
-        private BELLENO.Data.Variable  _C108;
+        private BELLENO.Data.Variable  _C108 = 2;
 
-        private BELLENO.Data.Variable  _C109;
+        private BELLENO.Data.Variable  _C109 = 3;
 
-        private BELLENO.Data.Variable  _C113;
+        private BELLENO.Data.Variable  _C113 = 1;
 
         private BELLENO.Data.Variable  _D113;
 
-        private BELLENO.Data.Variable  _C114;
+        private BELLENO.Data.Variable  _C114 = 1;
 
         private BELLENO.Data.Variable  _D114;
 
@@ -90,9 +90,9 @@ namespace BELLENO
         /// B120 and C120 are the only writable cells in row 120. D120 and G120 to L120 are NaN
         /// placeholders with no field.
         /// </summary>
-        private BELLENO.Data.Variable  _B120;
+        private BELLENO.Data.Variable  _B120 = 22;
 
-        private BELLENO.Data.Variable  _C120;
+        private BELLENO.Data.Variable  _C120 = 1;
 
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace BELLENO
         private Variable _A1159;
         private Variable _C1159;
         private Variable _A1161;
-        private Variable _E1161;
+        private Variable _E1161 = 1;
         private Variable _F1161;
         private Variable _A1165;
         private Variable _A1167;

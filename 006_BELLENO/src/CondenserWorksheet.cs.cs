@@ -8,7 +8,7 @@ namespace BELLENO
         /// Backing value for the E301 input cell. The getter copies it into the shared cache on the
         /// first read, so the cache entry and this field must be kept in step by the setter.
         /// </summary>
-        private Variable _E301;
+        private Variable _E301 = 7900;
         /// <summary>
         /// Input cell: it reads through the cache and writes to both the cache and the field. Every
         /// input cell in this worksheet follows the same pattern with its own key.
@@ -65,7 +65,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _F301;
+        private Variable _F301 = 2.3;
         public Variable F301
         {
             get
@@ -178,7 +178,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _B305;
+        private Variable _B305 = 2;
         public Variable B305
         {
             get
@@ -212,7 +212,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C305;
+        private Variable _C305 = 1;
         public Variable C305
         {
             get
@@ -244,7 +244,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _D305;
+        private Variable _D305 = 1.5;
         public Variable D305
         {
             get
@@ -276,7 +276,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C306;
+        private Variable _C306 = 2;
         public Variable C306
         {
             get
@@ -308,7 +308,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _D306;
+        private Variable _D306 = 2;
         public Variable D306
         {
             get
@@ -340,7 +340,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C307;
+        private Variable _C307 = 3;
         public Variable C307
         {
             get
@@ -372,7 +372,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _D307;
+        private Variable _D307 = 3;
         public Variable D307
         {
             get
@@ -404,7 +404,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C308;
+        private Variable _C308 = 4;
         public Variable C308
         {
             get
@@ -436,7 +436,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _D308;
+        private Variable _D308 = 4;
         public Variable D308
         {
             get
@@ -721,7 +721,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _B313;
+        private Variable _B313 = 1;
         public Variable B313
         {
             get
@@ -753,7 +753,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C313;
+        private Variable _C313 = 1;
         public Variable C313
         {
             get
@@ -955,7 +955,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C314;
+        private Variable _C314 = 2;
         public Variable C314
         {
             get
@@ -1027,7 +1027,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _H314;
+        private Variable _H314 = 0.000004;
         public Variable H314
         {
             get
@@ -1059,7 +1059,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _I314;
+        private Variable _I314 = 1000;
         public Variable I314
         {
             get
@@ -1091,7 +1091,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _J314;
+        private Variable _J314 = 0.16;
         public Variable J314
         {
             get
@@ -1147,7 +1147,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C315;
+        private Variable _C315 = 3;
         public Variable C315
         {
             get
@@ -1215,7 +1215,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _H315;
+        private Variable _H315 = 0.000004;
         public Variable H315
         {
             get
@@ -1247,7 +1247,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _I315;
+        private Variable _I315 = 1000;
         public Variable I315
         {
             get
@@ -1279,7 +1279,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _J315;
+        private Variable _J315 = 0.16;
         public Variable J315
         {
             get
@@ -1332,7 +1332,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C316;
+        private Variable _C316 = 4;
         public Variable C316
         {
             get
@@ -1400,7 +1400,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _H316;
+        private Variable _H316 = 0.000002;
         public Variable H316
         {
             get
@@ -1432,7 +1432,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _I316;
+        private Variable _I316 = 1160;
         public Variable I316
         {
             get
@@ -1464,7 +1464,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _J316;
+        private Variable _J316 = 0.2;
         public Variable J316
         {
             get
@@ -1517,7 +1517,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C317;
+        private Variable _C317 = 5;
         public Variable C317
         {
             get
@@ -1585,7 +1585,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _H317;
+        private Variable _H317 = 0.0001;
         public Variable H317
         {
             get
@@ -1617,7 +1617,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _I317;
+        private Variable _I317 = 1000;
         public Variable I317
         {
             get
@@ -1649,7 +1649,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _J317;
+        private Variable _J317 = 0.2;
         public Variable J317
         {
             get
@@ -1702,7 +1702,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C318;
+        private Variable _C318 = 6;
         public Variable C318
         {
             get
@@ -1773,7 +1773,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _H318;
+        private Variable _H318 = 0.00007600000000000002;
         public Variable H318
         {
             get
@@ -1805,7 +1805,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _I318;
+        private Variable _I318 = 1000;
         public Variable I318
         {
             get
@@ -1837,7 +1837,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _J318;
+        private Variable _J318 = 0.865;
         public Variable J318
         {
             get
@@ -1890,7 +1890,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C319;
+        private Variable _C319 = 7;
         public Variable C319
         {
             get
@@ -1993,7 +1993,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _H319;
+        private Variable _H319 = 0.00007600000000000002;
         public Variable H319
         {
             get
@@ -2025,7 +2025,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _I319;
+        private Variable _I319 = 1000;
         public Variable I319
         {
             get
@@ -2057,7 +2057,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _J319;
+        private Variable _J319 = 0.865;
         public Variable J319
         {
             get

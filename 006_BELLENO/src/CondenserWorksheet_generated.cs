@@ -9,12 +9,6 @@ namespace BELLENO
 
 		#region Named References
 
-		/// <summary>
-		/// C120 is a plain auto-property with no read, write, cache or change notifications. C121
-		/// reads it when C121 is first computed, so a later assignment to C120 does not reach C121
-		/// while C121 stays in the cache.
-		/// </summary>
-		public Variable  C120 { get; set; }
 		public Variable  M120
 		{
 			get

@@ -4,7 +4,7 @@ namespace BELLENO
     /// <summary>
     /// Spreadsheet paired with a FastCondenserWorksheet through EvaluationWorksheet.
     /// </summary>
-    public class FastCondenserRefrigerantsWorksheet : BELLENO.Data.Spreadsheet
+    public partial class FastCondenserRefrigerantsWorksheet : BELLENO.Data.Spreadsheet
     {
         /// <summary>
         /// Settable and may be null until assigned.

@@ -11,7 +11,7 @@
       /// the v-prefixed field holds the result. Cached values are never recomputed by the code
       /// shown here, so input cells must be set before any dependent value is first read.
       /// </summary>
-      public class FastCondenserRefrigerantsWorksheet : BELLENO.Data.Spreadsheet
+      public partial class FastCondenserRefrigerantsWorksheet : BELLENO.Data.Spreadsheet
   {
     #region Expression Variables
 

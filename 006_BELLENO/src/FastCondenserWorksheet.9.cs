@@ -292,39 +292,39 @@ namespace BELLENO
         /// Returns the 1-based position of the first of the twelve cells that matches, or NaN when
         /// none does.
         /// </summary>
-        public double Match_Range_L986_L997(double lookup_value, double match_type = 0)
+        public double Match_Range_M986_M997(double lookup_value, double match_type = 0)
         {
             int rowNumber;
-            if (Match(L986, lookup_value, (int)match_type, 1, out rowNumber)) return rowNumber;
-            if (Match(L987, lookup_value, (int)match_type, 2, out rowNumber)) return rowNumber;
-            if (Match(L988, lookup_value, (int)match_type, 3, out rowNumber)) return rowNumber;
-            if (Match(L989, lookup_value, (int)match_type, 4, out rowNumber)) return rowNumber;
-            if (Match(L990, lookup_value, (int)match_type, 5, out rowNumber)) return rowNumber;
-            if (Match(L991, lookup_value, (int)match_type, 6, out rowNumber)) return rowNumber;
-            if (Match(L992, lookup_value, (int)match_type, 7, out rowNumber)) return rowNumber;
-            if (Match(L993, lookup_value, (int)match_type, 8, out rowNumber)) return rowNumber;
-            if (Match(L994, lookup_value, (int)match_type, 9, out rowNumber)) return rowNumber;
-            if (Match(L995, lookup_value, (int)match_type, 10, out rowNumber)) return rowNumber;
-            if (Match(L996, lookup_value, (int)match_type, 11, out rowNumber)) return rowNumber;
-            if (Match(L997, lookup_value, (int)match_type, 12, out rowNumber)) return rowNumber;
+            if (Match(M986, lookup_value, (int)match_type, 1, out rowNumber)) return rowNumber;
+            if (Match(M987, lookup_value, (int)match_type, 2, out rowNumber)) return rowNumber;
+            if (Match(M988, lookup_value, (int)match_type, 3, out rowNumber)) return rowNumber;
+            if (Match(M989, lookup_value, (int)match_type, 4, out rowNumber)) return rowNumber;
+            if (Match(M990, lookup_value, (int)match_type, 5, out rowNumber)) return rowNumber;
+            if (Match(M991, lookup_value, (int)match_type, 6, out rowNumber)) return rowNumber;
+            if (Match(M992, lookup_value, (int)match_type, 7, out rowNumber)) return rowNumber;
+            if (Match(M993, lookup_value, (int)match_type, 8, out rowNumber)) return rowNumber;
+            if (Match(M994, lookup_value, (int)match_type, 9, out rowNumber)) return rowNumber;
+            if (Match(M995, lookup_value, (int)match_type, 10, out rowNumber)) return rowNumber;
+            if (Match(M996, lookup_value, (int)match_type, 11, out rowNumber)) return rowNumber;
+            if (Match(M997, lookup_value, (int)match_type, 12, out rowNumber)) return rowNumber;
             return Double.NaN;
         }
 
-        public double Match_Range_L1001_L1012(double lookup_value, double match_type = 0)
+        public double Match_Range_M1001_M1012(double lookup_value, double match_type = 0)
         {
             int rowNumber;
-            if (Match(L1001, lookup_value, (int)match_type, 1, out rowNumber)) return rowNumber;
-            if (Match(L1002, lookup_value, (int)match_type, 2, out rowNumber)) return rowNumber;
-            if (Match(L1003, lookup_value, (int)match_type, 3, out rowNumber)) return rowNumber;
-            if (Match(L1004, lookup_value, (int)match_type, 4, out rowNumber)) return rowNumber;
-            if (Match(L1005, lookup_value, (int)match_type, 5, out rowNumber)) return rowNumber;
-            if (Match(L1006, lookup_value, (int)match_type, 6, out rowNumber)) return rowNumber;
-            if (Match(L1007, lookup_value, (int)match_type, 7, out rowNumber)) return rowNumber;
-            if (Match(L1008, lookup_value, (int)match_type, 8, out rowNumber)) return rowNumber;
-            if (Match(L1009, lookup_value, (int)match_type, 9, out rowNumber)) return rowNumber;
-            if (Match(L1010, lookup_value, (int)match_type, 10, out rowNumber)) return rowNumber;
-            if (Match(L1011, lookup_value, (int)match_type, 11, out rowNumber)) return rowNumber;
-            if (Match(L1012, lookup_value, (int)match_type, 12, out rowNumber)) return rowNumber;
+            if (Match(M1001, lookup_value, (int)match_type, 1, out rowNumber)) return rowNumber;
+            if (Match(M1002, lookup_value, (int)match_type, 2, out rowNumber)) return rowNumber;
+            if (Match(M1003, lookup_value, (int)match_type, 3, out rowNumber)) return rowNumber;
+            if (Match(M1004, lookup_value, (int)match_type, 4, out rowNumber)) return rowNumber;
+            if (Match(M1005, lookup_value, (int)match_type, 5, out rowNumber)) return rowNumber;
+            if (Match(M1006, lookup_value, (int)match_type, 6, out rowNumber)) return rowNumber;
+            if (Match(M1007, lookup_value, (int)match_type, 7, out rowNumber)) return rowNumber;
+            if (Match(M1008, lookup_value, (int)match_type, 8, out rowNumber)) return rowNumber;
+            if (Match(M1009, lookup_value, (int)match_type, 9, out rowNumber)) return rowNumber;
+            if (Match(M1010, lookup_value, (int)match_type, 10, out rowNumber)) return rowNumber;
+            if (Match(M1011, lookup_value, (int)match_type, 11, out rowNumber)) return rowNumber;
+            if (Match(M1012, lookup_value, (int)match_type, 12, out rowNumber)) return rowNumber;
             return Double.NaN;
         }
 
@@ -385,39 +385,39 @@ namespace BELLENO
             }
         }
 
-        public double Match_Range_L1016_L1027(double lookup_value, double match_type = 0)
+        public double Match_Range_M1016_M1027(double lookup_value, double match_type = 0)
         {
             int rowNumber;
-            if (Match(L1016, lookup_value, (int)match_type, 1, out rowNumber)) return rowNumber;
-            if (Match(L1017, lookup_value, (int)match_type, 2, out rowNumber)) return rowNumber;
-            if (Match(L1018, lookup_value, (int)match_type, 3, out rowNumber)) return rowNumber;
-            if (Match(L1019, lookup_value, (int)match_type, 4, out rowNumber)) return rowNumber;
-            if (Match(L1020, lookup_value, (int)match_type, 5, out rowNumber)) return rowNumber;
-            if (Match(L1021, lookup_value, (int)match_type, 6, out rowNumber)) return rowNumber;
-            if (Match(L1022, lookup_value, (int)match_type, 7, out rowNumber)) return rowNumber;
-            if (Match(L1023, lookup_value, (int)match_type, 8, out rowNumber)) return rowNumber;
-            if (Match(L1024, lookup_value, (int)match_type, 9, out rowNumber)) return rowNumber;
-            if (Match(L1025, lookup_value, (int)match_type, 10, out rowNumber)) return rowNumber;
-            if (Match(L1026, lookup_value, (int)match_type, 11, out rowNumber)) return rowNumber;
-            if (Match(L1027, lookup_value, (int)match_type, 12, out rowNumber)) return rowNumber;
+            if (Match(M1016, lookup_value, (int)match_type, 1, out rowNumber)) return rowNumber;
+            if (Match(M1017, lookup_value, (int)match_type, 2, out rowNumber)) return rowNumber;
+            if (Match(M1018, lookup_value, (int)match_type, 3, out rowNumber)) return rowNumber;
+            if (Match(M1019, lookup_value, (int)match_type, 4, out rowNumber)) return rowNumber;
+            if (Match(M1020, lookup_value, (int)match_type, 5, out rowNumber)) return rowNumber;
+            if (Match(M1021, lookup_value, (int)match_type, 6, out rowNumber)) return rowNumber;
+            if (Match(M1022, lookup_value, (int)match_type, 7, out rowNumber)) return rowNumber;
+            if (Match(M1023, lookup_value, (int)match_type, 8, out rowNumber)) return rowNumber;
+            if (Match(M1024, lookup_value, (int)match_type, 9, out rowNumber)) return rowNumber;
+            if (Match(M1025, lookup_value, (int)match_type, 10, out rowNumber)) return rowNumber;
+            if (Match(M1026, lookup_value, (int)match_type, 11, out rowNumber)) return rowNumber;
+            if (Match(M1027, lookup_value, (int)match_type, 12, out rowNumber)) return rowNumber;
             return Double.NaN;
         }
 
-        public double Match_Range_L1031_L1042(double lookup_value, double match_type = 0)
+        public double Match_Range_M1031_M1042(double lookup_value, double match_type = 0)
         {
             int rowNumber;
-            if (Match(L1031, lookup_value, (int)match_type, 1, out rowNumber)) return rowNumber;
-            if (Match(L1032, lookup_value, (int)match_type, 2, out rowNumber)) return rowNumber;
-            if (Match(L1033, lookup_value, (int)match_type, 3, out rowNumber)) return rowNumber;
-            if (Match(L1034, lookup_value, (int)match_type, 4, out rowNumber)) return rowNumber;
-            if (Match(L1035, lookup_value, (int)match_type, 5, out rowNumber)) return rowNumber;
-            if (Match(L1036, lookup_value, (int)match_type, 6, out rowNumber)) return rowNumber;
-            if (Match(L1037, lookup_value, (int)match_type, 7, out rowNumber)) return rowNumber;
-            if (Match(L1038, lookup_value, (int)match_type, 8, out rowNumber)) return rowNumber;
-            if (Match(L1039, lookup_value, (int)match_type, 9, out rowNumber)) return rowNumber;
-            if (Match(L1040, lookup_value, (int)match_type, 10, out rowNumber)) return rowNumber;
-            if (Match(L1041, lookup_value, (int)match_type, 11, out rowNumber)) return rowNumber;
-            if (Match(L1042, lookup_value, (int)match_type, 12, out rowNumber)) return rowNumber;
+            if (Match(M1031, lookup_value, (int)match_type, 1, out rowNumber)) return rowNumber;
+            if (Match(M1032, lookup_value, (int)match_type, 2, out rowNumber)) return rowNumber;
+            if (Match(M1033, lookup_value, (int)match_type, 3, out rowNumber)) return rowNumber;
+            if (Match(M1034, lookup_value, (int)match_type, 4, out rowNumber)) return rowNumber;
+            if (Match(M1035, lookup_value, (int)match_type, 5, out rowNumber)) return rowNumber;
+            if (Match(M1036, lookup_value, (int)match_type, 6, out rowNumber)) return rowNumber;
+            if (Match(M1037, lookup_value, (int)match_type, 7, out rowNumber)) return rowNumber;
+            if (Match(M1038, lookup_value, (int)match_type, 8, out rowNumber)) return rowNumber;
+            if (Match(M1039, lookup_value, (int)match_type, 9, out rowNumber)) return rowNumber;
+            if (Match(M1040, lookup_value, (int)match_type, 10, out rowNumber)) return rowNumber;
+            if (Match(M1041, lookup_value, (int)match_type, 11, out rowNumber)) return rowNumber;
+            if (Match(M1042, lookup_value, (int)match_type, 12, out rowNumber)) return rowNumber;
             return Double.NaN;
         }
 

@@ -73,7 +73,7 @@ namespace BELLENO
         /// D452 reads this cell through an (int) cast, so any fractional part does not enter its
         /// exponent. Writing here does not refresh a D452 value that is already cached.
         /// </summary>
-        Variable _D447;
+        Variable _D447 = 28.96;
         public Variable D447
         {
             get { OnPropertyRead("D447"); if (cache.ContainsKey("D447")) { return cache["D447"]; } cache["D447"] = _D447; OnPropertyCached("D447"); return _D447; }
@@ -101,7 +101,7 @@ namespace BELLENO
             set { OnPropertyWrite("C448"); if (_C448 != value) { cache["C448"] = value;  OnPropertyCached("C448"); _C448 = value; OnPropertyChanged("C448"); } } 
         }
 
-        Variable _D448;
+        Variable _D448 = 18.02;
         public Variable D448
         {
             get { OnPropertyRead("D448"); if (cache.ContainsKey("D448")) { return cache["D448"]; } cache["D448"] = _D448; OnPropertyCached("D448"); return _D448; }
@@ -129,7 +129,7 @@ namespace BELLENO
             set { OnPropertyWrite("C449"); if (_C449 != value) { cache["C449"] = value;  OnPropertyCached("C449"); _C449 = value; OnPropertyChanged("C449"); } } 
         }
 
-        Variable _D449;
+        Variable _D449 = 2500500;
         public Variable D449
         {
             get { OnPropertyRead("D449"); if (cache.ContainsKey("D449")) { return cache["D449"]; } cache["D449"] = _D449; OnPropertyCached("D449"); return _D449; }
@@ -160,7 +160,7 @@ namespace BELLENO
         /// <summary>
         /// Factor in the D452 exponent. As with D447, a write here leaves a cached D452 unchanged.
         /// </summary>
-        Variable _D450;
+        Variable _D450 = 9.81;
         public Variable D450
         {
             get { OnPropertyRead("D450"); if (cache.ContainsKey("D450")) { return cache["D450"]; } cache["D450"] = _D450; OnPropertyCached("D450"); return _D450; }
@@ -192,7 +192,7 @@ namespace BELLENO
         /// Divisor in the D452 exponent, applied before the division by D446. A write here leaves a
         /// cached D452 unchanged.
         /// </summary>
-        Variable _D451;
+        Variable _D451 = 8314.41;
         public Variable D451
         {
             get { OnPropertyRead("D451"); if (cache.ContainsKey("D451")) { return cache["D451"]; } cache["D451"] = _D451; OnPropertyCached("D451"); return _D451; }
@@ -364,147 +364,147 @@ namespace BELLENO
             set { OnPropertyWrite("A461"); if (_A461 != value) { cache["A461"] = value;  OnPropertyCached("A461"); _A461 = value; OnPropertyChanged("A461"); } } 
         }
 
-        Variable _B461;
+        Variable _B461 = 1;
         public Variable B461
         {
             get { OnPropertyRead("B461"); if (cache.ContainsKey("B461")) { return cache["B461"]; } cache["B461"] = _B461; OnPropertyCached("B461"); return _B461; }
             set { OnPropertyWrite("B461"); if (_B461 != value) { cache["B461"] = value;  OnPropertyCached("B461"); _B461 = value; OnPropertyChanged("B461"); } } 
         }
 
-        Variable _D461;
+        Variable _D461 = 1.006156;
         public Variable D461
         {
             get { OnPropertyRead("D461"); if (cache.ContainsKey("D461")) { return cache["D461"]; } cache["D461"] = _D461; OnPropertyCached("D461"); return _D461; }
             set { OnPropertyWrite("D461"); if (_D461 != value) { cache["D461"] = value;  OnPropertyCached("D461"); _D461 = value; OnPropertyChanged("D461"); } } 
         }
 
-        Variable _E461;
+        Variable _E461 = 1.8369061;
         public Variable E461
         {
             get { OnPropertyRead("E461"); if (cache.ContainsKey("E461")) { return cache["E461"]; } cache["E461"] = _E461; OnPropertyCached("E461"); return _E461; }
             set { OnPropertyWrite("E461"); if (_E461 != value) { cache["E461"] = value;  OnPropertyCached("E461"); _E461 = value; OnPropertyChanged("E461"); } } 
         }
 
-        Variable _F461;
+        Variable _F461 = 7.9151;
         public Variable F461
         {
             get { OnPropertyRead("F461"); if (cache.ContainsKey("F461")) { return cache["F461"]; } cache["F461"] = _F461; OnPropertyCached("F461"); return _F461; }
             set { OnPropertyWrite("F461"); if (_F461 != value) { cache["F461"] = value;  OnPropertyCached("F461"); _F461 = value; OnPropertyChanged("F461"); } } 
         }
 
-        Variable _G461;
+        Variable _G461 = 5.797855;
         public Variable G461
         {
             get { OnPropertyRead("G461"); if (cache.ContainsKey("G461")) { return cache["G461"]; } cache["G461"] = _G461; OnPropertyCached("G461"); return _G461; }
             set { OnPropertyWrite("G461"); if (_G461 != value) { cache["G461"] = value;  OnPropertyCached("G461"); _G461 = value; OnPropertyChanged("G461"); } } 
         }
 
-        Variable _H461;
+        Variable _H461 = 4.170295;
         public Variable H461
         {
             get { OnPropertyRead("H461"); if (cache.ContainsKey("H461")) { return cache["H461"]; } cache["H461"] = _H461; OnPropertyCached("H461"); return _H461; }
             set { OnPropertyWrite("H461"); if (_H461 != value) { cache["H461"] = value;  OnPropertyCached("H461"); _H461 = value; OnPropertyChanged("H461"); } } 
         }
 
-        Variable _I461;
+        Variable _I461 = 24.534534;
         public Variable I461
         {
             get { OnPropertyRead("I461"); if (cache.ContainsKey("I461")) { return cache["I461"]; } cache["I461"] = _I461; OnPropertyCached("I461"); return _I461; }
             set { OnPropertyWrite("I461"); if (_I461 != value) { cache["I461"] = value;  OnPropertyCached("I461"); _I461 = value; OnPropertyChanged("I461"); } } 
         }
 
-        Variable _J461;
+        Variable _J461 = 17.060438;
         public Variable J461
         {
             get { OnPropertyRead("J461"); if (cache.ContainsKey("J461")) { return cache["J461"]; } cache["J461"] = _J461; OnPropertyCached("J461"); return _J461; }
             set { OnPropertyWrite("J461"); if (_J461 != value) { cache["J461"] = value;  OnPropertyCached("J461"); _J461 = value; OnPropertyChanged("J461"); } } 
         }
 
-        Variable _B462;
+        Variable _B462 = 2;
         public Variable B462
         {
             get { OnPropertyRead("B462"); if (cache.ContainsKey("B462")) { return cache["B462"]; } cache["B462"] = _B462; OnPropertyCached("B462"); return _B462; }
             set { OnPropertyWrite("B462"); if (_B462 != value) { cache["B462"] = value;  OnPropertyCached("B462"); _B462 = value; OnPropertyChanged("B462"); } } 
         }
 
-        Variable _D462;
+        Variable _D462 = 0.0000101051;
         public Variable D462
         {
             get { OnPropertyRead("D462"); if (cache.ContainsKey("D462")) { return cache["D462"]; } cache["D462"] = _D462; OnPropertyCached("D462"); return _D462; }
             set { OnPropertyWrite("D462"); if (_D462 != value) { cache["D462"] = value;  OnPropertyCached("D462"); _D462 = value; OnPropertyChanged("D462"); } } 
         }
 
-        Variable _E462;
+        Variable _E462 = 0.00022325979000000003;
         public Variable E462
         {
             get { OnPropertyRead("E462"); if (cache.ContainsKey("E462")) { return cache["E462"]; } cache["E462"] = _E462; OnPropertyCached("E462"); return _E462; }
             set { OnPropertyWrite("E462"); if (_E462 != value) { cache["E462"] = value;  OnPropertyCached("E462"); _E462 = value; OnPropertyChanged("E462"); } } 
         }
 
-        Variable _F462;
+        Variable _F462 = 2.6726;
         public Variable F462
         {
             get { OnPropertyRead("F462"); if (cache.ContainsKey("F462")) { return cache["F462"]; } cache["F462"] = _F462; OnPropertyCached("F462"); return _F462; }
             set { OnPropertyWrite("F462"); if (_F462 != value) { cache["F462"] = value;  OnPropertyCached("F462"); _F462 = value; OnPropertyChanged("F462"); } } 
         }
 
-        Variable _G462;
+        Variable _G462 = -4320.414;
         public Variable G462
         {
             get { OnPropertyRead("G462"); if (cache.ContainsKey("G462")) { return cache["G462"]; } cache["G462"] = _G462; OnPropertyCached("G462"); return _G462; }
             set { OnPropertyWrite("G462"); if (_G462 != value) { cache["G462"] = value;  OnPropertyCached("G462"); _G462 = value; OnPropertyChanged("G462"); } } 
         }
 
-        Variable _H462;
+        Variable _H462 = -3177;
         public Variable H462
         {
             get { OnPropertyRead("H462"); if (cache.ContainsKey("H462")) { return cache["H462"]; } cache["H462"] = _H462; OnPropertyCached("H462"); return _H462; }
             set { OnPropertyWrite("H462"); if (_H462 != value) { cache["H462"] = value;  OnPropertyCached("H462"); _H462 = value; OnPropertyChanged("H462"); } } 
         }
 
-        Variable _I462;
+        Variable _I462 = 0.07546417;
         public Variable I462
         {
             get { OnPropertyRead("I462"); if (cache.ContainsKey("I462")) { return cache["I462"]; } cache["I462"] = _I462; OnPropertyCached("I462"); return _I462; }
             set { OnPropertyWrite("I462"); if (_I462 != value) { cache["I462"] = value;  OnPropertyCached("I462"); _I462 = value; OnPropertyChanged("I462"); } } 
         }
 
-        Variable _J462;
+        Variable _J462 = 0.04828736;
         public Variable J462
         {
             get { OnPropertyRead("J462"); if (cache.ContainsKey("J462")) { return cache["J462"]; } cache["J462"] = _J462; OnPropertyCached("J462"); return _J462; }
             set { OnPropertyWrite("J462"); if (_J462 != value) { cache["J462"] = value;  OnPropertyCached("J462"); _J462 = value; OnPropertyChanged("J462"); } } 
         }
 
-        Variable _B463;
+        Variable _B463 = 3;
         public Variable B463
         {
             get { OnPropertyRead("B463"); if (cache.ContainsKey("B463")) { return cache["B463"]; } cache["B463"] = _B463; OnPropertyCached("B463"); return _B463; }
             set { OnPropertyWrite("B463"); if (_B463 != value) { cache["B463"] = value;  OnPropertyCached("B463"); _B463 = value; OnPropertyChanged("B463"); } } 
         }
 
-        Variable _D463;
+        Variable _D463 = 0.00000017296299999999999;
         public Variable D463
         {
             get { OnPropertyRead("D463"); if (cache.ContainsKey("D463")) { return cache["D463"]; } cache["D463"] = _D463; OnPropertyCached("D463"); return _D463; }
             set { OnPropertyWrite("D463"); if (_D463 != value) { cache["D463"] = value;  OnPropertyCached("D463"); _D463 = value; OnPropertyChanged("D463"); } } 
         }
 
-        Variable _E463;
+        Variable _E463 = 0.000000084026951;
         public Variable E463
         {
             get { OnPropertyRead("E463"); if (cache.ContainsKey("E463")) { return cache["E463"]; } cache["E463"] = _E463; OnPropertyCached("E463"); return _E463; }
             set { OnPropertyWrite("E463"); if (_E463 != value) { cache["E463"] = value;  OnPropertyCached("E463"); _E463 = value; OnPropertyChanged("E463"); } } 
         }
 
-        Variable _F463;
+        Variable _F463 = 0.8625;
         public Variable F463
         {
             get { OnPropertyRead("F463"); if (cache.ContainsKey("F463")) { return cache["F463"]; } cache["F463"] = _F463; OnPropertyCached("F463"); return _F463; }
             set { OnPropertyWrite("F463"); if (_F463 != value) { cache["F463"] = value;  OnPropertyCached("F463"); _F463 = value; OnPropertyChanged("F463"); } } 
         }
 
-        Variable _G463;
+        Variable _G463 = 176915.42;
         public Variable G463
         {
             get { OnPropertyRead("G463"); if (cache.ContainsKey("G463")) { return cache["G463"]; } cache["G463"] = _G463; OnPropertyCached("G463"); return _G463; }
