@@ -115,9 +115,9 @@ namespace BELLENO
                 fws.F15 = ws.F15 = reader.ReadDouble();
                 fws.F19 = ws.F19 = reader.ReadDouble();
                 // ExportHeh writes three constant text fields here ("Name", "Direktwahl", "Phone").
-                reader.ReadString();
-                reader.ReadString();
-                reader.ReadString();
+                reader.ReadLine();
+                reader.ReadLine();
+                reader.ReadLine();
                 fws.D28 = ws.D28 = reader.ReadDouble();
                 fws.F28 = ws.F28 = reader.ReadDouble();
                 fws.G28 = ws.G28 = reader.ReadDouble();

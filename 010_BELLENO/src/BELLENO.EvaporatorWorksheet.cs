@@ -36,7 +36,7 @@ namespace BELLENO
         Variable _A1042;
         Variable _C1042;
         Variable _A1044;
-        Variable _E1044;
+        Variable _E1044 = 1;
         Variable _F1044;
         Variable _A1048;
         Variable _A1050;

@@ -73,7 +73,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _Q7;
+        private Variable _Q7 = 0.8;
 
         public Variable Q7
         {
@@ -101,7 +101,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _R7;
+        private Variable _R7 = 0.8;
 
         public Variable R7
         {
@@ -353,7 +353,7 @@ namespace BELLENO
         /// <summary>
         /// Input factor checked by I9 and multiplied into J12.
         /// </summary>
-        private Variable _J9;
+        private Variable _J9 = .98;
 
         public Variable J9
         {
@@ -1186,7 +1186,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _D14;
+        private Variable _D14 = 30;
 
         public Variable D14
         {
@@ -1214,7 +1214,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _E14;
+        private Variable _E14 = 15;
 
         public Variable E14
         {
@@ -1242,7 +1242,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _F14;
+        private Variable _F14 = 10;
 
         public Variable F14
         {
@@ -1330,7 +1330,7 @@ namespace BELLENO
         /// <summary>
         /// Seed of the row-14 sequence. AB14 through AI14 each add 1 to the cell on their left.
         /// </summary>
-        private Variable _AA14;
+        private Variable _AA14 = 1;
 
         public Variable AA14
         {

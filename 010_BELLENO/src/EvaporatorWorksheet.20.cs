@@ -9,30 +9,30 @@ namespace BELLENO
 		/// Only input cells have backing fields. Label and formula cells exist only as cache
 		/// entries.
 		/// </summary>
-		private Variable _F268;
+		private Variable _F268 = 15;
 		private Variable _H268;
-		private Variable _C269;
+		private Variable _C269 = 10;
 		private Variable _D269;
-		private Variable _E269;
-		private Variable _F269;
-		private Variable _G269;
-		private Variable _B272;
+		private Variable _E269 = 7900;
+		private Variable _F269 = 15;
+		private Variable _G269 = 6;
+		private Variable _B272 = 1;
 		private Variable _C272;
 		private Variable _G272;
 		private Variable _C273;
-		private Variable _F273;
+		private Variable _F273 = 28.868;
 		private Variable _G273;
 		private Variable _C274;
 		private Variable _G274;
 		private Variable _C275;
 		private Variable _G275;
 		private Variable _C276;
-		private Variable _F276;
+		private Variable _F276 = .8;
 		private Variable _G276;
 		private Variable _C277;
 		private Variable _G277;
 		private Variable _C278;
-		private Variable _F278;
+		private Variable _F278 = 5;
 		private Variable _C279;
 		private Variable _G279;
 		private Variable _C280;

@@ -36,7 +36,7 @@ namespace BELLENO
 		/// Backing field for the settable cell C329. The getter reads it only when the cache has no
 		/// entry, and the setter writes it after the cache entry.
 		/// </summary>
-		private BELLENO.Data.Variable _C329;
+		private BELLENO.Data.Variable _C329 = 2;
 		public BELLENO.Data.Variable C329
 		{
 			get
@@ -100,7 +100,7 @@ namespace BELLENO
 				return cache["D329"];
 			}
 		}
-		private BELLENO.Data.Variable _C330;
+		private BELLENO.Data.Variable _C330 = 3;
 		public BELLENO.Data.Variable C330
 		{
 			get
@@ -145,7 +145,7 @@ namespace BELLENO
 				return cache["D330"];
 			}
 		}
-		private BELLENO.Data.Variable _C331;
+		private BELLENO.Data.Variable _C331 = 4;
 		public BELLENO.Data.Variable C331
 		{
 			get
@@ -225,7 +225,7 @@ namespace BELLENO
 				return cache["A334"];
 			}
 		}
-		private BELLENO.Data.Variable _B334;
+		private BELLENO.Data.Variable _B334 = 2;
 		public BELLENO.Data.Variable B334
 		{
 			get
@@ -254,7 +254,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _C334;
+		private BELLENO.Data.Variable _C334 = 1;
 		public BELLENO.Data.Variable C334
 		{
 			get
@@ -299,7 +299,7 @@ namespace BELLENO
 				return cache["D334"];
 			}
 		}
-		private BELLENO.Data.Variable _C335;
+		private BELLENO.Data.Variable _C335 = 2;
 		public BELLENO.Data.Variable C335
 		{
 			get
@@ -345,7 +345,7 @@ namespace BELLENO
 				return cache["D335"];
 			}
 		}
-		private BELLENO.Data.Variable _C336;
+		private BELLENO.Data.Variable _C336 = 3;
 		public BELLENO.Data.Variable C336
 		{
 			get
@@ -419,7 +419,7 @@ namespace BELLENO
 				return cache["A339"];
 			}
 		}
-		private BELLENO.Data.Variable _B339;
+		private BELLENO.Data.Variable _B339 = 2;
 		public BELLENO.Data.Variable B339
 		{
 			get
@@ -448,7 +448,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _C339;
+		private BELLENO.Data.Variable _C339 = 1;
 		public BELLENO.Data.Variable C339
 		{
 			get
@@ -493,7 +493,7 @@ namespace BELLENO
 				return cache["D339"];
 			}
 		}
-		private BELLENO.Data.Variable _C340;
+		private BELLENO.Data.Variable _C340 = 2;
 		public BELLENO.Data.Variable C340
 		{
 			get
@@ -538,7 +538,7 @@ namespace BELLENO
 				return cache["D340"];
 			}
 		}
-		private BELLENO.Data.Variable _C341;
+		private BELLENO.Data.Variable _C341 = 3;
 		public BELLENO.Data.Variable C341
 		{
 			get
@@ -583,7 +583,7 @@ namespace BELLENO
 				return cache["D341"];
 			}
 		}
-		private BELLENO.Data.Variable _C342;
+		private BELLENO.Data.Variable _C342 = 4;
 		public BELLENO.Data.Variable C342
 		{
 			get
@@ -628,7 +628,7 @@ namespace BELLENO
 				return cache["D342"];
 			}
 		}
-		private BELLENO.Data.Variable _C343;
+		private BELLENO.Data.Variable _C343 = 5;
 		public BELLENO.Data.Variable C343
 		{
 			get
@@ -706,7 +706,7 @@ namespace BELLENO
 		/// Row 346 has settable cells in columns B, C and D and a constant in columns A and E. Each
 		/// cell keeps its own cache entry.
 		/// </summary>
-		private BELLENO.Data.Variable _B346;
+		private BELLENO.Data.Variable _B346 = 5;
 		public BELLENO.Data.Variable B346
 		{
 			get
@@ -735,7 +735,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _C346;
+		private BELLENO.Data.Variable _C346 = 1;
 		public BELLENO.Data.Variable C346
 		{
 			get
@@ -764,7 +764,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D346;
+		private BELLENO.Data.Variable _D346 = .8;
 		public BELLENO.Data.Variable D346
 		{
 			get
@@ -811,7 +811,7 @@ namespace BELLENO
 				return cache["E346"];
 			}
 		}
-		private BELLENO.Data.Variable _C347;
+		private BELLENO.Data.Variable _C347 = 2;
 		public BELLENO.Data.Variable C347
 		{
 			get
@@ -840,7 +840,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D347;
+		private BELLENO.Data.Variable _D347 = .85;
 		public BELLENO.Data.Variable D347
 		{
 			get
@@ -884,7 +884,7 @@ namespace BELLENO
 				return cache["E347"];
 			}
 		}
-		private BELLENO.Data.Variable _C348;
+		private BELLENO.Data.Variable _C348 = 3;
 		public BELLENO.Data.Variable C348
 		{
 			get
@@ -913,7 +913,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D348;
+		private BELLENO.Data.Variable _D348 = .9;
 		public BELLENO.Data.Variable D348
 		{
 			get
@@ -957,7 +957,7 @@ namespace BELLENO
 				return cache["E348"];
 			}
 		}
-		private BELLENO.Data.Variable _C349;
+		private BELLENO.Data.Variable _C349 = 4;
 		public BELLENO.Data.Variable C349
 		{
 			get
@@ -986,7 +986,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D349;
+		private BELLENO.Data.Variable _D349 = .95;
 		public BELLENO.Data.Variable D349
 		{
 			get
@@ -1030,7 +1030,7 @@ namespace BELLENO
 				return cache["E349"];
 			}
 		}
-		private BELLENO.Data.Variable _C350;
+		private BELLENO.Data.Variable _C350 = 5;
 		public BELLENO.Data.Variable C350
 		{
 			get
@@ -1059,7 +1059,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D350;
+		private BELLENO.Data.Variable _D350 = 1;
 		public BELLENO.Data.Variable D350
 		{
 			get
@@ -1105,7 +1105,7 @@ namespace BELLENO
 				return cache["E350"];
 			}
 		}
-		private BELLENO.Data.Variable _C351;
+		private BELLENO.Data.Variable _C351 = 6;
 		public BELLENO.Data.Variable C351
 		{
 			get
@@ -1134,7 +1134,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D351;
+		private BELLENO.Data.Variable _D351 = 1.05;
 		public BELLENO.Data.Variable D351
 		{
 			get
@@ -1180,7 +1180,7 @@ namespace BELLENO
 				return cache["E351"];
 			}
 		}
-		private BELLENO.Data.Variable _C352;
+		private BELLENO.Data.Variable _C352 = 7;
 		public BELLENO.Data.Variable C352
 		{
 			get
@@ -1209,7 +1209,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D352;
+		private BELLENO.Data.Variable _D352 = 1.1;
 		public BELLENO.Data.Variable D352
 		{
 			get
@@ -1253,7 +1253,7 @@ namespace BELLENO
 				return cache["E352"];
 			}
 		}
-		private BELLENO.Data.Variable _C353;
+		private BELLENO.Data.Variable _C353 = 8;
 		public BELLENO.Data.Variable C353
 		{
 			get
@@ -1282,7 +1282,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D353;
+		private BELLENO.Data.Variable _D353 = 1.15;
 		public BELLENO.Data.Variable D353
 		{
 			get
@@ -1326,7 +1326,7 @@ namespace BELLENO
 				return cache["E353"];
 			}
 		}
-		private BELLENO.Data.Variable _C354;
+		private BELLENO.Data.Variable _C354 = 9;
 		public BELLENO.Data.Variable C354
 		{
 			get
@@ -1355,7 +1355,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D354;
+		private BELLENO.Data.Variable _D354 = 1.2;
 		public BELLENO.Data.Variable D354
 		{
 			get
@@ -1399,7 +1399,7 @@ namespace BELLENO
 				return cache["E354"];
 			}
 		}
-		private BELLENO.Data.Variable _C355;
+		private BELLENO.Data.Variable _C355 = 10;
 		public BELLENO.Data.Variable C355
 		{
 			get
@@ -1428,7 +1428,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D355;
+		private BELLENO.Data.Variable _D355 = 2;
 		public BELLENO.Data.Variable D355
 		{
 			get
@@ -1473,7 +1473,7 @@ namespace BELLENO
 				return cache["A358"];
 			}
 		}
-		private BELLENO.Data.Variable _B358;
+		private BELLENO.Data.Variable _B358 = 10;
 		public BELLENO.Data.Variable B358
 		{
 			get
@@ -1502,7 +1502,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _C358;
+		private BELLENO.Data.Variable _C358 = 1;
 		public BELLENO.Data.Variable C358
 		{
 			get
@@ -1531,7 +1531,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D358;
+		private BELLENO.Data.Variable _D358 = 2;
 		public BELLENO.Data.Variable D358
 		{
 			get
@@ -1593,7 +1593,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _C359;
+		private BELLENO.Data.Variable _C359 = 2;
 		public BELLENO.Data.Variable C359
 		{
 			get
@@ -1622,7 +1622,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D359;
+		private BELLENO.Data.Variable _D359 = 3;
 		public BELLENO.Data.Variable D359
 		{
 			get
@@ -1680,7 +1680,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _C360;
+		private BELLENO.Data.Variable _C360 = 3;
 		public BELLENO.Data.Variable C360
 		{
 			get
@@ -1709,7 +1709,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D360;
+		private BELLENO.Data.Variable _D360 = 4;
 		public BELLENO.Data.Variable D360
 		{
 			get
@@ -1767,7 +1767,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _C361;
+		private BELLENO.Data.Variable _C361 = 4;
 		public BELLENO.Data.Variable C361
 		{
 			get
@@ -1796,7 +1796,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _D361;
+		private BELLENO.Data.Variable _D361 = 5;
 		public BELLENO.Data.Variable D361
 		{
 			get
@@ -1854,7 +1854,7 @@ namespace BELLENO
 				}
 			}
 		}
-		private BELLENO.Data.Variable _C362;
+		private BELLENO.Data.Variable _C362 = 5;
 		public BELLENO.Data.Variable C362
 		{
 			get

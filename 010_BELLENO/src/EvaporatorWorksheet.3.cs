@@ -151,7 +151,7 @@ public Variable C15
         }
     }
 }
-Variable _D15;
+Variable _D15 = 50;
 public Variable D15
 {
     get
@@ -191,7 +191,7 @@ public Variable E15
         return cache["E15"];
     }
 }
-Variable _F15;
+Variable _F15 = 80;
 public Variable F15
 {
     get
@@ -648,7 +648,7 @@ public Variable Q16
 /// <summary>
 /// Backing field for the input cell W16. W16 follows the same write and change rules as C15.
 /// </summary>
-Variable _W16;
+Variable _W16 = 5;
 public Variable W16
 {
     get

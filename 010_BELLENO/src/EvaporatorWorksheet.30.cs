@@ -160,7 +160,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _B525;
+        private Variable _B525 = 1;
 
         public Variable B525 {
             get {
@@ -187,7 +187,7 @@ namespace BELLENO {
         /// Constant term of the polynomial evaluated in D538 to G538. The sum is multiplied by
         /// 1000, so a change of 1 here moves each of those four cells by 1000.
         /// </summary>
-        private Variable _D525;
+        private Variable _D525 = 1.006156;
 
         public Variable D525 {
             get {
@@ -210,7 +210,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _E525;
+        private Variable _E525 = 1.8369061;
 
         public Variable E525 {
             get {
@@ -233,7 +233,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _F525;
+        private Variable _F525 = 7.9151;
 
         public Variable F525 {
             get {
@@ -256,7 +256,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _G525;
+        private Variable _G525 = 5.797855;
 
         public Variable G525 {
             get {
@@ -279,7 +279,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _H525;
+        private Variable _H525 = 4.170295;
 
         public Variable H525 {
             get {
@@ -302,7 +302,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _I525;
+        private Variable _I525 = 24.534534;
 
         public Variable I525 {
             get {
@@ -325,7 +325,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _J525;
+        private Variable _J525 = 17.060438;
 
         public Variable J525 {
             get {
@@ -348,7 +348,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _B526;
+        private Variable _B526 = 2;
 
         public Variable B526 {
             get {
@@ -374,7 +374,7 @@ namespace BELLENO {
         /// <summary>
         /// Coefficient of t, where t is the temperature argument of D538 to G538.
         /// </summary>
-        private Variable _D526;
+        private Variable _D526 = .0000101051;
 
         public Variable D526 {
             get {
@@ -397,7 +397,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _E526;
+        private Variable _E526 = .00022325979;
 
         public Variable E526 {
             get {
@@ -420,7 +420,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _F526;
+        private Variable _F526 = 2.6726;
 
         public Variable F526 {
             get {
@@ -443,7 +443,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _G526;
+        private Variable _G526 = -4320.414;
 
         public Variable G526 {
             get {
@@ -466,7 +466,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _H526;
+        private Variable _H526 = -3177;
 
         public Variable H526 {
             get {
@@ -489,7 +489,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _I526;
+        private Variable _I526 = .07546417;
 
         public Variable I526 {
             get {
@@ -512,7 +512,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _J526;
+        private Variable _J526 = .04828736;
 
         public Variable J526 {
             get {
@@ -535,7 +535,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _B527;
+        private Variable _B527 = 3;
 
         public Variable B527 {
             get {
@@ -561,7 +561,7 @@ namespace BELLENO {
         /// <summary>
         /// Coefficient of t² in the polynomial used by D538 to G538.
         /// </summary>
-        private Variable _D527;
+        private Variable _D527 = .000000172963;
 
         public Variable D527 {
             get {
@@ -584,7 +584,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _E527;
+        private Variable _E527 = .000000084026951;
 
         public Variable E527 {
             get {
@@ -607,7 +607,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _F527;
+        private Variable _F527 = .8625;
 
         public Variable F527 {
             get {
@@ -630,7 +630,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _G527;
+        private Variable _G527 = 176915.42;
 
         public Variable G527 {
             get {
@@ -653,7 +653,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _H527;
+        private Variable _H527 = 9764.8047;
 
         public Variable H527 {
             get {
@@ -676,7 +676,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _I527;
+        private Variable _I527 = -.00003988317;
 
         public Variable I527 {
             get {
@@ -699,7 +699,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _J527;
+        private Variable _J527 = -.00004018442;
 
         public Variable J527 {
             get {
@@ -722,7 +722,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _B528;
+        private Variable _B528 = 4;
 
         public Variable B528 {
             get {
@@ -748,7 +748,7 @@ namespace BELLENO {
         /// <summary>
         /// Coefficient of t³ in the polynomial used by D538 to G538.
         /// </summary>
-        private Variable _D528;
+        private Variable _D528 = -.0000000002979734;
 
         public Variable D528 {
             get {
@@ -771,7 +771,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _I528;
+        private Variable _I528 = .0000001524342;
 
         public Variable I528 {
             get {
@@ -794,7 +794,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _J528;
+        private Variable _J528 = .00000008690480;
 
         public Variable J528 {
             get {
@@ -817,7 +817,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _B529;
+        private Variable _B529 = 5;
 
         public Variable B529 {
             get {
@@ -844,7 +844,7 @@ namespace BELLENO {
         /// Coefficient of t⁴ in the polynomial used by D538 to G538. It is the innermost term of
         /// the Horner nesting, so it is multiplied by t four times.
         /// </summary>
-        private Variable _D529;
+        private Variable _D529 = .0000000000005240699;
 
         public Variable D529 {
             get {
@@ -867,7 +867,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _I529;
+        private Variable _I529 = -.0000000002194301;
 
         public Variable I529 {
             get {
@@ -890,7 +890,7 @@ namespace BELLENO {
             }
         }
         
-        private Variable _J529;
+        private Variable _J529 = -.0000000001265626;
 
         public Variable J529 {
             get {
@@ -986,7 +986,7 @@ namespace BELLENO {
         /// Reference value compared with the computed factor E532. F532 holds the absolute gap
         /// between the two.
         /// </summary>
-        private Variable _D532;
+        private Variable _D532 = .4351936235833352;
 
         public Variable D532 {
             get {
@@ -1128,7 +1128,7 @@ namespace BELLENO {
         /// Reference value compared with the computed factor E533. F533 holds the absolute gap
         /// between the two.
         /// </summary>
-        private Variable _D533;
+        private Variable _D533 = .8010799655290299;
 
         public Variable D533 {
             get {

@@ -987,7 +987,7 @@ namespace BELLENO
         /// This is the backing field for the B120 input cell. It holds the default value of
         /// Variable until first assigned.
         /// </summary>
-        private Variable _B120;
+        private Variable _B120 = 11;
 
         /// <summary>
         /// B120 is an input cell with the same read, cache and change-notification order as T118.
@@ -1025,7 +1025,7 @@ namespace BELLENO
         /// This is the backing field for C120. The running numbers in C121 and C122 are derived
         /// from it.
         /// </summary>
-        private Variable _C120;
+        private Variable _C120 = 1;
 
         /// <summary>
         /// C120 is the input cell that seeds the running numbers. C121 adds one to it and C122 adds

@@ -8,7 +8,7 @@ namespace BELLENO {
 		/// different keys and the notifications would name the wrong cell. Until the first
 		/// assignment, the getter caches and returns the field's default value.
 		/// </summary>
-		private Variable _C82;
+		private Variable _C82 = 2;
 		public Variable C82	{
 			get	 {
 				// The read is reported before the cache check, so cached and uncached reads both
@@ -84,7 +84,7 @@ namespace BELLENO {
 		public Variable A86	{get { OnPropertyRead("A86"); if (cache.ContainsKey("A86")) return cache["A86"];
 			cache["A86"] = Excel.Translate((Variable)321d); OnPropertyCached("A86");
 			return cache["A86"];}}
-		private Variable _B86;
+		private Variable _B86 = 1;
 		public Variable B86	{
 			get	 {
 				OnPropertyRead("B86");
@@ -100,7 +100,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _C86;
+		private Variable _C86 = 1;
 		public Variable C86	{
 			get	 {
 				OnPropertyRead("C86");
@@ -135,7 +135,7 @@ namespace BELLENO {
 		public Variable G86	{get { OnPropertyRead("G86"); if (cache.ContainsKey("G86")) return cache["G86"];
 			cache["G86"] = Excel.Translate((Variable)328d); OnPropertyCached("G86");
 			return cache["G86"];}}
-		private Variable _C87;
+		private Variable _C87 = 2;
 		public Variable C87	{
 			get	 {
 				OnPropertyRead("C87");
@@ -151,7 +151,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D87;
+		private Variable _D87 = .00005;
 		public Variable D87	{
 			get	 {
 				OnPropertyRead("D87");
@@ -170,7 +170,7 @@ namespace BELLENO {
 		public Variable G87	{get { OnPropertyRead("G87"); if (cache.ContainsKey("G87")) return cache["G87"];
 			cache["G87"] = Excel.Translate((Variable)324d); OnPropertyCached("G87");
 			return cache["G87"];}}
-		private Variable _C88;
+		private Variable _C88 = 3;
 		public Variable C88	{
 			get	 {
 				OnPropertyRead("C88");
@@ -186,7 +186,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D88;
+		private Variable _D88 = .0001;
 		public Variable D88	{
 			get	 {
 				OnPropertyRead("D88");
@@ -205,7 +205,7 @@ namespace BELLENO {
 		public Variable G88	{get { OnPropertyRead("G88"); if (cache.ContainsKey("G88")) return cache["G88"];
 			cache["G88"] = Excel.Translate((Variable)326d); OnPropertyCached("G88");
 			return cache["G88"];}}
-		private Variable _C89;
+		private Variable _C89 = 4;
 		public Variable C89	{
 			get	 {
 				OnPropertyRead("C89");
@@ -221,7 +221,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D89;
+		private Variable _D89 = .0002;
 		public Variable D89	{
 			get	 {
 				OnPropertyRead("D89");
@@ -240,7 +240,7 @@ namespace BELLENO {
 		public Variable G89	{get { OnPropertyRead("G89"); if (cache.ContainsKey("G89")) return cache["G89"];
 			cache["G89"] = Excel.Translate((Variable)325d); OnPropertyCached("G89");
 			return cache["G89"];}}
-		private Variable _C90;
+		private Variable _C90 = 5;
 		public Variable C90	{
 			get	 {
 				OnPropertyRead("C90");
@@ -256,7 +256,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D90;
+		private Variable _D90 = .0005;
 		public Variable D90	{
 			get	 {
 				OnPropertyRead("D90");
@@ -275,7 +275,7 @@ namespace BELLENO {
 		public Variable G90	{get { OnPropertyRead("G90"); if (cache.ContainsKey("G90")) return cache["G90"];
 			cache["G90"] = Excel.Translate((Variable)327d); OnPropertyCached("G90");
 			return cache["G90"];}}
-		private Variable _C91;
+		private Variable _C91 = 6;
 		public Variable C91	{
 			get	 {
 				OnPropertyRead("C91");
@@ -291,7 +291,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D91;
+		private Variable _D91 = .0006;
 		public Variable D91	{
 			get	 {
 				OnPropertyRead("D91");
@@ -334,7 +334,7 @@ namespace BELLENO {
 		public Variable A95	{get { OnPropertyRead("A95"); if (cache.ContainsKey("A95")) return cache["A95"];
 			cache["A95"] = Excel.Translate((Variable)320d); OnPropertyCached("A95");
 			return cache["A95"];}}
-		private Variable _B95;
+		private Variable _B95 = 1;
 		public Variable B95	{
 			get	 {
 				OnPropertyRead("B95");
@@ -350,7 +350,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _C95;
+		private Variable _C95 = 1;
 		public Variable C95	{
 			get	 {
 				OnPropertyRead("C95");
@@ -385,7 +385,7 @@ namespace BELLENO {
 		public Variable G95	{get { OnPropertyRead("G95"); if (cache.ContainsKey("G95")) return cache["G95"];
 			cache["G95"] = Excel.Translate((Variable)121d); OnPropertyCached("G95");
 			return cache["G95"];}}
-		private Variable _C96;
+		private Variable _C96 = 2;
 		public Variable C96	{
 			get	 {
 				OnPropertyRead("C96");
@@ -401,7 +401,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D96;
+		private Variable _D96 = .00005;
 		public Variable D96	{
 			get	 {
 				OnPropertyRead("D96");
@@ -420,7 +420,7 @@ namespace BELLENO {
 		public Variable G96	{get { OnPropertyRead("G96"); if (cache.ContainsKey("G96")) return cache["G96"];
 			cache["G96"] = Excel.Translate((Variable)850d); OnPropertyCached("G96");
 			return cache["G96"];}}
-		private Variable _C97;
+		private Variable _C97 = 3;
 		public Variable C97	{
 			get	 {
 				OnPropertyRead("C97");
@@ -436,7 +436,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D97;
+		private Variable _D97 = .0001;
 		public Variable D97	{
 			get	 {
 				OnPropertyRead("D97");
@@ -455,7 +455,7 @@ namespace BELLENO {
 		public Variable G97	{get { OnPropertyRead("G97"); if (cache.ContainsKey("G97")) return cache["G97"];
 			cache["G97"] = Excel.Translate((Variable)851d); OnPropertyCached("G97");
 			return cache["G97"];}}
-		private Variable _C98;
+		private Variable _C98 = 4;
 		public Variable C98	{
 			get	 {
 				OnPropertyRead("C98");
@@ -471,7 +471,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D98;
+		private Variable _D98 = .0002;
 		public Variable D98	{
 			get	 {
 				OnPropertyRead("D98");
@@ -490,7 +490,7 @@ namespace BELLENO {
 		public Variable G98	{get { OnPropertyRead("G98"); if (cache.ContainsKey("G98")) return cache["G98"];
 			cache["G98"] = Excel.Translate((Variable)111d); OnPropertyCached("G98");
 			return cache["G98"];}}
-		private Variable _C99;
+		private Variable _C99 = 5;
 		public Variable C99	{
 			get	 {
 				OnPropertyRead("C99");
@@ -506,7 +506,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D99;
+		private Variable _D99 = .0005;
 		public Variable D99	{
 			get	 {
 				OnPropertyRead("D99");
@@ -525,7 +525,7 @@ namespace BELLENO {
 		public Variable G99	{get { OnPropertyRead("G99"); if (cache.ContainsKey("G99")) return cache["G99"];
 			cache["G99"] = Excel.Translate((Variable)420d); OnPropertyCached("G99");
 			return cache["G99"];}}
-		private Variable _C100;
+		private Variable _C100 = 6;
 		public Variable C100	{
 			get	 {
 				OnPropertyRead("C100");
@@ -541,7 +541,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _D100;
+		private Variable _D100 = .0006;
 		public Variable D100	{
 			get	 {
 				OnPropertyRead("D100");
@@ -564,7 +564,7 @@ namespace BELLENO {
 		public Variable A103	{get { OnPropertyRead("A103"); if (cache.ContainsKey("A103")) return cache["A103"];
 			cache["A103"] = Excel.Translate((Variable)803d); OnPropertyCached("A103");
 			return cache["A103"];}}
-		private Variable _B103;
+		private Variable _B103 = 1;
 		public Variable B103	{
 			get	 {
 				OnPropertyRead("B103");
@@ -580,7 +580,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _C103;
+		private Variable _C103 = 1;
 		public Variable C103	{
 			get	 {
 				OnPropertyRead("C103");
@@ -603,7 +603,7 @@ namespace BELLENO {
 		public Variable D103	{get { OnPropertyRead("D103"); if (cache.ContainsKey("D103")) return cache["D103"];
 			cache["D103"] = Excel.Translate((Variable)1020d); OnPropertyCached("D103");
 			return cache["D103"];}}
-		private Variable _C104;
+		private Variable _C104 = 2;
 		public Variable C104	{
 			get	 {
 				OnPropertyRead("C104");
@@ -632,7 +632,7 @@ namespace BELLENO {
 		public Variable A107	{get { OnPropertyRead("A107"); if (cache.ContainsKey("A107")) return cache["A107"];
 			cache["A107"] = Excel.Translate((Variable)600d); OnPropertyCached("A107");
 			return cache["A107"];}}
-		private Variable _B107;
+		private Variable _B107 = 1;
 		public Variable B107	{
 			get	 {
 				OnPropertyRead("B107");
@@ -648,7 +648,7 @@ namespace BELLENO {
 				}
 			}
 		}
-		private Variable _C107;
+		private Variable _C107 = 1;
 		public Variable C107	{
 			get	 {
 				OnPropertyRead("C107");
@@ -671,7 +671,7 @@ namespace BELLENO {
 		public Variable D107	{get { OnPropertyRead("D107"); if (cache.ContainsKey("D107")) return cache["D107"];
 			cache["D107"] = Excel.Translate((Variable)408d); OnPropertyCached("D107");
 			return cache["D107"];}}
-		private Variable _C108;
+		private Variable _C108 = 2;
 		public Variable C108	{
 			get	 {
 				OnPropertyRead("C108");
@@ -690,7 +690,7 @@ namespace BELLENO {
 		public Variable D108	{get { OnPropertyRead("D108"); if (cache.ContainsKey("D108")) return cache["D108"];
 			cache["D108"] = Excel.Translate((Variable)1022d); OnPropertyCached("D108");
 			return cache["D108"];}}
-		private Variable _C109;
+		private Variable _C109 = 3;
 		public Variable C109	{
 			get	 {
 				OnPropertyRead("C109");
@@ -729,7 +729,7 @@ namespace BELLENO {
 		public Variable A113	{get { OnPropertyRead("A113"); if (cache.ContainsKey("A113")) return cache["A113"];
 			cache["A113"] = Excel.Translate((Variable)197d); OnPropertyCached("A113");
 			return cache["A113"];}}
-		private Variable _C113;
+		private Variable _C113 = 1;
 		public Variable C113	{
 			get	 {
 				OnPropertyRead("C113");
