@@ -2,7 +2,6 @@ namespace BELLENO
 {
     using System.Runtime.Serialization.Formatters.Binary;
     using BELLENO.Data;
-    using BELLENO.Data.Utility;
 
     public partial class CoolerWorksheet : Spreadsheet
     {

@@ -1,6 +1,4 @@
-using BELLENO.Tracking;
 using BELLENO.Data;
-using BELLENO.Data.Reports;
 
 namespace BELLENO
 {

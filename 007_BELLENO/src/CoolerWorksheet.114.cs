@@ -2,7 +2,6 @@
 
 namespace BELLENO {
 	using BELLENO.Data;
-	using BELLENO.Data.Json;
 
 	public partial class CoolerWorksheet : Spreadsheet {
 

@@ -9,7 +9,7 @@ namespace BELLENO
 	/// re-reading its inputs. Input cells keep their value in a backing field and mirror it into
 	/// the cache.
 	/// </summary>
-	public class CoolerWorksheet : BELLENO.Data.Spreadsheet
+	public partial class CoolerWorksheet : BELLENO.Data.Spreadsheet
 	{
 		public BELLENO.Data.Variable F1070
 		{

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using BELLENO.Common;
 using BELLENO.Data;
 
 namespace BELLENO

@@ -1,6 +1,5 @@
 namespace BELLENO
 {
-	using BELLENO.Data.Filters;
 	
 	
 	public partial class CoolerWorksheet : BELLENO.Data.Spreadsheet
@@ -744,7 +743,7 @@ namespace BELLENO
 				// Scales the sea-level pressure of 101325 by exp(-D1170 * D1173 * D1167 / D1174 /
 				// D1169). D1167 = 0 gives an exponent of 0, so the result is exactly 101325. A
 				// higher D1167 always lowers the result as long as the other factors are positive.
-				this.cache["D1175"] = (101325D * BELLENO.Data.Excel.Exp((-(int)this.D1170 * this.D1173 * this.D1167 / this.D1174 / this.D1169)));
+				this.cache["D1175"] = (101325D * BELLENO.Data.Excel.Exp((-(double)this.D1170 * this.D1173 * this.D1167 / this.D1174 / this.D1169)));
 				this.OnPropertyCached("D1175");
 				return this.cache["D1175"];
             }

@@ -128,7 +128,7 @@ namespace BELLENO
 					// becomes 1e-06 / D1464 rather than zero or negative, which keeps Math.Pow off
 					// a negative base. A zero D1464 is not guarded here and only falls back if
 					// Iserror reports it.
-					var result_ = BELLENO.Data.Excel.Iserror(D1459 || D1464) ? 0.001 : (BELLENO.Data.Variable)System.Math.Pow((double)(BELLENO.Data.Excel.Max(1.0e-06, (D1464 - D1459)) / D1464), System.Math.Pow((double)J24, 4.0));
+					var result_ = BELLENO.Data.Excel.Iserror(D1459 || D1464) ? (BELLENO.Data.Variable)0.001 : (BELLENO.Data.Variable)System.Math.Pow((double)(BELLENO.Data.Excel.Max(1.0e-06, (D1464 - D1459)) / D1464), System.Math.Pow((double)J24, 4.0));
 					cache[@"E1191"] = result_;
 					OnPropertyCached(@"E1191");
 					return result_;

@@ -1,4 +1,3 @@
-using BELLENO.Common;
 using BELLENO.Data;
 
 namespace BELLENO

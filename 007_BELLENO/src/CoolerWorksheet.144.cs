@@ -2,17 +2,7 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using BELLENO;
-using BELLENO.ExtensionMethods;
-using BELLENO.MethodExtensions;
-using BELLENO.Converters;
-using BELLENO.Units;
-using BELLENO.UnitExtensions;
 using BELLENO.Data;
-using BELLENO.Common;
-using BELLENO.Common.Interfaces.Solver;
-using BELLENO.Renderers;
-using BELLENO.Constants;
-using BELLENO.CellStyle;
 using static BELLENO.Data.Excel;
 
 namespace BELLENO

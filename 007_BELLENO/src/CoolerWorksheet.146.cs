@@ -1,6 +1,5 @@
 using System;
 using BELLENO.Data;
-using BELLENO.Common;
 using System.Xml.Serialization;
 
 namespace BELLENO
@@ -425,11 +424,9 @@ namespace BELLENO
 			get
 			{
 				OnPropertyRead("E1346"); if(cache.ContainsKey("E1346")){return cache["E1346"];}
-				// The (int) cast truncates toward zero, so the blend factor only changes in whole
-				// steps of 2000 in D1340. For D1340 = 2500, (3500 / 2000) = 1.75 truncates to 1,
-				// and the factor is 1 - e^-1 ≈ 0.632. For any D1340 below 1000 the factor is 0,
-				// and the result is D1344 alone.
-				cache["E1346"]=D1344 + E1345 *(1 - (Excel.Exp(-(int)((D1340 + 1000) / 2000)))) ;
+				// Blend factor 1 - e^-((D1340 + 1000) / 2000): for D1340 = 2500 it is 1 - e^-1.75 ≈
+				// 0.826.
+				cache["E1346"]=D1344 + E1345 *(1 - (Excel.Exp(-(double)((D1340 + 1000) / 2000)))) ;
 				OnPropertyCached("E1346"); return cache["E1346"];
 			}
 		}
@@ -438,10 +435,9 @@ namespace BELLENO
 			get
 			{
 				OnPropertyRead("F1346"); if(cache.ContainsKey("F1346")){return cache["F1346"];}
-				// This uses the same stepwise blend as E1346, with steps of 1000 offset by 200.
-				// For D1340 = 1900, 2100 / 1000 truncates to 2, giving 1 - e^-2 ≈ 0.865. For D1340
-				// below 800 the factor is 0.
-				cache["F1346"]=D1344 + F1345 *(1 - (Excel.Exp(-(int)((D1340 + 200) / 1000)))) ;
+				// The same blend as E1346 over (D1340 + 200) / 1000: for D1340 = 1800 it is 1 - e^-2
+				// ≈ 0.865.
+				cache["F1346"]=D1344 + F1345 *(1 - (Excel.Exp(-(double)((D1340 + 200) / 1000)))) ;
 				OnPropertyCached("F1346"); return cache["F1346"];
 			}
 		}
@@ -674,11 +670,9 @@ namespace BELLENO
 			get
 			{
 				OnPropertyRead("D1351"); if(cache.ContainsKey("D1351")){return cache["D1351"];}
-				// The cast applies to D1350 before the minus sign and the division by 0.33, so
-				// only the whole part of D1350 counts. For D1350 = 1.7 the exponent is -1 / 0.33 ≈
-				// -3.03, which gives 0.84 + 0.66 * 0.048 ≈ 0.872. For D1350 in (-1, 1) the result
-				// is 0.84 + 0.66 = 1.5.
-				cache["D1351"]=0.84 + 0.66 * Excel.Exp(-(int)(D1350) / 0.33);
+				// For D1350 = 1 the exponent is -1 / 0.33 ≈ -3.03, which gives 0.84 + 0.66 * 0.048
+				// ≈ 0.872; D1350 = 0 gives 0.84 + 0.66 = 1.5.
+				cache["D1351"]=0.84 + 0.66 * Excel.Exp(-(double)(D1350) / 0.33);
 				OnPropertyCached("D1351"); return cache["D1351"];
 			}
 		}

@@ -28,7 +28,7 @@ private BELLENO.Data.Variable _C1606;
 
 private BELLENO.Data.Variable _A1608;
 
-private BELLENO.Data.Variable _E1608;
+private BELLENO.Data.Variable _E1608 = 1;
 
 private BELLENO.Data.Variable _F1608;
 

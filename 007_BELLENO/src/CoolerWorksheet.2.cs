@@ -1,7 +1,6 @@
 namespace BELLENO
 {
 	using BELLENO.Data;
-	using BELLENO.Data.Functions;
 
 	public partial class CoolerWorksheet : Spreadsheet
 	{

@@ -1152,7 +1152,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _B81;
+        private Variable _B81 = 1;
         public Variable B81
         {
             get
@@ -1180,7 +1180,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C81;
+        private Variable _C81 = 1;
         public Variable C81
         {
             get
@@ -1256,7 +1256,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C82;
+        private Variable _C82 = 2;
         public Variable C82
         {
             get
@@ -1428,7 +1428,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _B86;
+        private Variable _B86 = 1;
         public Variable B86
         {
             get
@@ -1456,7 +1456,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C86;
+        private Variable _C86 = 1;
         public Variable C86
         {
             get
@@ -1528,7 +1528,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C87;
+        private Variable _C87 = 2;
         public Variable C87
         {
             get
@@ -1556,7 +1556,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _D87;
+        private Variable _D87 = 0.00005;
         public Variable D87
         {
             get
@@ -1600,7 +1600,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C88;
+        private Variable _C88 = 3;
         public Variable C88
         {
             get
@@ -1628,7 +1628,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _D88;
+        private Variable _D88 = 0.0001;
         public Variable D88
         {
             get
@@ -1672,7 +1672,7 @@ namespace BELLENO
             }
         }
 
-        private Variable _C89;
+        private Variable _C89 = 4;
         public Variable C89
         {
             get

@@ -1,5 +1,4 @@
 using System;
-using BELLENO.Common;
 using BELLENO.Data;
 
 namespace BELLENO

@@ -1,9 +1,6 @@
 using System;
-using System.ComponentModel.Composition;
 using BELLENO.Data;
-using BELLENO.Data.IAPWS;
-using BELLENO.Data.Excel;
-using BELLENO.Common.Interface;
+using static BELLENO.Data.Excel;
 
 namespace BELLENO
 {

@@ -4,7 +4,6 @@
 namespace BELLENO {
     using System;
     using Excel = BELLENO.Data.Excel;
-    using Range = BELLENO.Data.Range;
     using Variable = BELLENO.Data.Variable;
 
     public partial class CoolerWorksheet : BELLENO.Data.Spreadsheet {

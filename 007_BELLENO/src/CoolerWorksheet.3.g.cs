@@ -1,6 +1,5 @@
 namespace BELLENO {
 	using System;
-	using Data=BELLENO.Data;
 
 	public partial class CoolerWorksheet : Data.Spreadsheet {
 		/// <summary>Feed mass flow rate, <i>m<sub>A</sub></i></summary>

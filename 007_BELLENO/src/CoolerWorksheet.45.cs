@@ -65,7 +65,7 @@ namespace BELLENO
                 // Read-only cell that mirrors AR393 when it is first read. The cached copy is not
                 // refreshed here, so a later change to AR393 shows up only after the cache entry
                 // for AR474 is cleared elsewhere.
-                cache["AR474"] = (object) AR393; OnPropertyCached("AR474");
+                cache["AR474"] = (Data.Variable) AR393; OnPropertyCached("AR474");
                 return (Data.Variable)(cache["AR474"]);
             }
         }
@@ -507,7 +507,7 @@ namespace BELLENO
                 // D482*x^2). The denominator's constant term is a fixed 1, not a cell, so the fit
                 // passes D479 through unchanged when E474 is 0; with D479=2, D481=1, D483=0,
                 // D480=0.5, D482=0 and x=2 the result is (2+2)/(1+1) = 2.
-                cache["D477"] = (object) ((D479 + (D481 * E474) + (D483 * System.Math.Pow(E474, 2.0))) / (1 + (D480 * E474) + (D482 * System.Math.Pow(E474, 2.0)))); OnPropertyCached("D477");
+                cache["D477"] = (Data.Variable) ((D479 + (D481 * E474) + (D483 * System.Math.Pow(E474, 2.0))) / (1 + (D480 * E474) + (D482 * System.Math.Pow(E474, 2.0)))); OnPropertyCached("D477");
                 return (Data.Variable)(cache["D477"]);
             }
         }
@@ -524,7 +524,7 @@ namespace BELLENO
                 // The numerator here stops at the linear term, so unlike D477 there is no E483
                 // coefficient; the denominator is still second order in E474. With E479=3, E481=1,
                 // E480=1, E482=0 and x=1 this gives 4/2 = 2.
-                cache["E477"] = (object) ((E479 + (E481 * E474)) / (1 + (E480 * E474) + (E482 * System.Math.Pow(E474, 2.0)))); OnPropertyCached("E477");
+                cache["E477"] = (Data.Variable) ((E479 + (E481 * E474)) / (1 + (E480 * E474) + (E482 * System.Math.Pow(E474, 2.0)))); OnPropertyCached("E477");
                 return (Data.Variable)(cache["E477"]);
             }
         }
@@ -542,7 +542,7 @@ namespace BELLENO
                 // 479, 481, 483 and 485 for the numerator and the even rows 480, 482 and 484 for
                 // the denominator. The value is infinite or NaN wherever the denominator reaches
                 // zero, and nothing here guards against that.
-                cache["F477"] = (object) ((F479 + (F481 * E474) + (F483 * System.Math.Pow(E474, 2.0)) + (F485 * System.Math.Pow(E474, 3.0))) / (1 + (F480 * E474) + (F482 * System.Math.Pow(E474, 2.0)) + (F484 * System.Math.Pow(E474, 3.0)))); OnPropertyCached("F477");
+                cache["F477"] = (Data.Variable) ((F479 + (F481 * E474) + (F483 * System.Math.Pow(E474, 2.0)) + (F485 * System.Math.Pow(E474, 3.0))) / (1 + (F480 * E474) + (F482 * System.Math.Pow(E474, 2.0)) + (F484 * System.Math.Pow(E474, 3.0)))); OnPropertyCached("F477");
                 return (Data.Variable)(cache["F477"]);
             }
         }
@@ -558,7 +558,7 @@ namespace BELLENO
 
                 // Same second-order over second-order form as D477, but with the G-column
                 // coefficients and the same input E474.
-                cache["G477"] = (object) ((G479 + (G481 * E474) + (G483 * System.Math.Pow(E474, 2.0))) / (1 + (G480 * E474) + (G482 * System.Math.Pow(E474, 2.0)))); OnPropertyCached("G477");
+                cache["G477"] = (Data.Variable) ((G479 + (G481 * E474) + (G483 * System.Math.Pow(E474, 2.0))) / (1 + (G480 * E474) + (G482 * System.Math.Pow(E474, 2.0)))); OnPropertyCached("G477");
                 return (Data.Variable)(cache["G477"]);
             }
         }
@@ -575,7 +575,7 @@ namespace BELLENO
                 // This ratio is built from three fitted cells that share the input E474, and
                 // reading it fills the cache for G477, E477 and F477 as well. If F477 is zero the
                 // division is by zero, with no check here.
-                cache["H477"] = (object) ((G477 * E477) / F477); OnPropertyCached("H477");
+                cache["H477"] = (Data.Variable) ((G477 * E477) / F477); OnPropertyCached("H477");
                 return (Data.Variable)(cache["H477"]);
             }
         }
@@ -591,7 +591,7 @@ namespace BELLENO
 
                 // Same second-order form as D477, applied to the W-column coefficients with X474
                 // as the input in place of E474.
-                cache["W477"] = (object) ((W479 + (W481 * X474) + (W483 * System.Math.Pow(X474, 2.0))) / (1 + (W480 * X474) + (W482 * System.Math.Pow(X474, 2.0)))); OnPropertyCached("W477");
+                cache["W477"] = (Data.Variable) ((W479 + (W481 * X474) + (W483 * System.Math.Pow(X474, 2.0))) / (1 + (W480 * X474) + (W482 * System.Math.Pow(X474, 2.0)))); OnPropertyCached("W477");
                 return (Data.Variable)(cache["W477"]);
             }
         }
@@ -606,7 +606,7 @@ namespace BELLENO
                 { return (Data.Variable)(cache["X477"]); }
 
                 // Linear over quadratic in X474, mirroring E477 for the X-column coefficients.
-                cache["X477"] = (object) ((X479 + (X481 * X474)) / (1 + (X480 * X474) + (X482 * System.Math.Pow(X474, 2.0)))); OnPropertyCached("X477");
+                cache["X477"] = (Data.Variable) ((X479 + (X481 * X474)) / (1 + (X480 * X474) + (X482 * System.Math.Pow(X474, 2.0)))); OnPropertyCached("X477");
                 return (Data.Variable)(cache["X477"]);
             }
         }
@@ -621,7 +621,7 @@ namespace BELLENO
                 { return (Data.Variable)(cache["Y477"]); }
 
                 // Cubic over cubic in X474, mirroring F477 for the Y-column coefficients.
-                cache["Y477"] = (object) ((Y479 + (Y481 * X474) + (Y483 * System.Math.Pow(X474, 2.0)) + (Y485 * System.Math.Pow(X474, 3.0))) / (1 + (Y480 * X474) + (Y482 * System.Math.Pow(X474, 2.0)) + (Y484 * System.Math.Pow(X474, 3.0)))); OnPropertyCached("Y477");
+                cache["Y477"] = (Data.Variable) ((Y479 + (Y481 * X474) + (Y483 * System.Math.Pow(X474, 2.0)) + (Y485 * System.Math.Pow(X474, 3.0))) / (1 + (Y480 * X474) + (Y482 * System.Math.Pow(X474, 2.0)) + (Y484 * System.Math.Pow(X474, 3.0)))); OnPropertyCached("Y477");
                 return (Data.Variable)(cache["Y477"]);
             }
         }
@@ -636,7 +636,7 @@ namespace BELLENO
                 { return (Data.Variable)(cache["Z477"]); }
 
                 // Quadratic over quadratic in X474, mirroring G477 for the Z-column coefficients.
-                cache["Z477"] = (object) ((Z479 + (Z481 * X474) + (Z483 * System.Math.Pow(X474, 2.0))) / (1 + (Z480 * X474) + (Z482 * System.Math.Pow(X474, 2.0)))); OnPropertyCached("Z477");
+                cache["Z477"] = (Data.Variable) ((Z479 + (Z481 * X474) + (Z483 * System.Math.Pow(X474, 2.0))) / (1 + (Z480 * X474) + (Z482 * System.Math.Pow(X474, 2.0)))); OnPropertyCached("Z477");
                 return (Data.Variable)(cache["Z477"]);
             }
         }
@@ -652,7 +652,7 @@ namespace BELLENO
 
                 // The same combination as H477, product of the Z and X fits divided by the Y fit,
                 // all evaluated at X474.
-                cache["AA477"] = (object) ((Z477 * X477) / Y477); OnPropertyCached("AA477");
+                cache["AA477"] = (Data.Variable) ((Z477 * X477) / Y477); OnPropertyCached("AA477");
                 return (Data.Variable)(cache["AA477"]);
             }
         }
@@ -668,7 +668,7 @@ namespace BELLENO
 
                 // Quadratic over quadratic in AR474. AR474 is a read-only alias of AR393, so this
                 // cell follows AR393 and not any value held in AQ474.
-                cache["AQ477"] = (object) ((AQ479 + (AQ481 * AR474) + (AQ483 * System.Math.Pow(AR474, 2.0))) / (1 + (AQ480 * AR474) + (AQ482 * System.Math.Pow(AR474, 2.0)))); OnPropertyCached("AQ477");
+                cache["AQ477"] = (Data.Variable) ((AQ479 + (AQ481 * AR474) + (AQ483 * System.Math.Pow(AR474, 2.0))) / (1 + (AQ480 * AR474) + (AQ482 * System.Math.Pow(AR474, 2.0)))); OnPropertyCached("AQ477");
                 return (Data.Variable)(cache["AQ477"]);
             }
         }
@@ -683,7 +683,7 @@ namespace BELLENO
                 { return (Data.Variable)(cache["AR477"]); }
 
                 // Linear over quadratic in AR474, mirroring E477 for the AR-column coefficients.
-                cache["AR477"] = (object) ((AR479 + (AR481 * AR474)) / (1 + (AR480 * AR474) + (AR482 * System.Math.Pow(AR474, 2.0)))); OnPropertyCached("AR477");
+                cache["AR477"] = (Data.Variable) ((AR479 + (AR481 * AR474)) / (1 + (AR480 * AR474) + (AR482 * System.Math.Pow(AR474, 2.0)))); OnPropertyCached("AR477");
                 return (Data.Variable)(cache["AR477"]);
             }
         }
@@ -698,7 +698,7 @@ namespace BELLENO
                 { return (Data.Variable)(cache["AS477"]); }
 
                 // Cubic over cubic in AR474, mirroring F477 for the AS-column coefficients.
-                cache["AS477"] = (object) ((AS479 + (AS481 * AR474) + (AS483 * System.Math.Pow(AR474, 2.0)) + (AS485 * System.Math.Pow(AR474, 3.0))) / (1 + (AS480 * AR474) + (AS482 * System.Math.Pow(AR474, 2.0)) + (AS484 * System.Math.Pow(AR474, 3.0)))); OnPropertyCached("AS477");
+                cache["AS477"] = (Data.Variable) ((AS479 + (AS481 * AR474) + (AS483 * System.Math.Pow(AR474, 2.0)) + (AS485 * System.Math.Pow(AR474, 3.0))) / (1 + (AS480 * AR474) + (AS482 * System.Math.Pow(AR474, 2.0)) + (AS484 * System.Math.Pow(AR474, 3.0)))); OnPropertyCached("AS477");
                 return (Data.Variable)(cache["AS477"]);
             }
         }
@@ -714,7 +714,7 @@ namespace BELLENO
 
                 // Quadratic over quadratic in AR474, mirroring G477 for the AT-column
                 // coefficients.
-                cache["AT477"] = (object) ((AT479 + (AT481 * AR474) + (AT483 * System.Math.Pow(AR474, 2.0))) / (1 + (AT480 * AR474) + (AT482 * System.Math.Pow(AR474, 2.0)))); OnPropertyCached("AT477");
+                cache["AT477"] = (Data.Variable) ((AT479 + (AT481 * AR474) + (AT483 * System.Math.Pow(AR474, 2.0))) / (1 + (AT480 * AR474) + (AT482 * System.Math.Pow(AR474, 2.0)))); OnPropertyCached("AT477");
                 return (Data.Variable)(cache["AT477"]);
             }
         }
@@ -730,7 +730,7 @@ namespace BELLENO
 
                 // The same combination as H477 for the AR474 group, with the AT and AR fits
                 // multiplied and then divided by the AS fit.
-                cache["AU477"] = (object) ((AT477 * AR477) / AS477); OnPropertyCached("AU477");
+                cache["AU477"] = (Data.Variable) ((AT477 * AR477) / AS477); OnPropertyCached("AU477");
                 return (Data.Variable)(cache["AU477"]);
             }
         }

@@ -1,7 +1,6 @@
 namespace BELLENO
 {
     #region Imports
-    using BELLENO.Tables;
 	#endregion
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using BELLENO.Data;
-using BELLENO.Common;
 
 namespace BELLENO
 {

@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 
-using BELLENO.Common.Extensions;
 using BELLENO.Data;
-using BELLENO.Data.Types;
 
 namespace BELLENO
 {

@@ -1,6 +1,5 @@
 namespace BELLENO {
 	using BELLENO.Data;
-	using BELLENO.Data.Tables;
 
 
 	public partial class CoolerWorksheet : Spreadsheet {

@@ -428,12 +428,11 @@ namespace BELLENO {
         public Variable J22 {
             get { OnPropertyRead("J22");
                   if (cache.ContainsKey("J22")) return cache["J22"];
-                  // This is the fourth root of 1 - exp(-n*k/D1162). n is D64 cast to int, so the
-                  // fraction is cut off toward zero: 2.9 becomes 2 and -1.5 becomes -1. k is the
-                  // 4th column of C213:G222 on the row matched by B213. Example: n = 2, k = 0.5,
+                  // This is the fourth root of 1 - exp(-n*k/D1162), with n = D64 and k the 4th
+                  // column of C213:G222 on the row matched by B213. Example: n = 2, k = 0.5,
                   // D1162 = 1 gives exp(-1) ≈ 0.368, then 1 - 0.368 = 0.632, and its fourth root ≈
                   // 0.892.
-                  cache["J22"] = Math.Pow((1d - Excel.Exp(-(int)D64*Excel.Vlookup(B213, Range("C213:G222"), 4d, null)/D1162)), 1d/4d); OnPropertyCached("J22"); return cache["J22"];
+                  cache["J22"] = Math.Pow((1d - Excel.Exp(-(double)D64*Excel.Vlookup(B213, Range("C213:G222"), 4d, null)/D1162)), 1d/4d); OnPropertyCached("J22"); return cache["J22"];
             }
         }
         public Variable K22 {

@@ -1,7 +1,4 @@
 using BELLENO.Data;
-using BELLENO.Data.Iterable;
-using BELLENO.Data.IF;
-using BELLENO.Data.Matrix;
 
 namespace BELLENO
 {

@@ -1,7 +1,6 @@
 namespace BELLENO
 {
     using BELLENO.Data;
-    using BELLENO.Properties;
 
     
     public partial class CoolerWorksheet : Spreadsheet

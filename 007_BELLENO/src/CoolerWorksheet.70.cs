@@ -1,6 +1,5 @@
 using BELLENO;
 using BELLENO.Data;
-using BELLENO.Library;
 
 namespace BELLENO
 {

@@ -1,6 +1,5 @@
 namespace BELLENO
 {
-    using BELLENO.Common.Interfaces;
     using BELLENO.Data;
     
     

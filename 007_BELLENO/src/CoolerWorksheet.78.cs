@@ -877,9 +877,8 @@ namespace BELLENO
                     return cache["Q700"];
                 }
 
-                // Averages AH700 and R700. Reading Q700 therefore evaluates the whole AG700/AI700
-                // chain behind AH700 as well.
-                cache["Q700"] = (AH700 + R700) / (double)2D;
+                // Averages its neighbours P700 and R700.
+                cache["Q700"] = (P700 + R700) / (double)2D;
                 OnPropertyCached("Q700");
                 return cache["Q700"];
             }
@@ -1200,8 +1199,8 @@ namespace BELLENO
                     return cache["AJ700"];
                 }
 
-                // Averages BA700 and AK700, so reading it evaluates both of those and caches them.
-                cache["AJ700"] = (BA700 + AK700) / (double)2D;
+                // Averages its neighbours AI700 and AK700.
+                cache["AJ700"] = (AI700 + AK700) / (double)2D;
                 OnPropertyCached("AJ700");
                 return cache["AJ700"];
             }
@@ -1522,9 +1521,8 @@ namespace BELLENO
                     return cache["BD700"];
                 }
 
-                // Variable.Default takes the place of one operand. The result is half of
-                // Variable.Default plus BE700, computed as a double.
-                cache["BD700"] = (Variable.Default + BE700) / (double)2D;
+                // Averages its neighbours BC700 and BE700.
+                cache["BD700"] = (BC700 + BE700) / (double)2D;
                 OnPropertyCached("BD700");
                 return cache["BD700"];
             }

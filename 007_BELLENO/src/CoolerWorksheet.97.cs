@@ -604,7 +604,7 @@ namespace BELLENO
     		{
     			OnPropertyRead("Q815");
 				if(cache.ContainsKey("Q815")) return cache["Q815"];
-    			cache["Q815"] = ((AH815 + R815) / 2);
+    			cache["Q815"] = ((P815 + R815) / 2);
     			OnPropertyCached("Q815");
 				return cache["Q815"];
     		}
@@ -798,7 +798,7 @@ namespace BELLENO
     		{
     			OnPropertyRead("AJ815");
 				if(cache.ContainsKey("AJ815")) return cache["AJ815"];
-    			cache["AJ815"] = ((BA815 + AK815) / 2);
+    			cache["AJ815"] = ((AI815 + AK815) / 2);
     			OnPropertyCached("AJ815");
 				return cache["AJ815"];
     		}
@@ -991,7 +991,7 @@ namespace BELLENO
     		{
     			OnPropertyRead("BD815");
 				if(cache.ContainsKey("BD815")) return cache["BD815"];
-    			cache["BD815"] = ((Variable.Default + BE815) / 2);
+    			cache["BD815"] = ((BC815 + BE815) / 2);
     			OnPropertyCached("BD815");
 				return cache["BD815"];
     		}

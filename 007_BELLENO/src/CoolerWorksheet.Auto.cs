@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using BELLENO.Data;
-using BELLENO.Data.Collections;
-using BELLENO.Data.Attributes;
 
 namespace BELLENO
 {

@@ -10,7 +10,6 @@ namespace BELLENO
         /// input afterwards does not refresh a cell that has already been read.
         /// </summary>
         double vX662 = double.NaN;
-        bool bX662 = false;
         public double X662
         {
             get
@@ -34,7 +33,6 @@ namespace BELLENO
             }
         }
         double vZ662 = double.NaN;
-        bool bZ662 = false;
         public double Z662
         {
             get
@@ -54,7 +52,6 @@ namespace BELLENO
             }
         }
         double vAB662 = double.NaN;
-        bool bAB662 = false;
         public double AB662
         {
             get
@@ -74,7 +71,6 @@ namespace BELLENO
             }
         }
         double vAD662 = double.NaN;
-        bool bAD662 = false;
         public double AD662
         {
             get
@@ -92,7 +88,6 @@ namespace BELLENO
             }
         }
         double vAF662 = double.NaN;
-        bool bAF662 = false;
         public double AF662
         {
             get
@@ -110,7 +105,6 @@ namespace BELLENO
             }
         }
         double vAH662 = double.NaN;
-        bool bAH662 = false;
         public double AH662
         {
             get
@@ -128,7 +122,6 @@ namespace BELLENO
             }
         }
         double vAJ662 = double.NaN;
-        bool bAJ662 = false;
         public double AJ662
         {
             get
@@ -146,7 +139,6 @@ namespace BELLENO
             }
         }
         double vAR662 = double.NaN;
-        bool bAR662 = false;
         public double AR662
         {
             get
@@ -165,7 +157,6 @@ namespace BELLENO
             }
         }
         double vAT662 = double.NaN;
-        bool bAT662 = false;
         public double AT662
         {
             get
@@ -185,7 +176,6 @@ namespace BELLENO
             }
         }
         double vAV662 = double.NaN;
-        bool bAV662 = false;
         public double AV662
         {
             get
@@ -203,7 +193,6 @@ namespace BELLENO
             }
         }
         double vAX662 = double.NaN;
-        bool bAX662 = false;
         public double AX662
         {
             get
@@ -221,7 +210,6 @@ namespace BELLENO
             }
         }
         double vAZ662 = double.NaN;
-        bool bAZ662 = false;
         public double AZ662
         {
             get
@@ -239,7 +227,6 @@ namespace BELLENO
             }
         }
         double vBB662 = double.NaN;
-        bool bBB662 = false;
         public double BB662
         {
             get
@@ -257,7 +244,6 @@ namespace BELLENO
             }
         }
         double vBD662 = double.NaN;
-        bool bBD662 = false;
         public double BD662
         {
             get
@@ -635,7 +621,6 @@ namespace BELLENO
             }
         }
         double vE674 = double.NaN;
-        bool bE674 = false;
         public double E674
         {
             get
@@ -676,7 +661,6 @@ namespace BELLENO
             }
         }
         double vX674 = double.NaN;
-        bool bX674 = false;
         public double X674
         {
             get
@@ -711,7 +695,6 @@ namespace BELLENO
             }
         }
         double vAR674 = double.NaN;
-        bool bAR674 = false;
         public double AR674
         {
             get
@@ -742,7 +725,6 @@ namespace BELLENO
             }
         }
         double vE677 = double.NaN;
-        bool bE677 = false;
         public double E677
         {
             get
@@ -769,7 +751,6 @@ namespace BELLENO
             }
         }
         double vG677 = double.NaN;
-        bool bG677 = false;
         public double G677
         {
             get
@@ -795,7 +776,6 @@ namespace BELLENO
             }
         }
         double vI677 = double.NaN;
-        bool bI677 = false;
         public double I677
         {
             get
@@ -821,7 +801,6 @@ namespace BELLENO
             }
         }
         double vK677 = double.NaN;
-        bool bK677 = false;
         public double K677
         {
             get
@@ -847,7 +826,6 @@ namespace BELLENO
             }
         }
         double vM677 = double.NaN;
-        bool bM677 = false;
         public double M677
         {
             get
@@ -873,7 +851,6 @@ namespace BELLENO
             }
         }
         double vO677 = double.NaN;
-        bool bO677 = false;
         public double O677
         {
             get
@@ -899,7 +876,6 @@ namespace BELLENO
             }
         }
         double vQ677 = double.NaN;
-        bool bQ677 = false;
         public double Q677
         {
             get
@@ -935,7 +911,6 @@ namespace BELLENO
             }
         }
         double vX677 = double.NaN;
-        bool bX677 = false;
         public double X677
         {
             get
@@ -961,7 +936,6 @@ namespace BELLENO
             }
         }
         double vZ677 = double.NaN;
-        bool bZ677 = false;
         public double Z677
         {
             get
@@ -986,7 +960,6 @@ namespace BELLENO
             }
         }
         double vAB677 = double.NaN;
-        bool bAB677 = false;
         public double AB677
         {
             get
@@ -1011,7 +984,6 @@ namespace BELLENO
             }
         }
         double vAD677 = double.NaN;
-        bool bAD677 = false;
         public double AD677
         {
             get
@@ -1036,7 +1008,6 @@ namespace BELLENO
             }
         }
         double vAF677 = double.NaN;
-        bool bAF677 = false;
         public double AF677
         {
             get
@@ -1061,7 +1032,6 @@ namespace BELLENO
             }
         }
         double vAH677 = double.NaN;
-        bool bAH677 = false;
         public double AH677
         {
             get
@@ -1086,7 +1056,6 @@ namespace BELLENO
             }
         }
         double vAJ677 = double.NaN;
-        bool bAJ677 = false;
         public double AJ677
         {
             get
@@ -1122,7 +1091,6 @@ namespace BELLENO
             }
         }
         double vAR677 = double.NaN;
-        bool bAR677 = false;
         public double AR677
         {
             get
@@ -1148,7 +1116,6 @@ namespace BELLENO
             }
         }
         double vAT677 = double.NaN;
-        bool bAT677 = false;
         public double AT677
         {
             get
@@ -1173,7 +1140,6 @@ namespace BELLENO
             }
         }
         double vAV677 = double.NaN;
-        bool bAV677 = false;
         public double AV677
         {
             get
@@ -1198,7 +1164,6 @@ namespace BELLENO
             }
         }
         double vAX677 = double.NaN;
-        bool bAX677 = false;
         public double AX677
         {
             get
@@ -1223,7 +1188,6 @@ namespace BELLENO
             }
         }
         double vAZ677 = double.NaN;
-        bool bAZ677 = false;
         public double AZ677
         {
             get
@@ -1248,7 +1212,6 @@ namespace BELLENO
             }
         }
         double vBB677 = double.NaN;
-        bool bBB677 = false;
         public double BB677
         {
             get
@@ -1273,7 +1236,6 @@ namespace BELLENO
             }
         }
         double vBD677 = double.NaN;
-        bool bBD677 = false;
         public double BD677
         {
             get
@@ -1310,7 +1272,6 @@ namespace BELLENO
             }
         }
         double vE678 = double.NaN;
-        bool bE678 = false;
         public double E678
         {
             get
@@ -1337,7 +1298,6 @@ namespace BELLENO
             }
         }
         double vG678 = double.NaN;
-        bool bG678 = false;
         public double G678
         {
             get
@@ -1363,7 +1323,6 @@ namespace BELLENO
             }
         }
         double vI678 = double.NaN;
-        bool bI678 = false;
         public double I678
         {
             get
@@ -1388,7 +1347,6 @@ namespace BELLENO
             }
         }
         double vK678 = double.NaN;
-        bool bK678 = false;
         public double K678
         {
             get
@@ -1413,7 +1371,6 @@ namespace BELLENO
             }
         }
         double vM678 = double.NaN;
-        bool bM678 = false;
         public double M678
         {
             get
@@ -1438,7 +1395,6 @@ namespace BELLENO
             }
         }
         double vO678 = double.NaN;
-        bool bO678 = false;
         public double O678
         {
             get
@@ -1463,7 +1419,6 @@ namespace BELLENO
             }
         }
         double vQ678 = double.NaN;
-        bool bQ678 = false;
         public double Q678
         {
             get
@@ -1495,7 +1450,6 @@ namespace BELLENO
             }
         }
         double vX678 = double.NaN;
-        bool bX678 = false;
         public double X678
         {
             get
@@ -1522,7 +1476,6 @@ namespace BELLENO
             }
         }
         double vZ678 = double.NaN;
-        bool bZ678 = false;
         public double Z678
         {
             get
@@ -1547,7 +1500,6 @@ namespace BELLENO
             }
         }
         double vAB678 = double.NaN;
-        bool bAB678 = false;
         public double AB678
         {
             get
@@ -1572,7 +1524,6 @@ namespace BELLENO
             }
         }
         double vAD678 = double.NaN;
-        bool bAD678 = false;
         public double AD678
         {
             get
@@ -1597,7 +1548,6 @@ namespace BELLENO
             }
         }
         double vAF678 = double.NaN;
-        bool bAF678 = false;
         public double AF678
         {
             get
@@ -1622,7 +1572,6 @@ namespace BELLENO
             }
         }
         double vAH678 = double.NaN;
-        bool bAH678 = false;
         public double AH678
         {
             get
@@ -1647,7 +1596,6 @@ namespace BELLENO
             }
         }
         double vAJ678 = double.NaN;
-        bool bAJ678 = false;
         public double AJ678
         {
             get
@@ -1679,7 +1627,6 @@ namespace BELLENO
             }
         }
         double vAR678 = double.NaN;
-        bool bAR678 = false;
         public double AR678
         {
             get
@@ -1706,7 +1653,6 @@ namespace BELLENO
             }
         }
         double vAT678 = double.NaN;
-        bool bAT678 = false;
         public double AT678
         {
             get
@@ -1731,7 +1677,6 @@ namespace BELLENO
             }
         }
         double vAV678 = double.NaN;
-        bool bAV678 = false;
         public double AV678
         {
             get
@@ -1756,7 +1701,6 @@ namespace BELLENO
             }
         }
         double vAX678 = double.NaN;
-        bool bAX678 = false;
         public double AX678
         {
             get
@@ -1781,7 +1725,6 @@ namespace BELLENO
             }
         }
         double vAZ678 = double.NaN;
-        bool bAZ678 = false;
         public double AZ678
         {
             get
@@ -1806,7 +1749,6 @@ namespace BELLENO
             }
         }
         double vBB678 = double.NaN;
-        bool bBB678 = false;
         public double BB678
         {
             get
@@ -1831,7 +1773,6 @@ namespace BELLENO
             }
         }
         double vBD678 = double.NaN;
-        bool bBD678 = false;
         public double BD678
         {
             get
@@ -1860,7 +1801,6 @@ namespace BELLENO
         /// even columns evaluate the following segment's quadratic at the shared breakpoint.
         /// </summary>
         double vE679 = double.NaN;
-        bool bE679 = false;
         public double E679
         {
             get
@@ -1882,7 +1822,6 @@ namespace BELLENO
             }
         }
         double vF679 = double.NaN;
-        bool bF679 = false;
         public double F679
         {
             get
@@ -1902,7 +1841,6 @@ namespace BELLENO
             }
         }
         double vG679 = double.NaN;
-        bool bG679 = false;
         public double G679
         {
             get
@@ -1922,7 +1860,6 @@ namespace BELLENO
             }
         }
         double vH679 = double.NaN;
-        bool bH679 = false;
         public double H679
         {
             get
@@ -1942,7 +1879,6 @@ namespace BELLENO
             }
         }
         double vI679 = double.NaN;
-        bool bI679 = false;
         public double I679
         {
             get
@@ -1961,7 +1897,6 @@ namespace BELLENO
             }
         }
         double vJ679 = double.NaN;
-        bool bJ679 = false;
         public double J679
         {
             get
@@ -1981,7 +1916,6 @@ namespace BELLENO
             }
         }
         double vK679 = double.NaN;
-        bool bK679 = false;
         public double K679
         {
             get
@@ -2000,7 +1934,6 @@ namespace BELLENO
             }
         }
         double vL679 = double.NaN;
-        bool bL679 = false;
         public double L679
         {
             get
@@ -2020,7 +1953,6 @@ namespace BELLENO
             }
         }
         double vM679 = double.NaN;
-        bool bM679 = false;
         public double M679
         {
             get
@@ -2039,7 +1971,6 @@ namespace BELLENO
             }
         }
         double vN679 = double.NaN;
-        bool bN679 = false;
         public double N679
         {
             get
@@ -2058,7 +1989,6 @@ namespace BELLENO
             }
         }
         double vO679 = double.NaN;
-        bool bO679 = false;
         public double O679
         {
             get
@@ -2077,7 +2007,6 @@ namespace BELLENO
             }
         }
         double vP679 = double.NaN;
-        bool bP679 = false;
         public double P679
         {
             get
@@ -2095,7 +2024,6 @@ namespace BELLENO
             }
         }
         double vQ679 = double.NaN;
-        bool bQ679 = false;
         public double Q679
         {
             get
@@ -2114,7 +2042,6 @@ namespace BELLENO
             }
         }
         double vX679 = double.NaN;
-        bool bX679 = false;
         public double X679
         {
             get
@@ -2134,7 +2061,6 @@ namespace BELLENO
             }
         }
         double vY679 = double.NaN;
-        bool bY679 = false;
         public double Y679
         {
             get
@@ -2153,7 +2079,6 @@ namespace BELLENO
             }
         }
         double vZ679 = double.NaN;
-        bool bZ679 = false;
         public double Z679
         {
             get
@@ -2172,7 +2097,6 @@ namespace BELLENO
             }
         }
         double vAA679 = double.NaN;
-        bool bAA679 = false;
         public double AA679
         {
             get
@@ -2191,7 +2115,6 @@ namespace BELLENO
             }
         }
         double vAB679 = double.NaN;
-        bool bAB679 = false;
         public double AB679
         {
             get
@@ -2210,7 +2133,6 @@ namespace BELLENO
             }
         }
         double vAC679 = double.NaN;
-        bool bAC679 = false;
         public double AC679
         {
             get
@@ -2229,7 +2151,6 @@ namespace BELLENO
             }
         }
         double vAD679 = double.NaN;
-        bool bAD679 = false;
         public double AD679
         {
             get
@@ -2248,7 +2169,6 @@ namespace BELLENO
             }
         }
         double vAE679 = double.NaN;
-        bool bAE679 = false;
         public double AE679
         {
             get
@@ -2267,7 +2187,6 @@ namespace BELLENO
             }
         }
         double vAF679 = double.NaN;
-        bool bAF679 = false;
         public double AF679
         {
             get
@@ -2286,7 +2205,6 @@ namespace BELLENO
             }
         }
         double vAG679 = double.NaN;
-        bool bAG679 = false;
         public double AG679
         {
             get
@@ -2305,7 +2223,6 @@ namespace BELLENO
             }
         }
         double vAH679 = double.NaN;
-        bool bAH679 = false;
         public double AH679
         {
             get
@@ -2324,7 +2241,6 @@ namespace BELLENO
             }
         }
         double vAI679 = double.NaN;
-        bool bAI679 = false;
         public double AI679
         {
             get
@@ -2342,7 +2258,6 @@ namespace BELLENO
             }
         }
         double vAJ679 = double.NaN;
-        bool bAJ679 = false;
         public double AJ679
         {
             get
@@ -2361,7 +2276,6 @@ namespace BELLENO
             }
         }
         double vAR679 = double.NaN;
-        bool bAR679 = false;
         public double AR679
         {
             get

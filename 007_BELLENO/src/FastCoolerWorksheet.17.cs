@@ -1,5 +1,4 @@
 using BELLENO.Data;
-using BELLENO.Data.Presentation;
 
 namespace BELLENO
 {

@@ -1,6 +1,4 @@
 using BELLENO.Data;
-using BELLENO.Common;
-using BELLENO.Resources;
 
 namespace BELLENO
 {

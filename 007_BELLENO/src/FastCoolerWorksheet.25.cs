@@ -16,7 +16,6 @@ namespace BELLENO
 		/// this code clears it.
 		/// </summary>
 		private double vD914;
-		private bool bD914 = false;
 		#endregion
 		public double D914 
 		{
@@ -48,7 +47,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _E914
 		private double vE914;
-		private bool bE914 = false;
 		#endregion
 		public double E914 
 		{
@@ -73,7 +71,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F914
 		private double vF914;
-		private bool bF914 = false;
 		#endregion
 		public double F914 
 		{
@@ -95,7 +92,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _G914
 		private double vG914;
-		private bool bG914 = false;
 		#endregion
 		public double G914 
 		{
@@ -121,7 +117,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _H914
 		private double vH914;
-		private bool bH914 = false;
 		#endregion
 		public double H914 
 		{
@@ -148,7 +143,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _W914
 		private double vW914;
-		private bool bW914 = false;
 		#endregion
 		public double W914 
 		{
@@ -172,7 +166,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _X914
 		private double vX914;
-		private bool bX914 = false;
 		#endregion
 		public double X914 
 		{
@@ -194,7 +187,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y914
 		private double vY914;
-		private bool bY914 = false;
 		#endregion
 		public double Y914 
 		{
@@ -216,7 +208,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Z914
 		private double vZ914;
-		private bool bZ914 = false;
 		#endregion
 		public double Z914 
 		{
@@ -240,7 +231,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AA914
 		private double vAA914;
-		private bool bAA914 = false;
 		#endregion
 		public double AA914 
 		{
@@ -264,7 +254,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AQ914
 		private double vAQ914;
-		private bool bAQ914 = false;
 		#endregion
 		public double AQ914 
 		{
@@ -288,7 +277,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AR914
 		private double vAR914;
-		private bool bAR914 = false;
 		#endregion
 		public double AR914 
 		{
@@ -310,7 +298,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS914
 		private double vAS914;
-		private bool bAS914 = false;
 		#endregion
 		public double AS914 
 		{
@@ -332,7 +319,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AT914
 		private double vAT914;
-		private bool bAT914 = false;
 		#endregion
 		public double AT914 
 		{
@@ -354,7 +340,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AU914
 		private double vAU914;
-		private bool bAU914 = false;
 		#endregion
 		public double AU914 
 		{
@@ -405,7 +390,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _D928
 		private double vD928;
-		private bool bD928 = false;
 		#endregion
 		public double D928 
 		{
@@ -429,7 +413,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _E928
 		private double vE928;
-		private bool bE928 = false;
 		#endregion
 		public double E928 
 		{
@@ -451,7 +434,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F928
 		private double vF928;
-		private bool bF928 = false;
 		#endregion
 		public double F928 
 		{
@@ -473,7 +455,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _G928
 		private double vG928;
-		private bool bG928 = false;
 		#endregion
 		public double G928 
 		{
@@ -496,7 +477,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _H928
 		private double vH928;
-		private bool bH928 = false;
 		#endregion
 		public double H928 
 		{
@@ -519,7 +499,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _W928
 		private double vW928;
-		private bool bW928 = false;
 		#endregion
 		public double W928 
 		{
@@ -541,7 +520,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _X928
 		private double vX928;
-		private bool bX928 = false;
 		#endregion
 		public double X928 
 		{
@@ -563,7 +541,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y928
 		private double vY928;
-		private bool bY928 = false;
 		#endregion
 		public double Y928 
 		{
@@ -585,7 +562,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Z928
 		private double vZ928;
-		private bool bZ928 = false;
 		#endregion
 		public double Z928 
 		{
@@ -607,7 +583,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AA928
 		private double vAA928;
-		private bool bAA928 = false;
 		#endregion
 		public double AA928 
 		{
@@ -629,7 +604,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AQ928
 		private double vAQ928;
-		private bool bAQ928 = false;
 		#endregion
 		public double AQ928 
 		{
@@ -651,7 +625,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AR928
 		private double vAR928;
-		private bool bAR928 = false;
 		#endregion
 		public double AR928 
 		{
@@ -673,7 +646,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS928
 		private double vAS928;
-		private bool bAS928 = false;
 		#endregion
 		public double AS928 
 		{
@@ -695,7 +667,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AT928
 		private double vAT928;
-		private bool bAT928 = false;
 		#endregion
 		public double AT928 
 		{
@@ -717,7 +688,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AU928
 		private double vAU928;
-		private bool bAU928 = false;
 		#endregion
 		public double AU928 
 		{
@@ -747,7 +717,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F939
 		private double vF939;
-		private bool bF939 = false;
 		#endregion
 		public double F939 
 		{
@@ -780,7 +749,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y939
 		private double vY939;
-		private bool bY939 = false;
 		#endregion
 		public double Y939 
 		{
@@ -811,7 +779,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS939
 		private double vAS939;
-		private bool bAS939 = false;
 		#endregion
 		public double AS939 
 		{
@@ -834,7 +801,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _D942
 		private double vD942;
-		private bool bD942 = false;
 		#endregion
 		public double D942 
 		{
@@ -856,7 +822,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _E942
 		private double vE942;
-		private bool bE942 = false;
 		#endregion
 		public double E942 
 		{
@@ -878,7 +843,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F942
 		private double vF942;
-		private bool bF942 = false;
 		#endregion
 		public double F942 
 		{
@@ -903,7 +867,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _G942
 		private double vG942;
-		private bool bG942 = false;
 		#endregion
 		public double G942 
 		{
@@ -928,7 +891,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _H942
 		private double vH942;
-		private bool bH942 = false;
 		#endregion
 		public double H942 
 		{
@@ -953,7 +915,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _W942
 		private double vW942;
-		private bool bW942 = false;
 		#endregion
 		public double W942 
 		{
@@ -975,7 +936,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _X942
 		private double vX942;
-		private bool bX942 = false;
 		#endregion
 		public double X942 
 		{
@@ -997,7 +957,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y942
 		private double vY942;
-		private bool bY942 = false;
 		#endregion
 		public double Y942 
 		{
@@ -1020,7 +979,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Z942
 		private double vZ942;
-		private bool bZ942 = false;
 		#endregion
 		public double Z942 
 		{
@@ -1043,7 +1001,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AA942
 		private double vAA942;
-		private bool bAA942 = false;
 		#endregion
 		public double AA942 
 		{
@@ -1065,7 +1022,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AQ942
 		private double vAQ942;
-		private bool bAQ942 = false;
 		#endregion
 		public double AQ942 
 		{
@@ -1087,7 +1043,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AR942
 		private double vAR942;
-		private bool bAR942 = false;
 		#endregion
 		public double AR942 
 		{
@@ -1109,7 +1064,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS942
 		private double vAS942;
-		private bool bAS942 = false;
 		#endregion
 		public double AS942 
 		{
@@ -1132,7 +1086,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AT942
 		private double vAT942;
-		private bool bAT942 = false;
 		#endregion
 		public double AT942 
 		{
@@ -1155,7 +1108,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AU942
 		private double vAU942;
-		private bool bAU942 = false;
 		#endregion
 		public double AU942 
 		{
@@ -1185,7 +1137,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F953
 		private double vF953;
-		private bool bF953 = false;
 		#endregion
 		public double F953 
 		{
@@ -1216,7 +1167,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y953
 		private double vY953;
-		private bool bY953 = false;
 		#endregion
 		public double Y953 
 		{
@@ -1246,7 +1196,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS953
 		private double vAS953;
-		private bool bAS953 = false;
 		#endregion
 		public double AS953 
 		{
@@ -1268,7 +1217,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _D956
 		private double vD956;
-		private bool bD956 = false;
 		#endregion
 		public double D956 
 		{
@@ -1290,7 +1238,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _E956
 		private double vE956;
-		private bool bE956 = false;
 		#endregion
 		public double E956 
 		{
@@ -1312,7 +1259,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F956
 		private double vF956;
-		private bool bF956 = false;
 		#endregion
 		public double F956 
 		{
@@ -1336,7 +1282,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _G956
 		private double vG956;
-		private bool bG956 = false;
 		#endregion
 		public double G956 
 		{
@@ -1362,7 +1307,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _H956
 		private double vH956;
-		private bool bH956 = false;
 		#endregion
 		public double H956 
 		{
@@ -1384,7 +1328,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _W956
 		private double vW956;
-		private bool bW956 = false;
 		#endregion
 		public double W956 
 		{
@@ -1406,7 +1349,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _X956
 		private double vX956;
-		private bool bX956 = false;
 		#endregion
 		public double X956 
 		{
@@ -1428,7 +1370,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y956
 		private double vY956;
-		private bool bY956 = false;
 		#endregion
 		public double Y956 
 		{
@@ -1451,7 +1392,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Z956
 		private double vZ956;
-		private bool bZ956 = false;
 		#endregion
 		public double Z956 
 		{
@@ -1475,7 +1415,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AA956
 		private double vAA956;
-		private bool bAA956 = false;
 		#endregion
 		public double AA956 
 		{
@@ -1497,7 +1436,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AQ956
 		private double vAQ956;
-		private bool bAQ956 = false;
 		#endregion
 		public double AQ956 
 		{
@@ -1519,7 +1457,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AR956
 		private double vAR956;
-		private bool bAR956 = false;
 		#endregion
 		public double AR956 
 		{
@@ -1541,7 +1478,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS956
 		private double vAS956;
-		private bool bAS956 = false;
 		#endregion
 		public double AS956 
 		{
@@ -1564,7 +1500,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AT956
 		private double vAT956;
-		private bool bAT956 = false;
 		#endregion
 		public double AT956 
 		{
@@ -1588,7 +1523,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AU956
 		private double vAU956;
-		private bool bAU956 = false;
 		#endregion
 		public double AU956 
 		{
@@ -1618,7 +1552,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F967
 		private double vF967;
-		private bool bF967 = false;
 		#endregion
 		public double F967 
 		{
@@ -1649,7 +1582,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y967
 		private double vY967;
-		private bool bY967 = false;
 		#endregion
 		public double Y967 
 		{
@@ -1679,7 +1611,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS967
 		private double vAS967;
-		private bool bAS967 = false;
 		#endregion
 		public double AS967 
 		{
@@ -1701,7 +1632,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _D970
 		private double vD970;
-		private bool bD970 = false;
 		#endregion
 		public double D970 
 		{
@@ -1723,7 +1653,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _E970
 		private double vE970;
-		private bool bE970 = false;
 		#endregion
 		public double E970 
 		{
@@ -1745,7 +1674,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F970
 		private double vF970;
-		private bool bF970 = false;
 		#endregion
 		public double F970 
 		{
@@ -1767,7 +1695,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _G970
 		private double vG970;
-		private bool bG970 = false;
 		#endregion
 		public double G970 
 		{
@@ -1791,7 +1718,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _H970
 		private double vH970;
-		private bool bH970 = false;
 		#endregion
 		public double H970 
 		{
@@ -1813,7 +1739,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _W970
 		private double vW970;
-		private bool bW970 = false;
 		#endregion
 		public double W970 
 		{
@@ -1835,7 +1760,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _X970
 		private double vX970;
-		private bool bX970 = false;
 		#endregion
 		public double X970 
 		{
@@ -1857,7 +1781,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y970
 		private double vY970;
-		private bool bY970 = false;
 		#endregion
 		public double Y970 
 		{
@@ -1879,7 +1802,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Z970
 		private double vZ970;
-		private bool bZ970 = false;
 		#endregion
 		public double Z970 
 		{
@@ -1902,7 +1824,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AA970
 		private double vAA970;
-		private bool bAA970 = false;
 		#endregion
 		public double AA970 
 		{
@@ -1924,7 +1845,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AQ970
 		private double vAQ970;
-		private bool bAQ970 = false;
 		#endregion
 		public double AQ970 
 		{
@@ -1946,7 +1866,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AR970
 		private double vAR970;
-		private bool bAR970 = false;
 		#endregion
 		public double AR970 
 		{
@@ -1968,7 +1887,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS970
 		private double vAS970;
-		private bool bAS970 = false;
 		#endregion
 		public double AS970 
 		{
@@ -1990,7 +1908,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AT970
 		private double vAT970;
-		private bool bAT970 = false;
 		#endregion
 		public double AT970 
 		{
@@ -2013,7 +1930,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AU970
 		private double vAU970;
-		private bool bAU970 = false;
 		#endregion
 		public double AU970 
 		{
@@ -2043,7 +1959,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F981
 		private double vF981;
-		private bool bF981 = false;
 		#endregion
 		public double F981 
 		{
@@ -2073,7 +1988,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y981
 		private double vY981;
-		private bool bY981 = false;
 		#endregion
 		public double Y981 
 		{
@@ -2103,7 +2017,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS981
 		private double vAS981;
-		private bool bAS981 = false;
 		#endregion
 		public double AS981 
 		{
@@ -2125,7 +2038,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _D984
 		private double vD984;
-		private bool bD984 = false;
 		#endregion
 		public double D984 
 		{
@@ -2147,7 +2059,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _E984
 		private double vE984;
-		private bool bE984 = false;
 		#endregion
 		public double E984 
 		{
@@ -2169,7 +2080,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F984
 		private double vF984;
-		private bool bF984 = false;
 		#endregion
 		public double F984 
 		{
@@ -2193,7 +2103,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _G984
 		private double vG984;
-		private bool bG984 = false;
 		#endregion
 		public double G984 
 		{
@@ -2220,7 +2129,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _H984
 		private double vH984;
-		private bool bH984 = false;
 		#endregion
 		public double H984 
 		{
@@ -2244,7 +2152,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _W984
 		private double vW984;
-		private bool bW984 = false;
 		#endregion
 		public double W984 
 		{
@@ -2266,7 +2173,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _X984
 		private double vX984;
-		private bool bX984 = false;
 		#endregion
 		public double X984 
 		{
@@ -2288,7 +2194,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y984
 		private double vY984;
-		private bool bY984 = false;
 		#endregion
 		public double Y984 
 		{
@@ -2310,7 +2215,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Z984
 		private double vZ984;
-		private bool bZ984 = false;
 		#endregion
 		public double Z984 
 		{
@@ -2334,7 +2238,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AA984
 		private double vAA984;
-		private bool bAA984 = false;
 		#endregion
 		public double AA984 
 		{
@@ -2356,7 +2259,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AQ984
 		private double vAQ984;
-		private bool bAQ984 = false;
 		#endregion
 		public double AQ984 
 		{
@@ -2378,7 +2280,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AR984
 		private double vAR984;
-		private bool bAR984 = false;
 		#endregion
 		public double AR984 
 		{
@@ -2400,7 +2301,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS984
 		private double vAS984;
-		private bool bAS984 = false;
 		#endregion
 		public double AS984 
 		{
@@ -2422,7 +2322,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AT984
 		private double vAT984;
-		private bool bAT984 = false;
 		#endregion
 		public double AT984 
 		{
@@ -2446,7 +2345,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AU984
 		private double vAU984;
-		private bool bAU984 = false;
 		#endregion
 		public double AU984 
 		{
@@ -2476,7 +2374,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F995
 		private double vF995;
-		private bool bF995 = false;
 		#endregion
 		public double F995 
 		{
@@ -2507,7 +2404,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _Y995
 		private double vY995;
-		private bool bY995 = false;
 		#endregion
 		public double Y995 
 		{
@@ -2537,7 +2433,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _AS995
 		private double vAS995;
-		private bool bAS995 = false;
 		#endregion
 		public double AS995 
 		{
@@ -2559,7 +2454,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _D998
 		private double vD998;
-		private bool bD998 = false;
 		#endregion
 		public double D998 
 		{
@@ -2583,7 +2477,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _E998
 		private double vE998;
-		private bool bE998 = false;
 		#endregion
 		public double E998 
 		{
@@ -2605,7 +2498,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _F998
 		private double vF998;
-		private bool bF998 = false;
 		#endregion
 		public double F998 
 		{
@@ -2628,7 +2520,6 @@ namespace BELLENO
 		}
 		#region Private variable holders for _G998
 		private double vG998;
-		private bool bG998 = false;
 		#endregion
 	}
 

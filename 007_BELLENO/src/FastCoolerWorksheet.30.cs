@@ -12,7 +12,6 @@ namespace BELLENO
 		///Refac: M1149
         /// </summary>
 		/// <value></value>
-		private bool bM1149;
 		/// <summary>
 		/// Each cell is computed once and cached behind its flag. The flag is set before the
 		/// formula runs, so a cell that reads itself through a cycle sees the default 0 instead of
@@ -46,7 +45,6 @@ namespace BELLENO
 		///Refac: N1149
         /// </summary>
 		/// <value></value>
-		private bool bN1149;
 		private double vN1149 ;
         public double N1149 { get
             {
@@ -71,7 +69,6 @@ namespace BELLENO
 		///Refac: O1149
         /// </summary>
 		/// <value></value>
-		private bool bO1149;
 		private double vO1149 ;
         public double O1149 { get
             {
@@ -96,7 +93,6 @@ namespace BELLENO
 		///Refac: P1149
         /// </summary>
 		/// <value></value>
-		private bool bP1149;
 		private double vP1149 ;
         public double P1149 { get
             {
@@ -121,7 +117,6 @@ namespace BELLENO
 		///Refac: Q1149
         /// </summary>
 		/// <value></value>
-		private bool bQ1149;
 		private double vQ1149 ;
         public double Q1149 { get
             {
@@ -145,7 +140,6 @@ namespace BELLENO
 		///Refac: F1150
         /// </summary>
 		/// <value></value>
-		private bool bF1150;
 		private double vF1150 ;
         public double F1150 { get
             {
@@ -171,7 +165,6 @@ namespace BELLENO
 		///Refac: G1150
         /// </summary>
 		/// <value></value>
-		private bool bG1150;
 		private double vG1150 ;
         public double G1150 { get
             {
@@ -195,7 +188,6 @@ namespace BELLENO
 		///Refac: H1150
         /// </summary>
 		/// <value></value>
-		private bool bH1150;
 		private double vH1150 ;
         public double H1150 { get
             {
@@ -219,7 +211,6 @@ namespace BELLENO
 		///Refac: I1150
         /// </summary>
 		/// <value></value>
-		private bool bI1150;
 		private double vI1150 ;
         public double I1150 { get
             {
@@ -243,7 +234,6 @@ namespace BELLENO
 		///Refac: J1150
         /// </summary>
 		/// <value></value>
-		private bool bJ1150;
 		private double vJ1150 ;
         public double J1150 { get
             {
@@ -267,7 +257,6 @@ namespace BELLENO
 		///Refac: K1150
         /// </summary>
 		/// <value></value>
-		private bool bK1150;
 		private double vK1150 ;
         public double K1150 { get
             {
@@ -291,7 +280,6 @@ namespace BELLENO
 		///Refac: L1150
         /// </summary>
 		/// <value></value>
-		private bool bL1150;
 		private double vL1150 ;
         public double L1150 { get
             {
@@ -315,7 +303,6 @@ namespace BELLENO
 		///Refac: M1150
         /// </summary>
 		/// <value></value>
-		private bool bM1150;
 		private double vM1150 ;
         public double M1150 { get
             {
@@ -339,7 +326,6 @@ namespace BELLENO
 		///Refac: N1150
         /// </summary>
 		/// <value></value>
-		private bool bN1150;
 		private double vN1150 ;
         public double N1150 { get
             {
@@ -363,7 +349,6 @@ namespace BELLENO
 		///Refac: O1150
         /// </summary>
 		/// <value></value>
-		private bool bO1150;
 		private double vO1150 ;
         public double O1150 { get
             {
@@ -387,7 +372,6 @@ namespace BELLENO
 		///Refac: P1150
         /// </summary>
 		/// <value></value>
-		private bool bP1150;
 		private double vP1150 ;
         public double P1150 { get
             {
@@ -411,7 +395,6 @@ namespace BELLENO
 		///Refac: Q1150
         /// </summary>
 		/// <value></value>
-		private bool bQ1150;
 		private double vQ1150 ;
         public double Q1150 { get
             {
@@ -435,7 +418,6 @@ namespace BELLENO
 		///Refac: F1151
         /// </summary>
 		/// <value></value>
-		private bool bF1151;
 		private double vF1151 ;
         public double F1151 { get
             {
@@ -462,7 +444,6 @@ namespace BELLENO
 		///Refac: G1151
         /// </summary>
 		/// <value></value>
-		private bool bG1151;
 		private double vG1151 ;
         public double G1151 { get
             {
@@ -487,7 +468,6 @@ namespace BELLENO
 		///Refac: H1151
         /// </summary>
 		/// <value></value>
-		private bool bH1151;
 		private double vH1151 ;
         public double H1151 { get
             {
@@ -512,7 +492,6 @@ namespace BELLENO
 		///Refac: I1151
         /// </summary>
 		/// <value></value>
-		private bool bI1151;
 		private double vI1151 ;
         public double I1151 { get
             {
@@ -537,7 +516,6 @@ namespace BELLENO
 		///Refac: J1151
         /// </summary>
 		/// <value></value>
-		private bool bJ1151;
 		private double vJ1151 ;
         public double J1151 { get
             {
@@ -562,7 +540,6 @@ namespace BELLENO
 		///Refac: K1151
         /// </summary>
 		/// <value></value>
-		private bool bK1151;
 		private double vK1151 ;
         public double K1151 { get
             {
@@ -587,7 +564,6 @@ namespace BELLENO
 		///Refac: L1151
         /// </summary>
 		/// <value></value>
-		private bool bL1151;
 		private double vL1151 ;
         public double L1151 { get
             {
@@ -612,7 +588,6 @@ namespace BELLENO
 		///Refac: M1151
         /// </summary>
 		/// <value></value>
-		private bool bM1151;
 		private double vM1151 ;
         public double M1151 { get
             {
@@ -637,7 +612,6 @@ namespace BELLENO
 		///Refac: N1151
         /// </summary>
 		/// <value></value>
-		private bool bN1151;
 		private double vN1151 ;
         public double N1151 { get
             {
@@ -662,7 +636,6 @@ namespace BELLENO
 		///Refac: O1151
         /// </summary>
 		/// <value></value>
-		private bool bO1151;
 		private double vO1151 ;
         public double O1151 { get
             {
@@ -687,7 +660,6 @@ namespace BELLENO
 		///Refac: P1151
         /// </summary>
 		/// <value></value>
-		private bool bP1151;
 		private double vP1151 ;
         public double P1151 { get
             {
@@ -712,7 +684,6 @@ namespace BELLENO
 		///Refac: Q1151
         /// </summary>
 		/// <value></value>
-		private bool bQ1151;
 		private double vQ1151 ;
         public double Q1151 { get
             {
@@ -737,7 +708,6 @@ namespace BELLENO
 		///Refac: F1152
         /// </summary>
 		/// <value></value>
-		private bool bF1152;
 		private double vF1152 ;
         public double F1152 { get
             {
@@ -763,7 +733,6 @@ namespace BELLENO
 		///Refac: G1152
         /// </summary>
 		/// <value></value>
-		private bool bG1152;
 		private double vG1152 ;
         public double G1152 { get
             {
@@ -787,7 +756,6 @@ namespace BELLENO
 		///Refac: H1152
         /// </summary>
 		/// <value></value>
-		private bool bH1152;
 		private double vH1152 ;
         public double H1152 { get
             {
@@ -811,7 +779,6 @@ namespace BELLENO
 		///Refac: I1152
         /// </summary>
 		/// <value></value>
-		private bool bI1152;
 		private double vI1152 ;
         public double I1152 { get
             {
@@ -835,7 +802,6 @@ namespace BELLENO
 		///Refac: J1152
         /// </summary>
 		/// <value></value>
-		private bool bJ1152;
 		private double vJ1152 ;
         public double J1152 { get
             {
@@ -859,7 +825,6 @@ namespace BELLENO
 		///Refac: K1152
         /// </summary>
 		/// <value></value>
-		private bool bK1152;
 		private double vK1152 ;
         public double K1152 { get
             {
@@ -883,7 +848,6 @@ namespace BELLENO
 		///Refac: L1152
         /// </summary>
 		/// <value></value>
-		private bool bL1152;
 		private double vL1152 ;
         public double L1152 { get
             {
@@ -907,7 +871,6 @@ namespace BELLENO
 		///Refac: M1152
         /// </summary>
 		/// <value></value>
-		private bool bM1152;
 		private double vM1152 ;
         public double M1152 { get
             {
@@ -931,7 +894,6 @@ namespace BELLENO
 		///Refac: N1152
         /// </summary>
 		/// <value></value>
-		private bool bN1152;
 		private double vN1152 ;
         public double N1152 { get
             {
@@ -955,7 +917,6 @@ namespace BELLENO
 		///Refac: O1152
         /// </summary>
 		/// <value></value>
-		private bool bO1152;
 		private double vO1152 ;
         public double O1152 { get
             {
@@ -979,7 +940,6 @@ namespace BELLENO
 		///Refac: P1152
         /// </summary>
 		/// <value></value>
-		private bool bP1152;
 		private double vP1152 ;
         public double P1152 { get
             {
@@ -1003,7 +963,6 @@ namespace BELLENO
 		///Refac: Q1152
         /// </summary>
 		/// <value></value>
-		private bool bQ1152;
 		private double vQ1152 ;
         public double Q1152 { get
             {
@@ -1027,7 +986,6 @@ namespace BELLENO
 		///Refac: D1153
         /// </summary>
 		/// <value></value>
-		private bool bD1153;
 		private double vD1153 ;
         public double D1153 { get
             {
@@ -1052,7 +1010,6 @@ namespace BELLENO
 		///Refac: E1153
         /// </summary>
 		/// <value></value>
-		private bool bE1153;
 		private double vE1153 ;
         public double E1153 { get
             {
@@ -1077,7 +1034,6 @@ namespace BELLENO
 		///Refac: F1153
         /// </summary>
 		/// <value></value>
-		private bool bF1153;
 		private double vF1153 ;
         public double F1153 { get
             {
@@ -1102,7 +1058,6 @@ namespace BELLENO
 		///Refac: G1153
         /// </summary>
 		/// <value></value>
-		private bool bG1153;
 		private double vG1153 ;
         public double G1153 { get
             {
@@ -1125,7 +1080,6 @@ namespace BELLENO
 		///Refac: H1153
         /// </summary>
 		/// <value></value>
-		private bool bH1153;
 		private double vH1153 ;
         public double H1153 { get
             {
@@ -1148,7 +1102,6 @@ namespace BELLENO
 		///Refac: I1153
         /// </summary>
 		/// <value></value>
-		private bool bI1153;
 		private double vI1153 ;
         public double I1153 { get
             {
@@ -1171,7 +1124,6 @@ namespace BELLENO
 		///Refac: J1153
         /// </summary>
 		/// <value></value>
-		private bool bJ1153;
 		private double vJ1153 ;
         public double J1153 { get
             {
@@ -1194,7 +1146,6 @@ namespace BELLENO
 		///Refac: K1153
         /// </summary>
 		/// <value></value>
-		private bool bK1153;
 		private double vK1153 ;
         public double K1153 { get
             {
@@ -1217,7 +1168,6 @@ namespace BELLENO
 		///Refac: L1153
         /// </summary>
 		/// <value></value>
-		private bool bL1153;
 		private double vL1153 ;
         public double L1153 { get
             {
@@ -1240,7 +1190,6 @@ namespace BELLENO
 		///Refac: M1153
         /// </summary>
 		/// <value></value>
-		private bool bM1153;
 		private double vM1153 ;
         public double M1153 { get
             {
@@ -1263,7 +1212,6 @@ namespace BELLENO
 		///Refac: N1153
         /// </summary>
 		/// <value></value>
-		private bool bN1153;
 		private double vN1153 ;
         public double N1153 { get
             {
@@ -1286,7 +1234,6 @@ namespace BELLENO
 		///Refac: O1153
         /// </summary>
 		/// <value></value>
-		private bool bO1153;
 		private double vO1153 ;
         public double O1153 { get
             {
@@ -1309,7 +1256,6 @@ namespace BELLENO
 		///Refac: P1153
         /// </summary>
 		/// <value></value>
-		private bool bP1153;
 		private double vP1153 ;
         public double P1153 { get
             {
@@ -1332,7 +1278,6 @@ namespace BELLENO
 		///Refac: Q1153
         /// </summary>
 		/// <value></value>
-		private bool bQ1153;
 		private double vQ1153 ;
         public double Q1153 { get
             {
@@ -1354,7 +1299,6 @@ namespace BELLENO
 		///Refac: D1158
         /// </summary>
 		/// <value></value>
-		private bool bD1158;
 		private double vD1158 ;
         public double D1158 { get
             {
@@ -1380,7 +1324,6 @@ namespace BELLENO
 		///Refac: D1159
         /// </summary>
 		/// <value></value>
-		private bool bD1159;
 		private double vD1159 ;
         public double D1159 { get
             {
@@ -1403,7 +1346,6 @@ namespace BELLENO
 		///Refac: D1160
         /// </summary>
 		/// <value></value>
-		private bool bD1160;
 		private double vD1160 ;
         public double D1160 { get
             {
@@ -1426,7 +1368,6 @@ namespace BELLENO
 		///Refac: D1161
         /// </summary>
 		/// <value></value>
-		private bool bD1161;
 		private double vD1161 ;
         public double D1161 { get
             {
@@ -1449,7 +1390,6 @@ namespace BELLENO
 		///Refac: D1162
         /// </summary>
 		/// <value></value>
-		private bool bD1162;
 		private double vD1162 ;
         public double D1162 { get
             {
@@ -1475,7 +1415,6 @@ namespace BELLENO
 		///Refac: D1168
         /// </summary>
 		/// <value></value>
-		private bool bD1168;
 		private double vD1168 ;
         public double D1168 { get
             {
@@ -1499,7 +1438,6 @@ namespace BELLENO
 		///Refac: D1169
         /// </summary>
 		/// <value></value>
-		private bool bD1169;
 		private double vD1169 ;
         public double D1169 { get
             {
@@ -1523,7 +1461,6 @@ namespace BELLENO
 		///Refac: D1175
         /// </summary>
 		/// <value></value>
-		private bool bD1175;
 		private double vD1175 ;
         public double D1175 { get
             {
@@ -1547,7 +1484,6 @@ namespace BELLENO
 		///Refac: E1191
         /// </summary>
 		/// <value></value>
-		private bool bE1191;
 		private double vE1191 ;
         public double E1191 { get
             {
@@ -1571,7 +1507,6 @@ namespace BELLENO
 		///Refac: F1191
         /// </summary>
 		/// <value></value>
-		private bool bF1191;
 		private double vF1191 ;
         public double F1191 { get
             {
@@ -1604,7 +1539,6 @@ namespace BELLENO
 		///Refac: F1195
         /// </summary>
 		/// <value></value>
-		private bool bF1195;
 		private double vF1195 ;
         public double F1195 { get
             {
@@ -1646,7 +1580,6 @@ namespace BELLENO
 		///Refac: D1196
         /// </summary>
 		/// <value></value>
-		private bool bD1196;
 		private double vD1196 ;
         public double D1196 { get
             {
@@ -1671,7 +1604,6 @@ namespace BELLENO
 		///Refac: E1196
         /// </summary>
 		/// <value></value>
-		private bool bE1196;
 		private double vE1196 ;
         public double E1196 { get
             {
@@ -1693,7 +1625,6 @@ namespace BELLENO
 		///Refac: F1196
         /// </summary>
 		/// <value></value>
-		private bool bF1196;
 		private double vF1196 ;
         public double F1196 { get
             {
@@ -1715,7 +1646,6 @@ namespace BELLENO
 		///Refac: G1196
         /// </summary>
 		/// <value></value>
-		private bool bG1196;
 		private double vG1196 ;
         public double G1196 { get
             {
@@ -1737,7 +1667,6 @@ namespace BELLENO
 		///Refac: H1196
         /// </summary>
 		/// <value></value>
-		private bool bH1196;
 		private double vH1196 ;
         public double H1196 { get
             {
@@ -1759,7 +1688,6 @@ namespace BELLENO
 		///Refac: I1196
         /// </summary>
 		/// <value></value>
-		private bool bI1196;
 		private double vI1196 ;
         public double I1196 { get
             {
@@ -1781,7 +1709,6 @@ namespace BELLENO
 		///Refac: J1196
         /// </summary>
 		/// <value></value>
-		private bool bJ1196;
 		private double vJ1196 ;
         public double J1196 { get
             {
@@ -1803,7 +1730,6 @@ namespace BELLENO
 		///Refac: D1197
         /// </summary>
 		/// <value></value>
-		private bool bD1197;
 		private double vD1197 ;
         public double D1197 { get
             {
@@ -1827,7 +1753,6 @@ namespace BELLENO
 		///Refac: E1197
         /// </summary>
 		/// <value></value>
-		private bool bE1197;
 		private double vE1197 ;
         public double E1197 { get
             {
@@ -1849,7 +1774,6 @@ namespace BELLENO
 		///Refac: F1197
         /// </summary>
 		/// <value></value>
-		private bool bF1197;
 		private double vF1197 ;
         public double F1197 { get
             {
@@ -1871,7 +1795,6 @@ namespace BELLENO
 		///Refac: G1197
         /// </summary>
 		/// <value></value>
-		private bool bG1197;
 		private double vG1197 ;
         public double G1197 { get
             {
@@ -1893,7 +1816,6 @@ namespace BELLENO
 		///Refac: H1197
         /// </summary>
 		/// <value></value>
-		private bool bH1197;
 		private double vH1197 ;
         public double H1197 { get
             {
@@ -1915,7 +1837,6 @@ namespace BELLENO
 		///Refac: I1197
         /// </summary>
 		/// <value></value>
-		private bool bI1197;
 		private double vI1197 ;
         public double I1197 { get
             {
@@ -1937,7 +1858,6 @@ namespace BELLENO
 		///Refac: J1197
         /// </summary>
 		/// <value></value>
-		private bool bJ1197;
 		private double vJ1197 ;
         public double J1197 { get
             {
@@ -1959,7 +1879,6 @@ namespace BELLENO
 		///Refac: D1198
         /// </summary>
 		/// <value></value>
-		private bool bD1198;
 		private double vD1198 ;
         public double D1198 { get
             {
@@ -1982,7 +1901,6 @@ namespace BELLENO
 		///Refac: E1198
         /// </summary>
 		/// <value></value>
-		private bool bE1198;
 		private double vE1198 ;
         public double E1198 { get
             {
@@ -2004,7 +1922,6 @@ namespace BELLENO
 		///Refac: F1198
         /// </summary>
 		/// <value></value>
-		private bool bF1198;
 		private double vF1198 ;
         public double F1198 { get
             {
@@ -2026,7 +1943,6 @@ namespace BELLENO
 		///Refac: G1198
         /// </summary>
 		/// <value></value>
-		private bool bG1198;
 		private double vG1198 ;
         public double G1198 { get
             {
@@ -2048,7 +1964,6 @@ namespace BELLENO
 		///Refac: H1198
         /// </summary>
 		/// <value></value>
-		private bool bH1198;
 		private double vH1198 ;
         public double H1198 { get
             {
@@ -2070,7 +1985,6 @@ namespace BELLENO
 		///Refac: I1198
         /// </summary>
 		/// <value></value>
-		private bool bI1198;
 		private double vI1198 ;
         public double I1198 { get
             {
@@ -2092,7 +2006,6 @@ namespace BELLENO
 		///Refac: J1198
         /// </summary>
 		/// <value></value>
-		private bool bJ1198;
 		private double vJ1198 ;
         public double J1198 { get
             {
@@ -2114,7 +2027,6 @@ namespace BELLENO
 		///Refac: D1199
         /// </summary>
 		/// <value></value>
-		private bool bD1199;
 		private double vD1199 ;
         public double D1199 { get
             {
@@ -2138,7 +2050,6 @@ namespace BELLENO
 		///Refac: E1199
         /// </summary>
 		/// <value></value>
-		private bool bE1199;
 		private double vE1199 ;
         public double E1199 { get
             {
@@ -2160,7 +2071,6 @@ namespace BELLENO
 		///Refac: F1199
         /// </summary>
 		/// <value></value>
-		private bool bF1199;
 		private double vF1199 ;
         public double F1199 { get
             {
@@ -2182,7 +2092,6 @@ namespace BELLENO
 		///Refac: G1199
         /// </summary>
 		/// <value></value>
-		private bool bG1199;
 		private double vG1199 ;
         public double G1199 { get
             {
@@ -2204,7 +2113,6 @@ namespace BELLENO
 		///Refac: H1199
         /// </summary>
 		/// <value></value>
-		private bool bH1199;
 		private double vH1199 ;
         public double H1199 { get
             {
@@ -2226,7 +2134,6 @@ namespace BELLENO
 		///Refac: I1199
         /// </summary>
 		/// <value></value>
-		private bool bI1199;
 		private double vI1199 ;
         public double I1199 { get
             {
@@ -2248,7 +2155,6 @@ namespace BELLENO
 		///Refac: J1199
         /// </summary>
 		/// <value></value>
-		private bool bJ1199;
 		private double vJ1199 ;
         public double J1199 { get
             {
@@ -2270,7 +2176,6 @@ namespace BELLENO
 		///Refac: D1200
         /// </summary>
 		/// <value></value>
-		private bool bD1200;
 		private double vD1200 ;
         public double D1200 { get
             {
@@ -2294,7 +2199,6 @@ namespace BELLENO
 		///Refac: E1200
         /// </summary>
 		/// <value></value>
-		private bool bE1200;
 		private double vE1200 ;
         public double E1200 { get
             {
@@ -2316,7 +2220,6 @@ namespace BELLENO
 		///Refac: F1200
         /// </summary>
 		/// <value></value>
-		private bool bF1200;
 		private double vF1200 ;
         public double F1200 { get
             {
@@ -2338,7 +2241,6 @@ namespace BELLENO
 		///Refac: G1200
         /// </summary>
 		/// <value></value>
-		private bool bG1200;
 		private double vG1200 ;
         public double G1200 { get
             {
@@ -2360,7 +2262,6 @@ namespace BELLENO
 		///Refac: H1200
         /// </summary>
 		/// <value></value>
-		private bool bH1200;
 		private double vH1200 ;
         public double H1200 { get
             {
@@ -2382,7 +2283,6 @@ namespace BELLENO
 		///Refac: I1200
         /// </summary>
 		/// <value></value>
-		private bool bI1200;
 		private double vI1200 ;
         public double I1200 { get
             {
@@ -2404,7 +2304,6 @@ namespace BELLENO
 		///Refac: J1200
         /// </summary>
 		/// <value></value>
-		private bool bJ1200;
 		private double vJ1200 ;
         public double J1200 { get
             {
@@ -2426,7 +2325,6 @@ namespace BELLENO
 		///Refac: D1201
         /// </summary>
 		/// <value></value>
-		private bool bD1201;
 		private double vD1201 ;
         public double D1201 { get
             {
@@ -2450,7 +2348,6 @@ namespace BELLENO
 		///Refac: E1201
         /// </summary>
 		/// <value></value>
-		private bool bE1201;
 		private double vE1201 ;
         public double E1201 { get
             {
@@ -2472,7 +2369,6 @@ namespace BELLENO
 		///Refac: F1201
         /// </summary>
 		/// <value></value>
-		private bool bF1201;
 		private double vF1201 ;
         public double F1201 { get
             {
@@ -2494,7 +2390,6 @@ namespace BELLENO
 		///Refac: G1201
         /// </summary>
 		/// <value></value>
-		private bool bG1201;
 		private double vG1201 ;
         public double G1201 { get
             {
@@ -2516,7 +2411,6 @@ namespace BELLENO
 		///Refac: H1201
         /// </summary>
 		/// <value></value>
-		private bool bH1201;
 		private double vH1201 ;
         public double H1201 { get
             {
@@ -2538,7 +2432,6 @@ namespace BELLENO
 		///Refac: I1201
         /// </summary>
 		/// <value></value>
-		private bool bI1201;
 		private double vI1201 ;
         public double I1201 { get
             {
@@ -2560,7 +2453,6 @@ namespace BELLENO
 		///Refac: J1201
         /// </summary>
 		/// <value></value>
-		private bool bJ1201;
 		private double vJ1201 ;
         public double J1201 { get
             {
@@ -2586,7 +2478,6 @@ namespace BELLENO
 		///Refac: E1202
         /// </summary>
 		/// <value></value>
-		private bool bE1202;
 		private double vE1202 ;
         public double E1202 { get
             {
@@ -2611,7 +2502,6 @@ namespace BELLENO
 		///Refac: F1202
         /// </summary>
 		/// <value></value>
-		private bool bF1202;
 		private double vF1202 ;
         public double F1202 { get
             {
@@ -2639,7 +2529,6 @@ namespace BELLENO
 		///Refac: H1202
         /// </summary>
 		/// <value></value>
-		private bool bH1202;
 		private double vH1202 ;
         public double H1202 { get
             {

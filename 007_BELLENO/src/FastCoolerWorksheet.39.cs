@@ -24,7 +24,7 @@ namespace BELLENO
 		public double O46;
 		public double E49;
 		public double D63;
-		public double B178;
+		public double B178 = 5;
 		public double C299;
 		public double D299;
 		public double C300;

@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 
-using Geometry;
 
 using BELLENO.Data;
-using BELLENO.Data.Unit;
-using BELLENO.Database;
-using BELLENO.Unit;
 
 namespace BELLENO {
     /// <summary>
@@ -487,7 +483,7 @@ namespace BELLENO {
         public bool bK268;
         public const double D269 = double.NaN, F269 = double.NaN;
         public bool bK269;
-        public double H270, I270, J270, K270;
+        public double H270 = 0.00007600000000000002, I270 = 1000, J270 = 0.865, K270;
         public const double A273 = double.NaN, D273 = double.NaN;
         public const double D274 = double.NaN, D275 = double.NaN, D276 = double.NaN;
         public const double D277 = double.NaN, A281 = double.NaN, D281 = double.NaN;
