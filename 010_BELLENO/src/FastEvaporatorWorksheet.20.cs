@@ -4,9 +4,10 @@ using BELLENO.Data;
 namespace BELLENO
 {
 	/// <summary>
-	/// Rows 143 to 295, transcribed from the same cells of EvaporatorWorksheet. H262 and J284 hold
-	/// text there ("Ae"/"Al", "OK"); a number sheet has no text, so they read NaN here, as the other
-	/// text cells of these tables do (D176, D213, ...).
+	/// The cells of rows 143 to 295 that had no getter here, transcribed from the same cells of
+	/// EvaporatorWorksheet (O143 to X143 are empty there and read NaN). H262 and J284 hold text there
+	/// ("Ae"/"Al", "OK"); a number sheet has no text, so they read NaN here, as the other text cells
+	/// of these tables do (D176, D213, ...). Checks such as K182 read 1 for TRUE and 0 for FALSE.
 	/// </summary>
 	public partial class FastEvaporatorWorksheet : FastSpreadsheet, IUnifiedConnectorSizeWorksheet
 	{
