@@ -13,6 +13,7 @@ using braretia.nengines.inifilemanager;
 using braretia.nengines.util;
 using braretia.nengines.dbdatafactory;
 using braretia.pluginmanager;
+using Messenger = braretia.pluginmanager.Messenger;
 //
 namespace braretia.App.BELLENO
 {
@@ -180,7 +181,10 @@ namespace braretia.App.BELLENO
 		// -
 		private bool StartupDB(string sSectionName)
 		{
-			return true;
+			// The product database's section of the startup INI; the main window starts on it.
+			Singleton.GetInstance()["DBBase"] = sSectionName;
+			Singleton.GetInstance().DB = CHelper.ConnectDB(sSectionName);
+			return Singleton.GetInstance().DB != null;
 		}
 	}
 

@@ -113,20 +113,20 @@ namespace braretia.App.BELLENO
         public bool StartService(string sMode, RebateHelper oRebateHelper, string sZone, double dSurfaceFactor, double dAgentFactor, string sCustomerID)
         {
             SecurityKey = nengines.util.StartupArguments.GetSecurityKey("SecurityKey");
+            miMode = braretia.Eng.Belleno.BellenoEngine.COILTYP.None;
+            foreach (var i in Enumerable.Range(0, masModes.Count()))
+            {
+                if (masModes[i] == sMode.ToUpperInvariant())
+                {
+                    // The engine's coil types follow masModes order shifted by one, so "HW"
+                    // becomes type 1 and "DX" type 5; an unknown mode leaves miMode at None.
+                    miMode = (braretia.Eng.Belleno.BellenoEngine.COILTYP)(i + 1);
+                    break;
+                }
+            }
+
             if (SecurityKey != "")
             {
-                miMode = braretia.Eng.Belleno.BellenoEngine.COILTYP.None;
-                foreach (var i in Enumerable.Range(0, masModes.Count()))
-                {
-                    if (masModes[i] == sMode.ToUpperInvariant())
-                    {
-                        // The engine's coil types follow masModes order shifted by one, so "HW"
-                        // becomes type 1 and "DX" type 5; an unknown mode leaves miMode at None.
-                        miMode = (braretia.Eng.Belleno.BellenoEngine.COILTYP)(i + 1);
-                        break;
-                    }
-                }
-
                 // The stored key is decrypted into semicolon-separated parts; an empty result
                 // leaves SecurityKey as read and starts the engine with it unchanged.
                 string sKey = nengines.util.Utils1.BraretiaCrypt("D", "BellenoImp", SecurityKey);

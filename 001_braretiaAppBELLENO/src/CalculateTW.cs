@@ -9,6 +9,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using braretia.Eng.Belleno;
 using braretia.nengines.util;
 using braretia.pluginmanager;
+using Messenger = braretia.pluginmanager.Messenger;
 //
 namespace braretia.App.BELLENO
 {

@@ -354,7 +354,7 @@ namespace braretia.App.BELLENO
 				mbSaved = false;
 				SetMyMenu();
 
-				var pBytes = Braretia.Nengines.FormLayouts.SharedFormLayouts.LoadProperties(Storage.Storage.StoragePlace.USERONLY, "SETTINGS"); 	  // 2.0.80.1
+				var pBytes = Braretia.Nengines.FormLayouts.SharedFormLayouts.LoadProperties(Storage.Storage.StoragePlace.AppData, "SETTINGS"); 	  // 2.0.80.1
 
 				bool bSave2Dir = false;
 				if (pBytes != null)
@@ -434,7 +434,7 @@ namespace braretia.App.BELLENO
 
 						if (a == 1 & nROWS == 1 && !Information.IsDBNull(RuntimeHelpers.GetObjectValue(oRow["MOError"])) && Operators.ConditionalCompareObjectNotEqual(oRow["MOError"], 0, false))
 						{
-							Interaction.MsgBox(Messenger.SharedMessenger.Translate(mCalcSC.MessageText(Conversions.ToInteger(oRow["MOError"])), "user"), MsgBoxStyle.Information);
+							Interaction.MsgBox(Messenger.SharedMessenger.Translate(mCalcTW.MessageText(Conversions.ToInteger(oRow["MOError"])), "user"), MsgBoxStyle.Information);
 							oTbl.Rows.Remove(oRow);
 							mbLoad = false;
 							SplashScreenManager1.CloseWaitForm();

@@ -656,12 +656,12 @@ namespace braretia.App.BELLENO
             {
                 var oc = lGridInp;
                 oc.BeginUpdate();
-                oc.EnableDisableUnits(false, true);
+                oc.EnableDisableUnits(false, bShow);
                 oc.EndUpdate();
 
                 oc = lGridOut;
                 oc.BeginUpdate();
-                oc.EnableDisableUnits(false, true);
+                oc.EnableDisableUnits(false, bShow);
                 oc.EndUpdate();
             }
         }

@@ -219,7 +219,7 @@ namespace braretia.App.BELLENO {
                     return;
                 }
                 if (tGetPrice) {
-                    double tPrice = this.mCalcSC.GetPrice(tProdKey);
+                    double tPrice = string.Compare(this.msMode, "TW", false) == 0 ? this.mCalcTW.GetPriceFromCode(this.mCalcTW.DataPath, this.mCalcTW.SecurityKey, tProdKey) : this.mCalcSC.GetPrice(tProdKey);
                     if (tPrice == -1d) {
                         braretia.pluginmanager.Messenger.SharedMessenger.MessageLog("Error getting price and weight information", MsgBoxStyle.Information, "", false, true, "user");
                         return;

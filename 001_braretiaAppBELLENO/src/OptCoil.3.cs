@@ -9,14 +9,14 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Collections.Generic;
-using Braretia.Reporter;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using System.Drawing;
 using braretia.pluginmanager;
+using Messenger = braretia.pluginmanager.Messenger;
 using SpreadsheetGear;
-using braretia.pluginmanager.Host;
+using braretia.pluginmanager.host;
 using braretia.nengines.inifilemanager;
 using braretia.nengines.dbdatafactory;
 using braretia.nengines.inifilemanager.ini;
@@ -376,7 +376,7 @@ namespace braretia.App.BELLENO
             _lGridInp.EndUpdate();
 
             // and adapt it if there is some attached file
-            if ((Messenger.SharedMessenger.STO.Exists(msXMLFileIN, msMode) == true))
+            if ((Messenger.SharedMessenger.STO.Exists(msXMLFileIN, msMode) != 0))
             {
                 try
                 {
@@ -452,7 +452,7 @@ namespace braretia.App.BELLENO
             _lGridOut.EndUpdate();
 
             // and adapt it if there is some attached file
-            if ((Messenger.SharedMessenger.STO.Exists(msXMLFileOUT, msMode) == true))
+            if ((Messenger.SharedMessenger.STO.Exists(msXMLFileOUT, msMode) != 0))
             {
                 _lGridOut.BaseLayoutControl.RestoreLayoutFromStream(Messenger.SharedMessenger.STO.GetAsStream(msXMLFileOUT, msMode));
 
@@ -595,7 +595,7 @@ namespace braretia.App.BELLENO
             if (Singleton.GetInstance().ExpertMode != 1)
             {
                 // Dont show Notes for everybody 
-                EnableDisableSingleFields("IN", "INotes");
+                EnableDisableSingleFields("IN", "INotes", "");
             }
 
             lGridInp.EndUpdate();
@@ -609,7 +609,7 @@ namespace braretia.App.BELLENO
                 var dValues = new Dictionary<string, object>();
 
                 // load dictionary from global setting
-                byte[] Prop = SharedFormLayouts.LoadProperties(braretia.Storage.Storage.StoragePlace.Any, "DEFAULTVALUES_" + msMode);
+                byte[] Prop = SharedFormLayouts.LoadProperties(braretia.Storage.Storage.StoragePlace.AppData, "DEFAULTVALUES_" + msMode);
                 if (Prop != null)
                 {
                     // The stored default set is keyed by column name, and mode-specific under

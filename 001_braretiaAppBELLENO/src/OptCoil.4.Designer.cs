@@ -158,7 +158,7 @@ namespace braretia.App.BELLENO {
 
             row.EndEdit();
 
-            byte[] data = Braretia.Nengines.FormLayouts.SharedFormLayouts.LoadProperties(braretia.Storage.Storage.StoragePlace.UserSettings, "DEFAULTVALUES_" + msMode);
+            byte[] data = Braretia.Nengines.FormLayouts.SharedFormLayouts.LoadProperties(braretia.Storage.Storage.StoragePlace.AppData, "DEFAULTVALUES_" + msMode);
 
             if (data != null) {
                 Dictionary<string, object> defaults = braretia.nengines.util.Serializer.DeSerializeFromMemory<Dictionary<string, object>>(true, data);
@@ -201,7 +201,7 @@ namespace braretia.App.BELLENO {
                     if (controlItem != null) {
                         DevExpress.XtraEditors.BaseEdit editor = (DevExpress.XtraEditors.BaseEdit)controlItem.Control;
 
-                        if (item.Name == "IActives" && iActive != -1) {
+                        if (item.Name == "MIActiveCO" && iActive != -1) {
                             bool bActive = iActive == 1;
                             editor.EditValue = bActive;
                             SetWinterSummerOnChangeField("MIActiveCO", bActive);

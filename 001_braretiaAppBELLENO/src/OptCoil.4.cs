@@ -1,18 +1,8 @@
-using Braretia.Base;
 using Braretia.Controls.Base;
-using Braretia.Controls.Logic;
-using Braretia.Controls.Nengines;
-using Braretia.Controls.Nengines.FormLayouts;
-using Braretia.Controls.NengineWrapper;
-using Braretia.DataEngine;
-using Braretia.DataFields;
-using braretia.DBDataFactory.DataCore;
 using braretia.nengines.inifilemanager.ini;
 using braretia.nengines.util;
-using braretia.pluginmanager.interfaces;
 using braretia.pluginmanager.Messenger;
 using braretia.ProjectsDB;
-using braretia.BELLENO.ExcelExport;
 using braretia.Units;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -45,7 +35,7 @@ namespace braretia.App.BELLENO
         {
             // The position is read first to get ProRID, which the project lookup below needs. Both
             // reads index Rows[0], so each needs at least one row.
-            ProjectResult oResult = moProDB.Read(Projects.RecordType.POSITION, msPosRID, "ProRID");
+            ProjectResult oResult = moProDB.Read(Projects.RecordType.Position, msPosRID, "ProRID");
             if ((oResult.ResultState != 0))
             {
                 braretia.pluginmanager.Messenger.SharedMessenger.SystemMessageLog(oResult.ResultInfo, MsgBoxStyle.Critical, new Exception("Error On loading position"), "", true, true);
@@ -53,7 +43,7 @@ namespace braretia.App.BELLENO
 
             DataTable oData = (DataTable)oResult.ResultData;
             msProRID = Conversions.ToString(oData.Rows[0]["ProRID"]);
-            oResult = moProDB.Read(Projects.RecordType.PROJECT, msProRID, "CliID");
+            oResult = moProDB.Read(Projects.RecordType.Project, msProRID, "CliID");
             if ((oResult.ResultState != 0))
             {
                 braretia.pluginmanager.Messenger.SharedMessenger.SystemMessageLog(oResult.ResultInfo, MsgBoxStyle.Critical, new Exception("Error On loading position"), "", true, true);

@@ -17,16 +17,6 @@ namespace braretia.App.BELLENO
 {
     public partial class OptCoil : DevExpress.XtraEditors.XtraUserControl
     {
-        public delegate void SetMenuStateEventHandler(Dictionary<string, frmMain.MENU_STATE> oMenuState);
-        public delegate void SetTitleEventHandler(string sTitle);
-        public delegate void RequestToCloseEventHandler();
-        public delegate void SetNewChildFormKeyEventHandler(int iNewChildFormKey);
-
-        internal virtual DevExpress.XtraTab.XtraTabPage tbProd { get; set; }
-        internal virtual DevExpress.XtraTab.XtraTabPage tbSel { get; set; }
-        internal virtual Braretia.Controls.Base.BraretiaBaseGridBanded bGridSel { get; set; }
-        internal virtual Braretia.Controls.Base.BraretiaLayoutControl lGridOut { get; set; }
-
         internal virtual DevExpress.XtraGrid.Views.Layout.LayoutView gridImgView
         {
             get
@@ -486,7 +476,7 @@ namespace braretia.App.BELLENO
             Dictionary<string, object> reunith = null;
             // If nothing is stored, or USERUNITSET is absent, the "user" set is not reloaded and
             // SharedMessenger.UHSET keeps whatever it held before.
-            var reg = Braretia.Nengines.FormLayouts.SharedFormLayouts.LoadProperties(braretia.Storage.Storage.StoragePlace.AllUsersStorageXML, "SETTINGS");
+            var reg = Braretia.Nengines.FormLayouts.SharedFormLayouts.LoadProperties(braretia.Storage.Storage.StoragePlace.AppData, "SETTINGS");
             if (reg != null)
             {
                 reunith = Serializer.DeSerializeFromMemory<Dictionary<string, object>>(true, reg);  // в reunith еще есть ключ ACTIVE для совместимости со старыми версиями, может пригодиться

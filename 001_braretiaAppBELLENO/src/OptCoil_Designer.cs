@@ -17,7 +17,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace braretia.App.BELLENO
 {
-    [DesignerGenerated]
     public partial class OptCoil : DevExpress.XtraEditors.XtraUserControl
     {
         /// <summary>
@@ -25,20 +24,6 @@ namespace braretia.App.BELLENO
         /// everything registered in it.
         /// </summary>
         private IContainer components;
-        private XtraTabControl _tabSel;
-        private XtraTabPage _tbProd;
-        private GroupControl _grpCt1;
-        private XtraTabPage _tbSel;
-        private SplitContainerControl _spltOut;
-        private BraretiaBaseGridBanded _bGridSel;
-        private GroupControl _grpCt2;
-        private SaveFileDialog _SaveFileDialog1;
-        private OpenFileDialog _OpenFileDialog1;
-        private DockManager _dockMan;
-        private SplashScreenManager _SplashScreenManager1;
-        private BraretiaLayoutControl _lGridOut;
-        private RepositoryItemPictureEdit _RepositoryItemPictureEdit2;
-        private GridControl _gridImg;
         private LayoutView _gridImgView;
         private LayoutViewColumn _LongKey;
         private LayoutViewField _layoutViewField_LayoutViewColumn1;

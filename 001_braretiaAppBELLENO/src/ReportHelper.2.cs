@@ -41,13 +41,13 @@ namespace braretia.App.BELLENO
             PRODB = oPRODB;
             if (sPositionID != "")
             {
-                braretia.ProjectsDB.ProjectResult oPRODBResult = PRODB.Read(braretia.ProjectsDB.Projects.RecordType.MP_POS, sPositionID, "");
-                if (oPRODBResult.ResultState == braretia.ProjectsDB.ProjectResult.PROJECT_RESULT_STATES.PROJECT_NO_ERROR) { moTblPos = (DataTable)oPRODBResult.ResultData; } else
+                braretia.ProjectsDB.ProjectResult oPRODBResult = PRODB.Read(braretia.ProjectsDB.Projects.RecordType.Position, sPositionID, "");
+                if (oPRODBResult.ResultState == braretia.ProjectsDB.ProjectResult.ResultStates.NoError) { moTblPos = (DataTable)oPRODBResult.ResultData; } else
                 { SharedMessenger.SystemMessageLog(oPRODBResult.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on open positions for printing"), "", true, true); return false; }
                 // The project row is found through the ProRID of the first position row; an empty
                 // position table would throw here rather than report an error.
-                oPRODBResult = PRODB.Read(braretia.ProjectsDB.Projects.RecordType.MP_PRO, moTblPos.Rows[0]["ProRID"], "");
-                if (oPRODBResult.ResultState == braretia.ProjectsDB.ProjectResult.PROJECT_RESULT_STATES.PROJECT_NO_ERROR) { moTblPro = (DataTable)oPRODBResult.ResultData; } else
+                oPRODBResult = PRODB.Read(braretia.ProjectsDB.Projects.RecordType.Project, moTblPos.Rows[0]["ProRID"], "");
+                if (oPRODBResult.ResultState == braretia.ProjectsDB.ProjectResult.ResultStates.NoError) { moTblPro = (DataTable)oPRODBResult.ResultData; } else
                 { SharedMessenger.SystemMessageLog(oPRODBResult.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on open project for printing"), "", true, true); return false; }
             }
             return true;
@@ -111,8 +111,8 @@ namespace braretia.App.BELLENO
                 int i, j;
 
                 string[] switchExpr = new string[] { sMode };
-                // Mode "TW" has a single price set; every other mode has H and C sets.
-                if ((from var in switchExpr where Operators.CompareString(var, "TW", false) == 0 select var).Any())
+                // The single coils have one price set; mode "TW" has H and C sets.
+                if ((from var in switchExpr where Operators.CompareString(var, "TW", false) != 0 select var).Any())
                 {
                     // Chr(64 + i) gives the suffixes A to E for the five prices.
                     for (i = 1; i <= 5; i++)
@@ -153,7 +153,7 @@ namespace braretia.App.BELLENO
             if (bHidePrice)
             {
                 string[] switchExpr = new string[] { sMode };
-                if ((from var in switchExpr where Operators.CompareString(var, "TW", false) == 0 select var).Any())
+                if ((from var in switchExpr where Operators.CompareString(var, "TW", false) != 0 select var).Any())
                 {
                     for (int i = 1; i <= 5; i++)
                     {

@@ -91,12 +91,12 @@ namespace braretia.App.BELLENO
             // Only the first row of each result is read; a failed read is logged but execution
             // continues, so an empty table would throw on Rows[0].
             var oResult = moProDB.Read(Projects.RecordType.Position, sPosRID, "ProRID");
-            if (oResult.ResultState != Projects.RecordState.OK)
+            if (oResult.ResultState != ProjectResult.ResultStates.NoError)
                 SharedMessenger.SystemMessageLog(oResult.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on loading position"), "", true, true);
             var oTbl = (DataTable)oResult.ResultData;
             var sProRID = oTbl.Rows[0]["ProRID"].ToString();
             oResult = moProDB.Read(Projects.RecordType.Project, sProRID, "ProRID,ProDefaults");
-            if (oResult.ResultState != Projects.RecordState.OK)
+            if (oResult.ResultState != ProjectResult.ResultStates.NoError)
                 SharedMessenger.SystemMessageLog(oResult.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on loading position"), "", true, true);
             oTbl = (DataTable)oResult.ResultData;
             var oDefaults = Serializer.DeSerializeFromMemory<Dictionary<string, object>>(true, (byte[])oTbl.Rows[0]["ProDefaults"]);
@@ -251,7 +251,7 @@ namespace braretia.App.BELLENO
             var sAdditionalText = SaveAndLoad.GetAdditionalText(false, sMode, sNotes, sCINotes, sLang, "", 0, "");
             // The unit set name must come from the LoadPosition call above, since it is set as a
             // side effect of loading this position.
-            oRepot.CreatePrintout(oC.OptStore, oC.Mode, aImgData, sLang, msUnitSetName, sAdditionalText, false);
+            oRepot.CreatePrintout(oC.OptStore, oC.Mode, aImgData, sLang, msUnitSetName, sAdditionalText, bHidePrice);
             oRepot.ExportPrintout(sMedia, sMediaName, oC.Mode);
             oC = null;
             return true;

@@ -19,9 +19,8 @@ namespace braretia.App.BELLENO
                 if (oRet.ResultState != ProjectsDB.ProjectResult.ResultStates.NoError)
                 {
                     SharedMessenger.SystemMessageLog(oRet.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on loading caption"));
-                    // When the caption fails to load, the value returned is the text "False" and
-                    // not an id. Callers have to check for that.
-                    AddNewPosition = Conversions.ToString(false);
+                    // When the caption fails to load, no id is returned.
+                    AddNewPosition = "";
                 }
                 else
                 {

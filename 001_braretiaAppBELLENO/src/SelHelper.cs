@@ -639,7 +639,7 @@ namespace braretia.App.BELLENO
 					(oParentForm as frmMain).ShowWait("Please wait...", "Loading");
 					oParentForm.Refresh();
 					frmDimensions frmD = new frmDimensions();
-					frmD.Startup(sMode, oMainTbl, msUnitSet, oFields, oIni);
+					frmD.Startup(sMode, oMainTbl, msUnitSet, oFields, oIni, "");
 					(oParentForm as frmMain).CloseWait();
 					oParentForm.Refresh();
 					frmD.ShowDialog(oParentForm);
@@ -804,8 +804,8 @@ namespace braretia.App.BELLENO
 					}
 					frmSSelect frm = new frmSSelect();
 					frm.Text = oFieldInfo.ITip;
-					frm.SetEditor();
-					frm.Startup(false, items, oEditValue, null);
+					frm.SetEditor("", "", "");
+					frm.Startup(false, items, oEditValue, null, 0);
 					frm.ShowDialog(oParentForm);
 					if (string.Equals(frm.Status, "OK"))
 					{
@@ -1405,7 +1405,7 @@ namespace braretia.App.BELLENO
 						}
 						else
 						{
-							frm.SetEditor();
+							frm.SetEditor("", "", "");
 						}
 						frm.Startup(bExtType, items, oEditValue, oSpecVaueObj, iSpecLabelID);
 						frm.ShowDialog(oParentForm);

@@ -13,6 +13,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using braretia.nengines.util;
 using braretia.pluginmanager.Messenger;
 using braretia.nengines.inifilemanager;
+using ini = braretia.nengines.inifilemanager.ini;
 using braretia.ProjectsDB;
 using Braretia.Nengines.FormLayouts;
 
@@ -184,7 +185,7 @@ namespace braretia.App.BELLENO
 
                     // On failure the dialog stays open, but CustomerID already holds the clicked
                     // code.
-                    if (oResult.ResultState != ProjectResult.RESULT_OK)
+                    if (oResult.ResultState != ProjectResult.ResultStates.NoError)
                     {
                         SharedMessenger.SystemMessageLog(oResult.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on loading customer rebates"), "", true, true);
                         return;

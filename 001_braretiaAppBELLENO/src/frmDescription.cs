@@ -10,9 +10,10 @@ using DevExpress.XtraRichEdit;
 using braretia.Storage;
 using braretia.Units;
 using braretia.ProjectsDB;
-using braretia.Nengines.FormLayouts;
+using Braretia.Nengines.FormLayouts;
 
 using braretia.pluginmanager;
+using Messenger = braretia.pluginmanager.Messenger;
 using braretia.nengines.util;
 
 namespace braretia.App.BELLENO {

@@ -87,7 +87,7 @@ namespace braretia.App.BELLENO
             lGridFields.ShowHintCaption = false;
             lGridFields.ShowLayoutButton = false;
             lGridFields.ShowUndoButton = false;
-            lGridFields.UseDirectDataSource = (object)false;
+            lGridFields.UseDirectDataSource = false;
             // 
             // frmDimensions
             // 

@@ -493,7 +493,7 @@ namespace braretia.App.BELLENO
             // Non-Ok conversion states get a translated text for display.
             if (e.ResultValue != null)
             {
-                if (e.ResultValue.State != braretia.Units.UnitResultState.Ok)
+                if (e.ResultValue.State != braretia.Units.UnitResultState.Success)
                 { e.ResultValue.StateText = SharedMessenger.Translate(e.ResultValue.State.ToString(), "user"); }
             }
         }
@@ -503,7 +503,7 @@ namespace braretia.App.BELLENO
             e.ResultValue = Braretia.Controls.Base.BaseHelper.ConvertToStandardUnit(e.BaseValue, e.UnitID);
             if (e.ResultValue != null)
             {
-                if (e.ResultValue.State != braretia.Units.UnitResultState.Ok)
+                if (e.ResultValue.State != braretia.Units.UnitResultState.Success)
                 { e.ResultValue.StateText = SharedMessenger.Translate(e.ResultValue.State.ToString(), "user"); }
             }
         }

@@ -77,10 +77,9 @@ namespace braretia.App.BELLENO
             for (lLoop = 1; lLoop <= 12; lLoop++)
             {
                 sFunction = base.Controls["cmdBt" + Conversions.ToString(lLoop)];
-                // && binds tighter than |, so this reads (mode is CX or DX and loop is 5) or loop
-                // is 6: button 6 is disabled in every mode, button 5 only in CX and DX. Disabled
-                // buttons get no image and no Tag.
-                if (((sMode == "CX") | (sMode == "DX")) && lLoop == 5 | lLoop == 6)
+                // (mode is CX or DX and loop is 5) or loop is 6: button 6 is disabled in every
+                // mode, button 5 only in CX and DX. Disabled buttons get no image and no Tag.
+                if ((((sMode == "CX") | (sMode == "DX")) && lLoop == 5) || lLoop == 6)
                 {
                     ((DevExpress.XtraEditors.SimpleButton)sFunction).Enabled = false;
                 }

@@ -11,6 +11,7 @@ using braretia.nengines.util;
 using braretia.App.Settings;
 
 using braretia.pluginmanager;
+using Messenger = braretia.pluginmanager.Messenger;
 
 namespace braretia.App.BELLENO
 {

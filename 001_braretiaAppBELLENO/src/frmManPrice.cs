@@ -56,7 +56,7 @@ namespace braretia.App.BELLENO
 			moFormInformation.Add("Application_Version", instance.APP.Version);
 			// No parent form exists during construction, so this stores the value as it is at this
 			// point.
-			moFormInformation.Add("Application_Parent", ((Control)this).ParentForm);
+			moFormInformation.Add("Application_Parent", this.ParentForm);
 			// Translates the captions after they are set; Startup later overwrites the heating
 			// group caption in "SC" mode.
 			braretia.pluginmanager.Messenger.SharedMessenger.TranslateForm(this, GetType(), instance.APP.RID, instance.APP.Version, "", false, "user");

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using Braretia.Controls.Base;
-using braretia.App.Settings.Units;
 using braretia.Units;
 using System.Data.Common;
 using DevExpress.XtraEditors;
@@ -17,7 +16,6 @@ using braretia.nengines.inifilemanager.ini;
 using braretia.nengines.util;
 using braretia.Storage;
 using DevExpress.XtraLayout;
-using braretia.Eng.Belleno.Data;
 
 namespace braretia.App.BELLENO
 {
@@ -124,7 +122,7 @@ namespace braretia.App.BELLENO
 
             // das ist erforderlich für den Windows Form-Designer.
             InitializeComponent();
-            braretia.App.Settings.Singleton oSingl = braretia.App.Settings.Singleton.GetInstance();
+            Singleton oSingl = Singleton.GetInstance();
             braretia.pluginmanager.Messenger.SharedMessenger.TranslateForm(this, GetType(), oSingl.APP.RID, oSingl.APP.Version, "", false);
             oSingl = null;
             moMainTbl = oTbl;

@@ -233,8 +233,7 @@ namespace braretia.App.BELLENO {
 			}
 
 			Braretia.Controls.Base.RepositoryItemBraretiaUnitEdit riUnit = this.iscuSpecial.Properties;
-			// The branch depends on the UnitID already held by the editor, not on sUnitID.
-			if (riUnit.UnitID.Length > 0) {
+			if (sUnitID.Length > 0) {
 				// value editor
 				riUnit.UnitID = UnitHelper.GetUnitLabelIDFromSet(sUnitID);
 				if (riUnit.UnitID.Length > 0) {
@@ -290,7 +289,7 @@ namespace braretia.App.BELLENO {
 			e.ResultValue = Braretia.Controls.Base.BaseHelper.ConvertFromStandardUnit(argBaseVal, e.UnitID, null);
 			// A failed conversion gets its state name translated for display. A null result is
 			// left as it is.
-			if (e.ResultValue is object && e.ResultValue.State != braretia.Units.UnitResultState.OK) {
+			if (e.ResultValue is object && e.ResultValue.State != braretia.Units.UnitResultState.Success) {
 				e.ResultValue.StateText = SharedMessenger.Translate(e.ResultValue.State.ToString(), "user", "", "", false, "");
 			}
 		}
@@ -304,7 +303,7 @@ namespace braretia.App.BELLENO {
 	private void ConvertToStandardUnit(object sender, Braretia.Controls.Base.braretiaUnitEventArs e) {
 			object argBaseVal = RuntimeHelpers.GetObjectValue(e.BaseValue);
 			e.ResultValue = Braretia.Controls.Base.BaseHelper.ConvertToStandardUnit(argBaseVal, e.UnitID, null);
-			if (e.ResultValue is object && e.ResultValue.State != braretia.Units.UnitResultState.OK) {
+			if (e.ResultValue is object && e.ResultValue.State != braretia.Units.UnitResultState.Success) {
 				e.ResultValue.StateText = SharedMessenger.Translate(e.ResultValue.State.ToString(), "user", "", "", false, "");
 			}
 		}
