@@ -799,7 +799,7 @@ namespace BELLENO
                 // For example, D39 = 200 gives f = 0.0061830721 − 0.5·0.00556476489 ≈
                 // 0.0034006897, and J40 = 200·√(0.0034006897 + 0.000101002) ≈ 11.835. D39 = 0
                 // divides by zero in the last term.
-                cache["J40"] = D39*Math.Sqrt((double)((D39<100.0)?((Variable)0.0061830721):((D39<300.0)?((Variable)0.0061830721 - ((D39-100)/200)*(0.00556476489)): (Variable)0.00061830721)+(4.040099982)/(D39)/(D39)));
+                cache["J40"] = D39*Math.Sqrt((double)(((D39<100.0)?((Variable)0.0061830721):((D39<300.0)?((Variable)0.0061830721 - ((D39-100)/200)*(0.00556476489)): (Variable)0.00061830721))+(4.040099982)/(D39)/(D39)));
                 OnPropertyCached("J40");
                 return cache["J40"];
             }

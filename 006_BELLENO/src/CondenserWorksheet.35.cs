@@ -887,7 +887,7 @@ public BELLENO.Data.Variable D587 {
 		return cache["D587"];
 	}
 	// Calculate value
-	cache["D587"] = (101325.0 * BELLENO.Data.Excel.Exp(-(int)D582*D585*D579/D586/D581));
+	cache["D587"] = (101325.0 * BELLENO.Data.Excel.Exp(-(double)D582*D585*D579/D586/D581));
 	OnPropertyCached("D587");
 	return cache["D587"];
 	}

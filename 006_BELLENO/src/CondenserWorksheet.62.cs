@@ -108,17 +108,15 @@ namespace BELLENO {
 		public Variable B956 { get { OnPropertyRead("B956"); if (cache.ContainsKey("B956")) return cache["B956"]; cache["B956"] = _B956; OnPropertyCached("B956"); return _B956; } set { OnPropertyWrite("B956"); if (_B956 != value) { cache["B956"] = value; OnPropertyCached("B956"); _B956 = value; OnPropertyChanged("B956"); } } }
 		public Variable C956 { get { OnPropertyRead("C956"); if (cache.ContainsKey("C956")) return cache["C956"]; cache["C956"] = _C956; OnPropertyCached("C956"); return _C956; } set { OnPropertyWrite("C956"); if (_C956 != value) { cache["C956"] = value; OnPropertyCached("C956"); _C956 = value; OnPropertyChanged("C956"); } } }
 		/// <summary>
-		/// The int cast truncates (D950 + 1000) / 2000, so the weight on E955 jumps instead of
-		/// growing smoothly. D950 = 2999 gives 1 and a factor 1 - e^-1 ≈ 0.632. D950 = 3000 gives 2
-		/// and a factor of about 0.865. Any D950 below 1000 gives 0, so E956 equals D954.
+		/// The weight on E955 is 1 - e^-((D950 + 1000) / 2000): D950 = 1000 gives a factor of
+		/// 1 - e^-1 ≈ 0.632, and it grows towards 1 as D950 grows.
 		/// </summary>
-		public Variable E956 { get { OnPropertyRead("E956"); if (cache.ContainsKey("E956")) return cache["E956"]; cache["E956"] = D954 + (E955 * (1 - Excel.Exp(-((int)((D950 + 1000) / 2000))))); OnPropertyCached("E956"); return cache["E956"]; } }
+		public Variable E956 { get { OnPropertyRead("E956"); if (cache.ContainsKey("E956")) return cache["E956"]; cache["E956"] = D954 + (E955 * (1 - Excel.Exp(-((double)((D950 + 1000) / 2000))))); OnPropertyCached("E956"); return cache["E956"]; } }
 		/// <summary>
-		/// This is the same step weighting as E956, but with (D950 + 200) / 1000. Any D950 below
-		/// 800 truncates to 0, the factor becomes 1 - e^0 = 0, and F956 is just D954. D950 = 800
-		/// gives 1 and a factor of about 0.632.
+		/// This is the same weighting as E956, but with (D950 + 200) / 1000. D950 = 800 gives a
+		/// factor of about 0.632.
 		/// </summary>
-		public Variable F956 { get { OnPropertyRead("F956"); if (cache.ContainsKey("F956")) return cache["F956"]; cache["F956"] = D954 + (F955 * (1 - Excel.Exp(-((int)((D950 + 200) / 1000))))); OnPropertyCached("F956"); return cache["F956"]; } }
+		public Variable F956 { get { OnPropertyRead("F956"); if (cache.ContainsKey("F956")) return cache["F956"]; cache["F956"] = D954 + (F955 * (1 - Excel.Exp(-((double)((D950 + 200) / 1000))))); OnPropertyCached("F956"); return cache["F956"]; } }
 		public Variable A957 { get { OnPropertyRead("A957"); if (cache.ContainsKey("A957")) return cache["A957"]; cache["A957"] = _A957; OnPropertyCached("A957"); return _A957; } set { OnPropertyWrite("A957"); if (_A957 != value) { cache["A957"] = value; OnPropertyCached("A957"); _A957 = value; OnPropertyChanged("A957"); } } }
 		public Variable B957 { get { OnPropertyRead("B957"); if (cache.ContainsKey("B957")) return cache["B957"]; cache["B957"] = _B957; OnPropertyCached("B957"); return _B957; } set { OnPropertyWrite("B957"); if (_B957 != value) { cache["B957"] = value; OnPropertyCached("B957"); _B957 = value; OnPropertyChanged("B957"); } } }
 		public Variable C957 { get { OnPropertyRead("C957"); if (cache.ContainsKey("C957")) return cache["C957"]; cache["C957"] = _C957; OnPropertyCached("C957"); return _C957; } set { OnPropertyWrite("C957"); if (_C957 != value) { cache["C957"] = value; OnPropertyCached("C957"); _C957 = value; OnPropertyChanged("C957"); } } }
@@ -159,12 +157,9 @@ namespace BELLENO {
 		public Variable B961 { get { OnPropertyRead("B961"); if (cache.ContainsKey("B961")) return cache["B961"]; cache["B961"] = _B961; OnPropertyCached("B961"); return _B961; } set { OnPropertyWrite("B961"); if (_B961 != value) { cache["B961"] = value; OnPropertyCached("B961"); _B961 = value; OnPropertyChanged("B961"); } } }
 		public Variable C961 { get { OnPropertyRead("C961"); if (cache.ContainsKey("C961")) return cache["C961"]; cache["C961"] = _C961; OnPropertyCached("C961"); return _C961; } set { OnPropertyWrite("C961"); if (_C961 != value) { cache["C961"] = value; OnPropertyCached("C961"); _C961 = value; OnPropertyChanged("C961"); } } }
 		/// <summary>
-		/// (int)D960 truncates toward zero before dividing by 0.33, so this cell changes in steps
-		/// and not smoothly. D960 = 0.9 gives 0 and 0.84 + 0.66 = 1.5. D960 = 1.2 gives 1,
-		/// exp(-3.03) ≈ 0.048, and about 0.872. Every D960 from 1.0 up to just under 2.0 yields the
-		/// same value.
+		/// D960 = 0 gives 0.84 + 0.66 = 1.5, and D960 = 0.33 gives 0.84 + 0.66 / e ≈ 1.083.
 		/// </summary>
-		public Variable D961 { get { OnPropertyRead("D961"); if (cache.ContainsKey("D961")) return cache["D961"]; cache["D961"] = 0.84 + (0.66 * Excel.Exp(-((int)D960 / 0.33))); OnPropertyCached("D961"); return cache["D961"]; } }
+		public Variable D961 { get { OnPropertyRead("D961"); if (cache.ContainsKey("D961")) return cache["D961"]; cache["D961"] = 0.84 + (0.66 * Excel.Exp(-((double)D960 / 0.33))); OnPropertyCached("D961"); return cache["D961"]; } }
 		public Variable A962 { get { OnPropertyRead("A962"); if (cache.ContainsKey("A962")) return cache["A962"]; cache["A962"] = _A962; OnPropertyCached("A962"); return _A962; } set { OnPropertyWrite("A962"); if (_A962 != value) { cache["A962"] = value; OnPropertyCached("A962"); _A962 = value; OnPropertyChanged("A962"); } } }
 		public Variable B962 { get { OnPropertyRead("B962"); if (cache.ContainsKey("B962")) return cache["B962"]; cache["B962"] = _B962; OnPropertyCached("B962"); return _B962; } set { OnPropertyWrite("B962"); if (_B962 != value) { cache["B962"] = value; OnPropertyCached("B962"); _B962 = value; OnPropertyChanged("B962"); } } }
 		public Variable C962 { get { OnPropertyRead("C962"); if (cache.ContainsKey("C962")) return cache["C962"]; cache["C962"] = _C962; OnPropertyCached("C962"); return _C962; } set { OnPropertyWrite("C962"); if (_C962 != value) { cache["C962"] = value; OnPropertyCached("C962"); _C962 = value; OnPropertyChanged("C962"); } } }

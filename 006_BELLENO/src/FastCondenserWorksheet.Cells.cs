@@ -334,7 +334,7 @@ namespace BELLENO
         public double D444 { get { return F12; } }
         public double D445 { get { if (!bD445) { bD445 = true; try { vD445 = (15 - (0.0065 * D444)); } catch { } } return vD445; } }
         public double D446 { get { if (!bD446) { bD446 = true; try { vD446 = (273.16 + D445); } catch { } } return vD446; } }
-        public double D452 { get { if (!bD452) { bD452 = true; try { vD452 = (101325 * BELLENO.Data.ExcelDouble.Exp(((((-((double)(int)D447) * D450) * D444) / D451) / D446))); } catch { } } return vD452; } }
+        public double D452 { get { if (!bD452) { bD452 = true; try { vD452 = (101325 * BELLENO.Data.ExcelDouble.Exp(((((-((double)D447) * D450) * D444) / D451) / D446))); } catch { } } return vD452; } }
         public double D470 { get { return I14; } }
         public double E470 { get { return AG487; } }
         public double F470 { get { return F14; } }
@@ -540,7 +540,7 @@ namespace BELLENO
         public double D579 { get { return F383; } }
         public double D580 { get { if (!bD580) { bD580 = true; try { vD580 = (15.0 - (0.0065 * D579)); } catch { } } return vD580; } }
         public double D581 { get { if (!bD581) { bD581 = true; try { vD581 = (273.16 + D580); } catch { } } return vD581; } }
-        public double D587 { get { if (!bD587) { bD587 = true; try { vD587 = (101325.0 * BELLENO.Data.ExcelDouble.Exp(((((-((double)(int)D582) * D585) * D579) / D586) / D581))); } catch { } } return vD587; } }
+        public double D587 { get { if (!bD587) { bD587 = true; try { vD587 = (101325.0 * BELLENO.Data.ExcelDouble.Exp(((((-((double)D582) * D585) * D579) / D586) / D581))); } catch { } } return vD587; } }
         public double D606 { get { return D385; } }
         public double E606 { get { return E385; } }
         public double F606 { get { if (!bF606) { bF606 = true; try { vF606 = ((D606 + E606) / 2d); } catch { } } return vF606; } }
@@ -1363,14 +1363,14 @@ namespace BELLENO
         public double D954 { get { if (!bD954) { bD954 = true; try { vD954 = (D952 / D950); } catch { } } return vD954; } }
         public double E955 { get { if (!bE955) { bE955 = true; try { vE955 = ((E953 / Math.Pow(((double)D950), ((double)((0.1 * D948) / D947)))) + (((1 / D947) / D947) * ((1 / D941) - 0.1))); } catch { } } return vE955; } }
         public double F955 { get { if (!bF955) { bF955 = true; try { vF955 = ((F953 / Math.Pow(((double)D950), 0.25)) + (((1 / D947) / D947) * ((1 / D941) - 0.1))); } catch { } } return vF955; } }
-        public double E956 { get { if (!bE956) { bE956 = true; try { vE956 = (D954 + (E955 * (1 - BELLENO.Data.ExcelDouble.Exp(-((double)(int)((D950 + 1000) / 2000)))))); } catch { } } return vE956; } }
-        public double F956 { get { if (!bF956) { bF956 = true; try { vF956 = (D954 + (F955 * (1 - BELLENO.Data.ExcelDouble.Exp(-((double)(int)((D950 + 200) / 1000)))))); } catch { } } return vF956; } }
+        public double E956 { get { if (!bE956) { bE956 = true; try { vE956 = (D954 + (E955 * (1 - BELLENO.Data.ExcelDouble.Exp(-((double)((D950 + 1000) / 2000)))))); } catch { } } return vE956; } }
+        public double F956 { get { if (!bF956) { bF956 = true; try { vF956 = (D954 + (F955 * (1 - BELLENO.Data.ExcelDouble.Exp(-((double)((D950 + 200) / 1000)))))); } catch { } } return vF956; } }
         public double E957 { get { if (!bE957) { bE957 = true; try { vE957 = (((((((E956 * D941) * D935) * D940) * D940) / 2) / D949) / D949); } catch { } } return vE957; } }
         public double F957 { get { if (!bF957) { bF957 = true; try { vF957 = (((((((F956 * D941) * D935) * D940) * D940) / 2) / D949) / D949); } catch { } } return vF957; } }
         public double D958 { get { if (!bD958) { bD958 = true; try { vD958 = ((1.8 * (D942 - D943)) + (0.1 * D944)); } catch { } } return vD958; } }
         public double D959 { get { if (!bD959) { bD959 = true; try { vD959 = ((((D940 * D958) * D935) / D949) / D938); } catch { } } return vD959; } }
         public double D960 { get { if (!bD960) { bD960 = true; try { vD960 = ((D942 - D943) / (D945 - D944)); } catch { } } return vD960; } }
-        public double D961 { get { if (!bD961) { bD961 = true; try { vD961 = (0.84 + (0.66 * BELLENO.Data.ExcelDouble.Exp(-(((double)(int)D960) / 0.33)))); } catch { } } return vD961; } }
+        public double D961 { get { if (!bD961) { bD961 = true; try { vD961 = (0.84 + (0.66 * BELLENO.Data.ExcelDouble.Exp(-(((double)D960) / 0.33)))); } catch { } } return vD961; } }
         public double D963 { get { if (!bD963) { bD963 = true; try { vD963 = ((D961 * 64) / D959); } catch { } } return vD963; } }
         public double D964 { get { if (!bD964) { bD964 = true; try { vD964 = Math.Pow(((double)((2 * BELLENO.Data.ExcelDouble.Log10((D958 / D962))) + 1.14)), -(2)); } catch { } } return vD964; } }
         public double D965 { get { return S965; } }

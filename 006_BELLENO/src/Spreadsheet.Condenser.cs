@@ -226,16 +226,15 @@ namespace BELLENO
         /// </summary>
         public Variable D452
         {
-            // The exponent is evaluated left to right as -(int)D447 * D450 * D444 / D451 / D446:
+            // The exponent is evaluated left to right as -D447 * D450 * D444 / D451 / D446:
             // minus the product of the first three, divided by D451 and then by D446. For example,
             // D447 = 2, D450 = 29.816, D444 = 1, D451 = 2 and D446 = 298.16 give an exponent of
             // -0.1 and a result of about 91682.65. An exponent of 0 (for instance D444 = 0)
-            // returns exactly 101325. D447 goes through an int cast, so only an integer value of
-            // it enters the product. Reading D452 for the first time also reads D446, which
+            // returns exactly 101325. Reading D452 for the first time also reads D446, which
             // computes and caches that cell and reads D445 in turn. The result is cached on that
             // first read, so later writes to any of the five cells do not change D452 while its
             // key stays in the cache.
-            get { OnPropertyRead("D452"); if (cache.ContainsKey("D452")) { return cache["D452"]; } cache["D452"] = 101325 * Excel.Exp(- (int)D447 * D450 * D444 / D451 / D446); OnPropertyCached("D452"); return cache["D452"]; }
+            get { OnPropertyRead("D452"); if (cache.ContainsKey("D452")) { return cache["D452"]; } cache["D452"] = 101325 * Excel.Exp(- (double)D447 * D450 * D444 / D451 / D446); OnPropertyCached("D452"); return cache["D452"]; }
         }
 
         Variable _A455;
