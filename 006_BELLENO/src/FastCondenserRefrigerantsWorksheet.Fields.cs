@@ -13,54 +13,6 @@ namespace BELLENO
         // Coefficients and keys: the constants are those of the same cells in FastEvaporatorRefrigerantsWorksheet; the rest are held by no file.
         public double D12 = double.NaN;
         public double A36 = double.NaN;
-        public double D36 = double.NaN;
-        public double E36 = double.NaN;
-        public double D37 = double.NaN;
-        public double E37 = double.NaN;
-        public double D38 = double.NaN;
-        public double E38 = double.NaN;
-        public double D39 = double.NaN;
-        public double E39 = double.NaN;
-        public double D40 = double.NaN;
-        public double E40 = double.NaN;
-        public double D41 = double.NaN;
-        public double E41 = double.NaN;
-        public double D42 = double.NaN;
-        public double E42 = double.NaN;
-        public double D43 = double.NaN;
-        public double E43 = double.NaN;
-        public double D44 = double.NaN;
-        public double E44 = double.NaN;
-        public double D45 = double.NaN;
-        public double E45 = double.NaN;
-        public double D46 = double.NaN;
-        public double E46 = double.NaN;
-        public double D47 = double.NaN;
-        public double E47 = double.NaN;
-        public double D48 = double.NaN;
-        public double E48 = double.NaN;
-        public double D49 = double.NaN;
-        public double E49 = double.NaN;
-        public double D50 = double.NaN;
-        public double E50 = double.NaN;
-        public double D51 = double.NaN;
-        public double E51 = double.NaN;
-        public double D52 = double.NaN;
-        public double E52 = double.NaN;
-        public double D53 = double.NaN;
-        public double E53 = double.NaN;
-        public double D54 = double.NaN;
-        public double E54 = double.NaN;
-        public double D55 = double.NaN;
-        public double E55 = double.NaN;
-        public double D56 = double.NaN;
-        public double E56 = double.NaN;
-        public double D57 = double.NaN;
-        public double E57 = double.NaN;
-        public double D58 = double.NaN;
-        public double E58 = double.NaN;
-        public double D59 = double.NaN;
-        public double E59 = double.NaN;
         public double A62 = double.NaN;
         public double F62 = double.NaN;
         public double G62 = double.NaN;
@@ -117,7 +69,6 @@ namespace BELLENO
         public double I71 = double.NaN;
         public double J71 = double.NaN;
         public double K71 = double.NaN;
-        public double N71 = double.NaN;
         public double A72 = double.NaN;
         public double B72 = double.NaN;
         public double C72 = double.NaN;
@@ -126,7 +77,6 @@ namespace BELLENO
         public double F72 = double.NaN;
         public double G72 = double.NaN;
         public double H72 = double.NaN;
-        public double N72 = double.NaN;
         public double A73 = double.NaN;
         public double B73 = double.NaN;
         public double C73 = double.NaN;
@@ -135,7 +85,6 @@ namespace BELLENO
         public double F73 = double.NaN;
         public double G73 = double.NaN;
         public double H73 = double.NaN;
-        public double N73 = double.NaN;
         public double A74 = double.NaN;
         public double B74 = double.NaN;
         public double C74 = double.NaN;
@@ -145,7 +94,6 @@ namespace BELLENO
         public double G74 = double.NaN;
         public double H74 = double.NaN;
         public double I74 = double.NaN;
-        public double N74 = double.NaN;
         public double A75 = double.NaN;
         public double B75 = double.NaN;
         public double C75 = double.NaN;
@@ -154,7 +102,6 @@ namespace BELLENO
         public double F75 = double.NaN;
         public double G75 = double.NaN;
         public double H75 = double.NaN;
-        public double N75 = double.NaN;
         public double A76 = double.NaN;
         public double B76 = double.NaN;
         public double C76 = double.NaN;
@@ -164,7 +111,6 @@ namespace BELLENO
         public double G76 = double.NaN;
         public double H76 = double.NaN;
         public double I76 = double.NaN;
-        public double N76 = double.NaN;
         public double A77 = double.NaN;
         public double B77 = double.NaN;
         public double C77 = double.NaN;
@@ -174,7 +120,6 @@ namespace BELLENO
         public double G77 = double.NaN;
         public double H77 = double.NaN;
         public double I77 = double.NaN;
-        public double N77 = double.NaN;
         public double A78 = double.NaN;
         public double B78 = double.NaN;
         public double C78 = double.NaN;
@@ -185,7 +130,6 @@ namespace BELLENO
         public double H78 = double.NaN;
         public double I78 = double.NaN;
         public double J78 = double.NaN;
-        public double N78 = double.NaN;
         public double A79 = double.NaN;
         public double B79 = double.NaN;
         public double C79 = double.NaN;
@@ -250,7 +194,6 @@ namespace BELLENO
         public double H88 = double.NaN;
         public double I88 = double.NaN;
         public double J88 = double.NaN;
-        public double N88 = double.NaN;
         public double A89 = double.NaN;
         public double B89 = double.NaN;
         public double C89 = double.NaN;
@@ -261,7 +204,6 @@ namespace BELLENO
         public double H89 = double.NaN;
         public double I89 = double.NaN;
         public double J89 = double.NaN;
-        public double N89 = double.NaN;
         public double A90 = double.NaN;
         public double B90 = double.NaN;
         public double C90 = double.NaN;
@@ -271,7 +213,6 @@ namespace BELLENO
         public double G90 = double.NaN;
         public double H90 = double.NaN;
         public double I90 = double.NaN;
-        public double N90 = double.NaN;
         public double A91 = double.NaN;
         public double B91 = double.NaN;
         public double C91 = double.NaN;
@@ -310,14 +251,6 @@ namespace BELLENO
         public double F94 = double.NaN;
         public double G94 = double.NaN;
         public double H94 = double.NaN;
-        public double N104 = double.NaN;
-        public double N105 = double.NaN;
-        public double N106 = double.NaN;
-        public double N107 = double.NaN;
-        public double N108 = double.NaN;
-        public double N109 = double.NaN;
-        public double N110 = double.NaN;
-        public double N111 = double.NaN;
         public double A132 = double.NaN;
         public double F132 = double.NaN;
         public double G132 = double.NaN;
@@ -368,7 +301,6 @@ namespace BELLENO
         public double H141 = double.NaN;
         public double I141 = double.NaN;
         public double J141 = double.NaN;
-        public double N141 = double.NaN;
         public double A142 = double.NaN;
         public double B142 = double.NaN;
         public double C142 = double.NaN;
@@ -379,14 +311,12 @@ namespace BELLENO
         public double H142 = double.NaN;
         public double I142 = double.NaN;
         public double J142 = double.NaN;
-        public double N142 = double.NaN;
         public double A143 = double.NaN;
         public double B143 = double.NaN;
         public double C143 = double.NaN;
         public double D143 = double.NaN;
         public double E143 = double.NaN;
         public double F143 = double.NaN;
-        public double N143 = double.NaN;
         public double A144 = double.NaN;
         public double B144 = double.NaN;
         public double C144 = double.NaN;
@@ -396,7 +326,6 @@ namespace BELLENO
         public double G144 = double.NaN;
         public double H144 = double.NaN;
         public double I144 = double.NaN;
-        public double N144 = double.NaN;
         public double A145 = double.NaN;
         public double B145 = double.NaN;
         public double C145 = double.NaN;
@@ -406,7 +335,6 @@ namespace BELLENO
         public double G145 = double.NaN;
         public double H145 = double.NaN;
         public double I145 = double.NaN;
-        public double N145 = double.NaN;
         public double A146 = double.NaN;
         public double B146 = double.NaN;
         public double C146 = double.NaN;
@@ -416,7 +344,6 @@ namespace BELLENO
         public double G146 = double.NaN;
         public double H146 = double.NaN;
         public double I146 = double.NaN;
-        public double N146 = double.NaN;
         public double A147 = double.NaN;
         public double B147 = double.NaN;
         public double C147 = double.NaN;
@@ -426,7 +353,6 @@ namespace BELLENO
         public double G147 = double.NaN;
         public double H147 = double.NaN;
         public double I147 = double.NaN;
-        public double N147 = double.NaN;
         public double A148 = double.NaN;
         public double B148 = double.NaN;
         public double C148 = double.NaN;
@@ -436,7 +362,6 @@ namespace BELLENO
         public double G148 = double.NaN;
         public double H148 = double.NaN;
         public double I148 = double.NaN;
-        public double N148 = double.NaN;
         public double A149 = double.NaN;
         public double B149 = double.NaN;
         public double C149 = double.NaN;
@@ -500,7 +425,6 @@ namespace BELLENO
         public double I158 = double.NaN;
         public double J158 = double.NaN;
         public double K158 = double.NaN;
-        public double N158 = double.NaN;
         public double A159 = double.NaN;
         public double B159 = double.NaN;
         public double C159 = double.NaN;
@@ -511,7 +435,6 @@ namespace BELLENO
         public double H159 = double.NaN;
         public double I159 = double.NaN;
         public double J159 = double.NaN;
-        public double N159 = double.NaN;
         public double A160 = double.NaN;
         public double B160 = double.NaN;
         public double C160 = double.NaN;
@@ -520,7 +443,6 @@ namespace BELLENO
         public double F160 = double.NaN;
         public double G160 = double.NaN;
         public double H160 = double.NaN;
-        public double N160 = double.NaN;
         public double A161 = double.NaN;
         public double B161 = double.NaN;
         public double C161 = double.NaN;
