@@ -1,7 +1,4 @@
-using BELLENO.Cooler;
 using BELLENO.Data;
-using BELLENO.Heater;
-using BELLENO.Wheel;
 
 namespace BELLENO
 {

@@ -1,9 +1,4 @@
 using BELLENO.Data;
-using BELLENO.Common;
-using BELLENO.Gas;
-using BELLENO.Cooler.Core;
-using BELLENO.Heater.Core;
-using BELLENO.Recuperator.Core;
 
 namespace BELLENO
 {

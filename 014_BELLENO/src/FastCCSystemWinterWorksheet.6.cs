@@ -1165,7 +1165,7 @@ namespace BELLENO
         /// the cooler sized, and then, if J6 is still off zero, the balance and cooler pass run
         /// once more. K35 = 1 marks an interrupted approximation and ends the sequence early.
         /// </summary>
-        protected void Approx()
+        public void Approx()
         {
             var ws = this;
             // An A113 value of 2 means the agent temperatures fall outside the tables, so nothing
@@ -1226,7 +1226,7 @@ namespace BELLENO
         /// to Q29 in steps of R29, and D43 from P30 up by 1 to Q30. Once a D40/D43 pair fits, it
         /// lowers D60 from Q31 by R31 down to P31 until D7 is no longer negative.
         /// </summary>
-        protected void ApproxHeater()
+        public void ApproxHeater()
         {
             int iCP29;
             int iCQ29;
@@ -1339,7 +1339,7 @@ namespace BELLENO
         /// from P39 by 1 up to Q39. Then it lowers E60 from Q40 by R40 down to P40 until E7 is no
         /// longer negative.
         /// </summary>
-        protected void ApproxCooler()
+        public void ApproxCooler()
         {
             int iCP38;
             int iCQ38;
@@ -1442,7 +1442,7 @@ namespace BELLENO
         /// Searches for the J5 efficiency at which J6 reaches zero within ±0.0005. It climbs J5 in
         /// coarse steps and, after each overshoot, backs up and refines the step.
         /// </summary>
-        protected void Calc1()
+        public void Calc1()
         {
             double dJ42;
             double dK42;

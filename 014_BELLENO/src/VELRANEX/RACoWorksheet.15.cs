@@ -1,10 +1,6 @@
 using System;
 
-using BELLENO.Heater;
-using BELLENO.Cooler;
-using BELLENO.Recuperator;
 using BELLENO.Data;
-using BELLENO.Common;
 
 namespace BELLENO.VELRANEX
 {

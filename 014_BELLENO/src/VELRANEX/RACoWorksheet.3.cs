@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using BELLENO.Data;
-using BELLENO.Heat;
 
 namespace BELLENO.VELRANEX
 {

@@ -25,7 +25,7 @@ namespace BELLENO.VELRANEX
 						// share of the change reached after a fraction t is
 						// (1-exp(-t/D334))/(1-exp(-1/D334)). With D334 = 1 and t = 0.5 this is
 						// 0.3935/0.6321 = 0.6225, against 0.5 in the linear form.
-						vK451	 = ExcelDouble.If(D336==D337, 1, D329-D333*6/12, D329-D333*(1-ExcelDouble.Exp(-0.5/D334))/(1-ExcelDouble.Exp(-1/D334)));
+						vK451	 = ExcelDouble.If(D336==D337 ? 1 : 0, D329-D333*6/12, D329-D333*(1-ExcelDouble.Exp(-0.5/D334))/(1-ExcelDouble.Exp(-1/D334)));
 					}catch{
 					}
 				}
@@ -41,7 +41,7 @@ namespace BELLENO.VELRANEX
 						// 7d keeps the exponent division in floating point. 7/12 in integer
 						// arithmetic would be 0, giving Exp(0) = 1 and a zero numerator. The
 						// linear branch is fine without it because D333 is already a double.
-						vL451	 = ExcelDouble.If(D336==D337, 1, D329-D333*7/12, D329-D333*(1-ExcelDouble.Exp(-7d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
+						vL451	 = ExcelDouble.If(D336==D337 ? 1 : 0, D329-D333*7/12, D329-D333*(1-ExcelDouble.Exp(-7d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
 					}catch{
 					}
 				}
@@ -54,7 +54,7 @@ namespace BELLENO.VELRANEX
 				if(!bM451){
 					bM451	 = true;
 					try{
-						vM451	 = ExcelDouble.If(D336==D337, 1, D329-D333*8/12, D329-D333*(1-ExcelDouble.Exp(-8d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
+						vM451	 = ExcelDouble.If(D336==D337 ? 1 : 0, D329-D333*8/12, D329-D333*(1-ExcelDouble.Exp(-8d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
 					}catch{
 					}
 				}
@@ -67,7 +67,7 @@ namespace BELLENO.VELRANEX
 				if(!bN451){
 					bN451	 = true;
 					try{
-						vN451	 = ExcelDouble.If(D336==D337, 1, D329-D333*9/12, D329-D333*(1-ExcelDouble.Exp(-9d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
+						vN451	 = ExcelDouble.If(D336==D337 ? 1 : 0, D329-D333*9/12, D329-D333*(1-ExcelDouble.Exp(-9d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
 					}catch{
 					}
 				}
@@ -80,7 +80,7 @@ namespace BELLENO.VELRANEX
 				if(!bO451){
 					bO451	 = true;
 					try{
-						vO451	 = ExcelDouble.If(D336==D337, 1, D329-D333*10/12, D329-D333*(1-ExcelDouble.Exp(-10d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
+						vO451	 = ExcelDouble.If(D336==D337 ? 1 : 0, D329-D333*10/12, D329-D333*(1-ExcelDouble.Exp(-10d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
 					}catch{
 					}
 				}
@@ -93,7 +93,7 @@ namespace BELLENO.VELRANEX
 				if(!bP451){
 					bP451	 = true;
 					try{
-						vP451	 = ExcelDouble.If(D336==D337, 1, D329-D333*11/12, D329-D333*(1-ExcelDouble.Exp(-11d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
+						vP451	 = ExcelDouble.If(D336==D337 ? 1 : 0, D329-D333*11/12, D329-D333*(1-ExcelDouble.Exp(-11d/12/D334))/(1-ExcelDouble.Exp(-1/D334)));
 					}catch{
 					}
 				}

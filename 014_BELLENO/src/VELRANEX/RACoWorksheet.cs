@@ -1,10 +1,4 @@
 using System;
-using BELLENO.Recups;
-using BELLENO.Snapshot.Services;
-using BELLENO.Units;
-using BELLENO.Heater;
-using BELLENO.Cooling;
-using BELLENO.LDA;
 
 namespace BELLENO.VELRANEX
 {

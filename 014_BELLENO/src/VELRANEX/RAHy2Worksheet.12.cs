@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using BELLENO.Data;

@@ -1,5 +1,4 @@
 using System;
-using BELLENO.Common.Interop;
 
 namespace BELLENO.VELRANEX
 {

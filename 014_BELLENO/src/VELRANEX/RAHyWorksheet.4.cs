@@ -5,14 +5,12 @@ namespace BELLENO.VELRANEX
 	public partial class RAHyWorksheet : BELLENO.Data.FastSpreadsheet
 	{
 		/// <summary>
-		/// Each cell has a value field and a computed flag. The flag is set before the formula
-		/// runs, so a read that loops back into the same cell gets the current field (0 on the
-		/// first pass) instead of recursing. If the formula throws, the catch leaves the field at
-		/// its default 0. Nothing here clears a flag, so later reads return the cached value even
-		/// if inputs change.
+		/// Each cell has a value field and a computed flag (declared in RAHyWorksheet.cs and
+		/// RAHyWorksheet.15.cs). The flag is set before the formula runs, so a read that loops back
+		/// into the same cell gets the current field (NaN on the first pass) instead of recursing.
+		/// If the formula throws, the catch leaves the field as it was. Clear resets the public
+		/// flags, so the next read computes the cell again.
 		/// </summary>
-		private double vD330;
-		private bool bD330;
 		public double D330
 		{
 			get
@@ -35,8 +33,6 @@ namespace BELLENO.VELRANEX
 				return vD330;
 			}
 		}
-		private double vG330;
-		private bool bG330;
 		public double G330
 		{
 			get
@@ -57,8 +53,6 @@ namespace BELLENO.VELRANEX
 				return vG330;
 			}
 		}
-		private double vH330;
-		private bool bH330;
 		public double H330
 		{
 			get
@@ -81,8 +75,6 @@ namespace BELLENO.VELRANEX
 				return vH330;
 			}
 		}
-		private double vD331;
-		private bool bD331;
 		public double D331
 		{
 			get
@@ -102,8 +94,6 @@ namespace BELLENO.VELRANEX
 				return vD331;
 			}
 		}
-		private double vG331;
-		private bool bG331;
 		public double G331
 		{
 			get
@@ -122,8 +112,6 @@ namespace BELLENO.VELRANEX
 				return vG331;
 			}
 		}
-		private double vH331;
-		private bool bH331;
 		public double H331
 		{
 			get
@@ -142,8 +130,6 @@ namespace BELLENO.VELRANEX
 				return vH331;
 			}
 		}
-		private double vD332;
-		private bool bD332;
 		public double D332
 		{
 			get
@@ -163,8 +149,6 @@ namespace BELLENO.VELRANEX
 				return vD332;
 			}
 		}
-		private double vG332;
-		private bool bG332;
 		public double G332
 		{
 			get
@@ -183,8 +167,6 @@ namespace BELLENO.VELRANEX
 				return vG332;
 			}
 		}
-		private double vH332;
-		private bool bH332;
 		public double H332
 		{
 			get
@@ -203,8 +185,6 @@ namespace BELLENO.VELRANEX
 				return vH332;
 			}
 		}
-		private double vD333;
-		private bool bD333;
 		public double D333
 		{
 			get
@@ -224,8 +204,6 @@ namespace BELLENO.VELRANEX
 				return vD333;
 			}
 		}
-		private double vG333;
-		private bool bG333;
 		public double G333
 		{
 			get
@@ -244,8 +222,6 @@ namespace BELLENO.VELRANEX
 				return vG333;
 			}
 		}
-		private double vH333;
-		private bool bH333;
 		public double H333
 		{
 			get
@@ -264,8 +240,6 @@ namespace BELLENO.VELRANEX
 				return vH333;
 			}
 		}
-		private double vD334;
-		private bool bD334;
 		public double D334
 		{
 			get
@@ -288,8 +262,6 @@ namespace BELLENO.VELRANEX
 				return vD334;
 			}
 		}
-		private double vG334;
-		private bool bG334;
 		public double G334
 		{
 			get
@@ -308,8 +280,6 @@ namespace BELLENO.VELRANEX
 				return vG334;
 			}
 		}
-		private double vH334;
-		private bool bH334;
 		public double H334
 		{
 			get
@@ -328,8 +298,6 @@ namespace BELLENO.VELRANEX
 				return vH334;
 			}
 		}
-		private double vG335;
-		private bool bG335;
 		public double G335
 		{
 			get
@@ -348,8 +316,6 @@ namespace BELLENO.VELRANEX
 				return vG335;
 			}
 		}
-		private double vH335;
-		private bool bH335;
 		public double H335
 		{
 			get
@@ -368,8 +334,6 @@ namespace BELLENO.VELRANEX
 				return vH335;
 			}
 		}
-		private double vD336;
-		private bool bD336;
 		public double D336
 		{
 			get
@@ -389,8 +353,6 @@ namespace BELLENO.VELRANEX
 				return vD336;
 			}
 		}
-		private double vG336;
-		private bool bG336;
 		public double G336
 		{
 			get
@@ -409,8 +371,6 @@ namespace BELLENO.VELRANEX
 				return vG336;
 			}
 		}
-		private double vH336;
-		private bool bH336;
 		public double H336
 		{
 			get
@@ -429,8 +389,6 @@ namespace BELLENO.VELRANEX
 				return vH336;
 			}
 		}
-		private double vD337;
-		private bool bD337;
 		public double D337
 		{
 			get
@@ -450,8 +408,6 @@ namespace BELLENO.VELRANEX
 				return vD337;
 			}
 		}
-		private double vG337;
-		private bool bG337;
 		public double G337
 		{
 			get
@@ -470,8 +426,6 @@ namespace BELLENO.VELRANEX
 				return vG337;
 			}
 		}
-		private double vH337;
-		private bool bH337;
 		public double H337
 		{
 			get
@@ -490,8 +444,6 @@ namespace BELLENO.VELRANEX
 				return vH337;
 			}
 		}
-		private double vD338;
-		private bool bD338;
 		public double D338
 		{
 			get
@@ -514,8 +466,6 @@ namespace BELLENO.VELRANEX
 				return vD338;
 			}
 		}
-		private double vG338;
-		private bool bG338;
 		public double G338
 		{
 			get
@@ -534,8 +484,6 @@ namespace BELLENO.VELRANEX
 				return vG338;
 			}
 		}
-		private double vH338;
-		private bool bH338;
 		public double H338
 		{
 			get
@@ -554,8 +502,6 @@ namespace BELLENO.VELRANEX
 				return vH338;
 			}
 		}
-		private double vG339;
-		private bool bG339;
 		public double G339
 		{
 			get
@@ -574,8 +520,6 @@ namespace BELLENO.VELRANEX
 				return vG339;
 			}
 		}
-		private double vH339;
-		private bool bH339;
 		public double H339
 		{
 			get
@@ -594,8 +538,6 @@ namespace BELLENO.VELRANEX
 				return vH339;
 			}
 		}
-		private double vD340;
-		private bool bD340;
 		public double D340
 		{
 			get
@@ -618,8 +560,6 @@ namespace BELLENO.VELRANEX
 				return vD340;
 			}
 		}
-		private double vG340;
-		private bool bG340;
 		public double G340
 		{
 			get
@@ -638,8 +578,6 @@ namespace BELLENO.VELRANEX
 				return vG340;
 			}
 		}
-		private double vH340;
-		private bool bH340;
 		public double H340
 		{
 			get
@@ -658,8 +596,6 @@ namespace BELLENO.VELRANEX
 				return vH340;
 			}
 		}
-		private double vD341;
-		private bool bD341;
 		public double D341
 		{
 			get
@@ -679,8 +615,6 @@ namespace BELLENO.VELRANEX
 				return vD341;
 			}
 		}
-		private double vG341;
-		private bool bG341;
 		public double G341
 		{
 			get
@@ -699,8 +633,6 @@ namespace BELLENO.VELRANEX
 				return vG341;
 			}
 		}
-		private double vH341;
-		private bool bH341;
 		public double H341
 		{
 			get
@@ -719,8 +651,6 @@ namespace BELLENO.VELRANEX
 				return vH341;
 			}
 		}
-		private double vD342;
-		private bool bD342;
 		public double D342
 		{
 			get
@@ -741,8 +671,6 @@ namespace BELLENO.VELRANEX
 				return vD342;
 			}
 		}
-		private double vE342;
-		private bool bE342;
 		public double E342
 		{
 			get
@@ -763,8 +691,6 @@ namespace BELLENO.VELRANEX
 				return vE342;
 			}
 		}
-		private double vG342;
-		private bool bG342;
 		public double G342
 		{
 			get
@@ -783,8 +709,6 @@ namespace BELLENO.VELRANEX
 				return vG342;
 			}
 		}
-		private double vH342;
-		private bool bH342;
 		public double H342
 		{
 			get
@@ -803,8 +727,6 @@ namespace BELLENO.VELRANEX
 				return vH342;
 			}
 		}
-		private double vG343;
-		private bool bG343;
 		public double G343
 		{
 			get
@@ -823,8 +745,6 @@ namespace BELLENO.VELRANEX
 				return vG343;
 			}
 		}
-		private double vH343;
-		private bool bH343;
 		public double H343
 		{
 			get
@@ -843,8 +763,6 @@ namespace BELLENO.VELRANEX
 				return vH343;
 			}
 		}
-		private double vD344;
-		private bool bD344;
 		public double D344
 		{
 			get
@@ -867,8 +785,6 @@ namespace BELLENO.VELRANEX
 				return vD344;
 			}
 		}
-		private double vG344;
-		private bool bG344;
 		public double G344
 		{
 			get
@@ -887,8 +803,6 @@ namespace BELLENO.VELRANEX
 				return vG344;
 			}
 		}
-		private double vH344;
-		private bool bH344;
 		public double H344
 		{
 			get
@@ -907,8 +821,6 @@ namespace BELLENO.VELRANEX
 				return vH344;
 			}
 		}
-		private double vD345;
-		private bool bD345;
 		public double D345
 		{
 			get
@@ -929,8 +841,6 @@ namespace BELLENO.VELRANEX
 				return vD345;
 			}
 		}
-		private double vG345;
-		private bool bG345;
 		public double G345
 		{
 			get
@@ -949,8 +859,6 @@ namespace BELLENO.VELRANEX
 				return vG345;
 			}
 		}
-		private double vH345;
-		private bool bH345;
 		public double H345
 		{
 			get
@@ -969,8 +877,6 @@ namespace BELLENO.VELRANEX
 				return vH345;
 			}
 		}
-		private double vD346;
-		private bool bD346;
 		public double D346
 		{
 			get
@@ -991,8 +897,6 @@ namespace BELLENO.VELRANEX
 				return vD346;
 			}
 		}
-		private double vG346;
-		private bool bG346;
 		public double G346
 		{
 			get
@@ -1011,8 +915,6 @@ namespace BELLENO.VELRANEX
 				return vG346;
 			}
 		}
-		private double vH346;
-		private bool bH346;
 		public double H346
 		{
 			get
@@ -1031,8 +933,6 @@ namespace BELLENO.VELRANEX
 				return vH346;
 			}
 		}
-		private double vD347;
-		private bool bD347;
 		public double D347
 		{
 			get
@@ -1052,8 +952,6 @@ namespace BELLENO.VELRANEX
 				return vD347;
 			}
 		}
-		private double vE347;
-		private bool bE347;
 		public double E347
 		{
 			get
@@ -1073,8 +971,6 @@ namespace BELLENO.VELRANEX
 				return vE347;
 			}
 		}
-		private double vG347;
-		private bool bG347;
 		public double G347
 		{
 			get
@@ -1093,8 +989,6 @@ namespace BELLENO.VELRANEX
 				return vG347;
 			}
 		}
-		private double vH347;
-		private bool bH347;
 		public double H347
 		{
 			get
@@ -1113,8 +1007,6 @@ namespace BELLENO.VELRANEX
 				return vH347;
 			}
 		}
-		private double vG348;
-		private bool bG348;
 		public double G348
 		{
 			get
@@ -1133,8 +1025,6 @@ namespace BELLENO.VELRANEX
 				return vG348;
 			}
 		}
-		private double vH348;
-		private bool bH348;
 		public double H348
 		{
 			get
@@ -1182,8 +1072,6 @@ namespace BELLENO.VELRANEX
 				return ((double)(G351));
 			}
 		}
-		private double vF351;
-		private bool bF351;
 		public double F351
 		{
 			get
@@ -1207,8 +1095,6 @@ namespace BELLENO.VELRANEX
 				return vF351;
 			}
 		}
-		private double vG351;
-		private bool bG351;
 		public double G351
 		{
 			get
@@ -1234,8 +1120,6 @@ namespace BELLENO.VELRANEX
 				return D327;
 			}
 		}
-		private double vF352;
-		private bool bF352;
 		public double F352
 		{
 			get
@@ -1257,8 +1141,6 @@ namespace BELLENO.VELRANEX
 				return vF352;
 			}
 		}
-		private double vG352;
-		private bool bG352;
 		public double G352
 		{
 			get
@@ -1305,8 +1187,6 @@ namespace BELLENO.VELRANEX
 				return ((double)(G352));
 			}
 		}
-		private double vF354;
-		private bool bF354;
 		public double F354
 		{
 			get
@@ -1327,8 +1207,6 @@ namespace BELLENO.VELRANEX
 				return vF354;
 			}
 		}
-		private double vG354;
-		private bool bG354;
 		public double G354
 		{
 			get
@@ -1347,8 +1225,6 @@ namespace BELLENO.VELRANEX
 				return vG354;
 			}
 		}
-		private double vH354;
-		private bool bH354;
 		public double H354
 		{
 			get
@@ -1367,8 +1243,6 @@ namespace BELLENO.VELRANEX
 				return vH354;
 			}
 		}
-		private double vF355;
-		private bool bF355;
 		public double F355
 		{
 			get
@@ -1388,8 +1262,6 @@ namespace BELLENO.VELRANEX
 				return vF355;
 			}
 		}
-		private double vG355;
-		private bool bG355;
 		public double G355
 		{
 			get
@@ -1408,8 +1280,6 @@ namespace BELLENO.VELRANEX
 				return vG355;
 			}
 		}
-		private double vH355;
-		private bool bH355;
 		public double H355
 		{
 			get
@@ -1429,8 +1299,6 @@ namespace BELLENO.VELRANEX
 				return vH355;
 			}
 		}
-		private double vF356;
-		private bool bF356;
 		public double F356
 		{
 			get
@@ -1450,8 +1318,6 @@ namespace BELLENO.VELRANEX
 				return vF356;
 			}
 		}
-		private double vG356;
-		private bool bG356;
 		public double G356
 		{
 			get
@@ -1470,8 +1336,6 @@ namespace BELLENO.VELRANEX
 				return vG356;
 			}
 		}
-		private double vH356;
-		private bool bH356;
 		public double H356
 		{
 			get
@@ -1490,8 +1354,6 @@ namespace BELLENO.VELRANEX
 				return vH356;
 			}
 		}
-		private double vF357;
-		private bool bF357;
 		public double F357
 		{
 			get
@@ -1511,8 +1373,6 @@ namespace BELLENO.VELRANEX
 				return vF357;
 			}
 		}
-		private double vG357;
-		private bool bG357;
 		public double G357
 		{
 			get
@@ -1531,8 +1391,6 @@ namespace BELLENO.VELRANEX
 				return vG357;
 			}
 		}
-		private double vH357;
-		private bool bH357;
 		public double H357
 		{
 			get
@@ -1551,8 +1409,6 @@ namespace BELLENO.VELRANEX
 				return vH357;
 			}
 		}
-		private double vD358;
-		private bool bD358;
 		public double D358
 		{
 			get
@@ -1573,8 +1429,6 @@ namespace BELLENO.VELRANEX
 				return vD358;
 			}
 		}
-		private double vE358;
-		private bool bE358;
 		public double E358
 		{
 			get
@@ -1594,8 +1448,6 @@ namespace BELLENO.VELRANEX
 				return vE358;
 			}
 		}
-		private double vF358;
-		private bool bF358;
 		public double F358
 		{
 			get
@@ -1615,8 +1467,6 @@ namespace BELLENO.VELRANEX
 				return vF358;
 			}
 		}
-		private double vG358;
-		private bool bG358;
 		public double G358
 		{
 			get
@@ -1635,8 +1485,6 @@ namespace BELLENO.VELRANEX
 				return vG358;
 			}
 		}
-		private double vH358;
-		private bool bH358;
 		public double H358
 		{
 			get
@@ -1683,8 +1531,6 @@ namespace BELLENO.VELRANEX
 				return ((double)(H362));
 			}
 		}
-		private double vF362;
-		private bool bF362;
 		public double F362
 		{
 			get
@@ -1705,8 +1551,6 @@ namespace BELLENO.VELRANEX
 				return vF362;
 			}
 		}
-		private double vG362;
-		private bool bG362;
 		public double G362
 		{
 			get
@@ -1725,8 +1569,6 @@ namespace BELLENO.VELRANEX
 				return vG362;
 			}
 		}
-		private double vH362;
-		private bool bH362;
 		public double H362
 		{
 			get
@@ -1752,8 +1594,6 @@ namespace BELLENO.VELRANEX
 				return D327;
 			}
 		}
-		private double vF363;
-		private bool bF363;
 		public double F363
 		{
 			get
@@ -1772,8 +1612,6 @@ namespace BELLENO.VELRANEX
 				return vF363;
 			}
 		}
-		private double vG363;
-		private bool bG363;
 		public double G363
 		{
 			get
@@ -1792,8 +1630,6 @@ namespace BELLENO.VELRANEX
 				return vG363;
 			}
 		}
-		private double vH363;
-		private bool bH363;
 		public double H363
 		{
 			get
@@ -1847,8 +1683,6 @@ namespace BELLENO.VELRANEX
 				return ((double)(H363));
 			}
 		}
-		private double vF365;
-		private bool bF365;
 		public double F365
 		{
 			get
@@ -1867,8 +1701,6 @@ namespace BELLENO.VELRANEX
 				return vF365;
 			}
 		}
-		private double vG365;
-		private bool bG365;
 		public double G365
 		{
 			get
@@ -1887,8 +1719,6 @@ namespace BELLENO.VELRANEX
 				return vG365;
 			}
 		}
-		private double vH365;
-		private bool bH365;
 		public double H365
 		{
 			get
@@ -1907,8 +1737,6 @@ namespace BELLENO.VELRANEX
 				return vH365;
 			}
 		}
-		private double vI365;
-		private bool bI365;
 		public double I365
 		{
 			get
@@ -1927,8 +1755,6 @@ namespace BELLENO.VELRANEX
 				return vI365;
 			}
 		}
-		private double vF366;
-		private bool bF366;
 		public double F366
 		{
 			get
@@ -1947,8 +1773,6 @@ namespace BELLENO.VELRANEX
 				return vF366;
 			}
 		}
-		private double vG366;
-		private bool bG366;
 		public double G366
 		{
 			get
@@ -1967,8 +1791,6 @@ namespace BELLENO.VELRANEX
 				return vG366;
 			}
 		}
-		private double vH366;
-		private bool bH366;
 		public double H366
 		{
 			get
@@ -1987,8 +1809,6 @@ namespace BELLENO.VELRANEX
 				return vH366;
 			}
 		}
-		private double vI366;
-		private bool bI366;
 		public double I366
 		{
 			get
@@ -2008,8 +1828,6 @@ namespace BELLENO.VELRANEX
 				return vI366;
 			}
 		}
-		private double vF367;
-		private bool bF367;
 		public double F367
 		{
 			get
@@ -2028,8 +1846,6 @@ namespace BELLENO.VELRANEX
 				return vF367;
 			}
 		}
-		private double vG367;
-		private bool bG367;
 		public double G367
 		{
 			get
@@ -2048,8 +1864,6 @@ namespace BELLENO.VELRANEX
 				return vG367;
 			}
 		}
-		private double vH367;
-		private bool bH367;
 		public double H367
 		{
 			get
@@ -2068,8 +1882,6 @@ namespace BELLENO.VELRANEX
 				return vH367;
 			}
 		}
-		private double vI367;
-		private bool bI367;
 		public double I367
 		{
 			get
@@ -2088,8 +1900,6 @@ namespace BELLENO.VELRANEX
 				return vI367;
 			}
 		}
-		private double vF368;
-		private bool bF368;
 		public double F368
 		{
 			get
@@ -2108,8 +1918,6 @@ namespace BELLENO.VELRANEX
 				return vF368;
 			}
 		}
-		private double vG368;
-		private bool bG368;
 		public double G368
 		{
 			get
@@ -2128,8 +1936,6 @@ namespace BELLENO.VELRANEX
 				return vG368;
 			}
 		}
-		private double vH368;
-		private bool bH368;
 		public double H368
 		{
 			get
@@ -2148,8 +1954,6 @@ namespace BELLENO.VELRANEX
 				return vH368;
 			}
 		}
-		private double vI368;
-		private bool bI368;
 		public double I368
 		{
 			get
@@ -2168,8 +1972,6 @@ namespace BELLENO.VELRANEX
 				return vI368;
 			}
 		}
-		private double vD369;
-		private bool bD369;
 		public double D369
 		{
 			get
@@ -2189,8 +1991,6 @@ namespace BELLENO.VELRANEX
 				return vD369;
 			}
 		}
-		private double vE369;
-		private bool bE369;
 		public double E369
 		{
 			get
@@ -2209,8 +2009,6 @@ namespace BELLENO.VELRANEX
 				return vE369;
 			}
 		}
-		private double vF369;
-		private bool bF369;
 		public double F369
 		{
 			get
@@ -2229,8 +2027,6 @@ namespace BELLENO.VELRANEX
 				return vF369;
 			}
 		}
-		private double vG369;
-		private bool bG369;
 		public double G369
 		{
 			get
@@ -2249,8 +2045,6 @@ namespace BELLENO.VELRANEX
 				return vG369;
 			}
 		}
-		private double vH369;
-		private bool bH369;
 		public double H369
 		{
 			get
@@ -2269,8 +2063,6 @@ namespace BELLENO.VELRANEX
 				return vH369;
 			}
 		}
-		private double vI369;
-		private bool bI369;
 		public double I369
 		{
 			get
@@ -2328,8 +2120,6 @@ namespace BELLENO.VELRANEX
 				return ((double)(I373));
 			}
 		}
-		private double vF373;
-		private bool bF373;
 		public double F373
 		{
 			get
@@ -2350,8 +2140,6 @@ namespace BELLENO.VELRANEX
 				return vF373;
 			}
 		}
-		private double vG373;
-		private bool bG373;
 		public double G373
 		{
 			get
@@ -2370,8 +2158,6 @@ namespace BELLENO.VELRANEX
 				return vG373;
 			}
 		}
-		private double vH373;
-		private bool bH373;
 		public double H373
 		{
 			get
@@ -2390,8 +2176,6 @@ namespace BELLENO.VELRANEX
 				return vH373;
 			}
 		}
-		private double vI373;
-		private bool bI373;
 		public double I373
 		{
 			get
@@ -2417,8 +2201,6 @@ namespace BELLENO.VELRANEX
 				return D327;
 			}
 		}
-		private double vF374;
-		private bool bF374;
 		public double F374
 		{
 			get
@@ -2437,8 +2219,6 @@ namespace BELLENO.VELRANEX
 				return vF374;
 			}
 		}
-		private double vG374;
-		private bool bG374;
 		public double G374
 		{
 			get
@@ -2457,8 +2237,6 @@ namespace BELLENO.VELRANEX
 				return vG374;
 			}
 		}
-		private double vH374;
-		private bool bH374;
 		public double H374
 		{
 			get
@@ -2477,8 +2255,6 @@ namespace BELLENO.VELRANEX
 				return vH374;
 			}
 		}
-		private double vI374;
-		private bool bI374;
 		public double I374
 		{
 			get
@@ -2539,8 +2315,6 @@ namespace BELLENO.VELRANEX
 				return ((double)(I374));
 			}
 		}
-		private double vF376;
-		private bool bF376;
 		public double F376
 		{
 			get
@@ -2560,8 +2334,6 @@ namespace BELLENO.VELRANEX
 				return vF376;
 			}
 		}
-		private double vG376;
-		private bool bG376;
 		public double G376
 		{
 			get

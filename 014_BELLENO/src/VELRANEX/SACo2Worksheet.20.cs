@@ -4,7 +4,7 @@ using Common = BELLENO.Data;
 namespace BELLENO.VELRANEX
 {
     /// <summary>Strongly-typed class for worksheet 'Transcritical Recuperator'.</summary>
-    public class SACo2Worksheet : BELLENO.Data.FastSpreadsheet
+    public partial class SACo2Worksheet : BELLENO.Data.FastSpreadsheet
     {
         /// <summary>
         /// Computed cells in this class cache their result behind a flag on first read. Cells that

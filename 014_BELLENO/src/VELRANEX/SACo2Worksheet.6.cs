@@ -8,7 +8,7 @@ namespace BELLENO.VELRANEX
         /// Each cell is computed once on first read and cached. The flag is set before the work, so
         /// a read that reaches this cell again during its own computation gets the stored value
         /// instead of recursing. If the computation throws, the catch leaves the stored value as it
-        /// was (0.0 if never set) and the flag stays set, so later reads do not retry. Row 378 is 1
+        /// was (NaN if never set) and the flag stays set, so later reads do not retry. Row 378 is 1
         /// - (row377 / row376) * ln(1 / (1 - row376)), floored at 1e-300 so that row 379's ln(1 /
         /// x) stays finite: at the floor it is about 690.8.
         /// </summary>
@@ -27,13 +27,11 @@ namespace BELLENO.VELRANEX
         public double H379 { get { { if (!bH379) { bH379 = true; try { vH379 = H377 / ExcelDouble.Ln(1.0 / H378); } catch { } } return vH379; } } }
         public double I379 { get { { if (!bI379) { bI379 = true; try { vI379 = I377 / ExcelDouble.Ln(1.0 / I378); } catch { } } return vI379; } } }
         public double J379 { get { { if (!bJ379) { bJ379 = true; try { vJ379 = J377 / ExcelDouble.Ln(1.0 / J378); } catch { } } return vJ379; } } }
-        private double vD380; private bool bD380;
         /// <summary>
         /// Mean of the five segment values F380..J380. The divisor must equal the number of cells
         /// in the summed range.
         /// </summary>
         public double D380 { get { { if (!bD380) { bD380 = true; try { vD380 = Sum_Range_F380_J380() / 5.0; } catch { } } return vD380; } } }
-        private double vE380; private bool bE380;
         /// <summary>
         /// Plain double division: a zero D338 yields Infinity or NaN here, not an exception.
         /// </summary>
@@ -130,12 +128,10 @@ namespace BELLENO.VELRANEX
         public double I390 { get { { if (!bI390) { bI390 = true; try { vI390 = I388 / ExcelDouble.Ln(1.0 / I389); } catch { } } return vI390; } } }
         public double J390 { get { { if (!bJ390) { bJ390 = true; try { vJ390 = J388 / ExcelDouble.Ln(1.0 / J389); } catch { } } return vJ390; } } }
         public double K390 { get { { if (!bK390) { bK390 = true; try { vK390 = K388 / ExcelDouble.Ln(1.0 / K389); } catch { } } return vK390; } } }
-        private double vD391; private bool bD391;
         /// <summary>
         /// Mean over the six columns F..K. The divisor must stay equal to the segment count.
         /// </summary>
         public double D391 { get { { if (!bD391) { bD391 = true; try { vD391 = Sum_Range_F391_K391() / 6.0; } catch { } } return vD391; } } }
-        private double vE391; private bool bE391;
         /// <summary>
         /// Compares the six-segment mean with D338, as E380 does for five segments.
         /// </summary>
@@ -233,7 +229,6 @@ namespace BELLENO.VELRANEX
         public double K401 { get { { if (!bK401) { bK401 = true; try { vK401 = K399 / ExcelDouble.Ln(1.0 / K400); } catch { } } return vK401; } } }
         public double L401 { get { { if (!bL401) { bL401 = true; try { vL401 = L399 / ExcelDouble.Ln(1.0 / L400); } catch { } } return vL401; } } }
 
-        private double vD402; private bool bD402;
         /// <summary>
         /// Mean of the seven values F402..L402. The divisor must match the seven columns summed.
         /// </summary>

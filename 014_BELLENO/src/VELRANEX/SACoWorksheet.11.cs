@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using BELLENO.Heater.Core;
-using BELLENO.Cooler.Core;
 using BELLENO.Data;
 
 namespace BELLENO.VELRANEX

@@ -2,7 +2,6 @@ namespace BELLENO.VELRANEX
 {
     using System;
     using BELLENO.Data;
-    using BELLENO.Cooler.Core;
 
     public partial class SACoWorksheet : FastSpreadsheet
     {

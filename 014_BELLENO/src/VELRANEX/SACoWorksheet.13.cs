@@ -7,8 +7,6 @@ namespace BELLENO.VELRANEX
 
     using BELLENO;
     using BELLENO.Data;
-    using BELLENO.Data.Excel;
-    using BELLENO.Excel;
 
     public partial class SACoWorksheet : BELLENO.Data.FastSpreadsheet
     {

@@ -8,7 +8,7 @@ namespace BELLENO.VELRANEX
     /// row number. A leading "v" is part of the name as it stands. Any code that looks up a cell by
     /// its address has to use exactly that spelling.
     /// </summary>
-    public class SACoWorksheet : BELLENO.Data.FastSpreadsheet  // Sa Constants
+    public partial class SACoWorksheet : BELLENO.Data.FastSpreadsheet  // Sa Constants
     {
 
 		/// <summary>
@@ -72,6 +72,7 @@ namespace BELLENO.VELRANEX
 		public double E5 = Double.NaN;
 		public double vF5 = Double.NaN;
 		public double vG5 = Double.NaN;
+		public double vN5 = Double.NaN;
 		public double AJ5 = Double.NaN;
 		public double AK5 = Double.NaN;
 		public double vAP5 = Double.NaN;

@@ -2,10 +2,7 @@ namespace BELLENO.VELRANEX
 {
     using System;
     using System.Collections.Generic;
-    using BELLENO.Cooler.Core;
-    using BELLENO.Heater.Core;
     using BELLENO.Data;
-    using BELLENO.Common.Utilities;
 
     public partial class SACoWorksheet : FastSpreadsheet
     {
@@ -57,6 +54,7 @@ namespace BELLENO.VELRANEX
         public bool bF4;
         public bool bF5;
         public bool bG5;
+        public bool bN5;
         public bool bAP5;
         public bool bAQ5;
         public bool bAR5;

@@ -3,8 +3,6 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows;
-using BELLENO.Props;
-using BELLENO.Utils;
 #pragma warning disable
 
 namespace BELLENO.VELRANEX

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BELLENO.Data;
-using BELLENO.Util;
 
 namespace BELLENO.VELRANEX
 {

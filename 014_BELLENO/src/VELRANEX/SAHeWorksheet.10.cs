@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
-using BELLENO.CSharpVBString;
 using BELLENO.Data;
-using BELLENO.Units;
-using BELLENO.Units.ConvertSymbol;
 
 namespace BELLENO.VELRANEX
 {

@@ -10,15 +10,13 @@ namespace BELLENO.VELRANEX {
         /// are pulled on demand, so the first read of a result such as E358 evaluates its whole
         /// dependency chain once.
         /// </summary>
-        double  vD332;
-        bool    bD332   = false;
         public double D332  {
             get {
                 if (bD332)    { return vD332;   }
                 // The flag is set before the formula runs. A circular reference back into this
-                // cell gets the field's current value (0.0 on the first pass) instead of recursing
-                // without end. A formula that throws leaves the cell at 0.0 with the flag still
-                // set, so later reads return that 0.0 and never retry.
+                // cell gets the field's current value (NaN on the first pass) instead of recursing
+                // without end. A formula that throws leaves the cell as it was with the flag still
+                // set, so later reads return that value until Clear resets the flag.
                 bD332   = true;
                 try {
                     // Total change of the first stream, from its D326 end to its D327 end.
@@ -28,8 +26,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD332; }
             }
         }
-        double  vG332;
-        bool    bG332   = false;
         public double G332  {
             get {
                 if (bG332)    { return vG332;   }
@@ -43,8 +39,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG332; }
             }
         }
-        double  vH332;
-        bool    bH332   = false;
         public double H332  {
             get {
                 if (bH332)    { return vH332;   }
@@ -60,8 +54,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH332; }
             }
         }
-        double  vD333;
-        bool    bD333   = false;
         public double D333  {
             get {
                 if (bD333)    { return vD333;   }
@@ -75,8 +67,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD333; }
             }
         }
-        double  vG333;
-        bool    bG333   = false;
         public double G333  {
             get {
                 if (bG333)    { return vG333;   }
@@ -88,8 +78,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG333; }
             }
         }
-        double  vH333;
-        bool    bH333   = false;
         public double H333  {
             get {
                 if (bH333)    { return vH333;   }
@@ -101,8 +89,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH333; }
             }
         }
-        double  vD334;
-        bool    bD334   = false;
         public double D334  {
             get {
                 if (bD334)    { return vD334;   }
@@ -119,8 +105,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD334; }
             }
         }
-        double  vG334;
-        bool    bG334   = false;
         public double G334  {
             get {
                 if (bG334)    { return vG334;   }
@@ -132,8 +116,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG334; }
             }
         }
-        double  vH334;
-        bool    bH334   = false;
         public double H334  {
             get {
                 if (bH334)    { return vH334;   }
@@ -145,8 +127,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH334; }
             }
         }
-        double  vG335;
-        bool    bG335   = false;
         public double G335  {
             get {
                 if (bG335)    { return vG335;   }
@@ -158,8 +138,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG335; }
             }
         }
-        double  vH335;
-        bool    bH335   = false;
         public double H335  {
             get {
                 if (bH335)    { return vH335;   }
@@ -171,8 +149,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH335; }
             }
         }
-        double  vD336;
-        bool    bD336   = false;
         public double D336  {
             get {
                 if (bD336)    { return vD336;   }
@@ -185,8 +161,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD336; }
             }
         }
-        double  vG336;
-        bool    bG336   = false;
         public double G336  {
             get {
                 if (bG336)    { return vG336;   }
@@ -198,8 +172,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG336; }
             }
         }
-        double  vH336;
-        bool    bH336   = false;
         public double H336  {
             get {
                 if (bH336)    { return vH336;   }
@@ -211,8 +183,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH336; }
             }
         }
-        double  vD337;
-        bool    bD337   = false;
         public double D337  {
             get {
                 if (bD337)    { return vD337;   }
@@ -225,8 +195,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD337; }
             }
         }
-        double  vG337;
-        bool    bG337   = false;
         public double G337  {
             get {
                 if (bG337)    { return vG337;   }
@@ -238,8 +206,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG337; }
             }
         }
-        double  vH337;
-        bool    bH337   = false;
         public double H337  {
             get {
                 if (bH337)    { return vH337;   }
@@ -251,8 +217,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH337; }
             }
         }
-        double  vD338;
-        bool    bD338   = false;
         public double D338  {
             get {
                 if (bD338)    { return vD338;   }
@@ -270,8 +234,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD338; }
             }
         }
-        double  vG338;
-        bool    bG338   = false;
         public double G338  {
             get {
                 if (bG338)    { return vG338;   }
@@ -283,8 +245,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG338; }
             }
         }
-        double  vH338;
-        bool    bH338   = false;
         public double H338  {
             get {
                 if (bH338)    { return vH338;   }
@@ -296,8 +256,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH338; }
             }
         }
-        double  vG339;
-        bool    bG339   = false;
         public double G339  {
             get {
                 if (bG339)    { return vG339;   }
@@ -309,8 +267,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG339; }
             }
         }
-        double  vH339;
-        bool    bH339   = false;
         public double H339  {
             get {
                 if (bH339)    { return vH339;   }
@@ -322,8 +278,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH339; }
             }
         }
-        double  vD340;
-        bool    bD340   = false;
         public double D340  {
             get {
                 if (bD340)    { return vD340;   }
@@ -340,8 +294,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD340; }
             }
         }
-        double  vG340;
-        bool    bG340   = false;
         public double G340  {
             get {
                 if (bG340)    { return vG340;   }
@@ -353,8 +305,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG340; }
             }
         }
-        double  vH340;
-        bool    bH340   = false;
         public double H340  {
             get {
                 if (bH340)    { return vH340;   }
@@ -366,8 +316,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH340; }
             }
         }
-        double  vD341;
-        bool    bD341   = false;
         public double D341  {
             get {
                 if (bD341)    { return vD341;   }
@@ -381,8 +329,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD341; }
             }
         }
-        double  vG341;
-        bool    bG341   = false;
         public double G341  {
             get {
                 if (bG341)    { return vG341;   }
@@ -394,8 +340,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG341; }
             }
         }
-        double  vH341;
-        bool    bH341   = false;
         public double H341  {
             get {
                 if (bH341)    { return vH341;   }
@@ -407,8 +351,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH341; }
             }
         }
-        double  vD342;
-        bool    bD342   = false;
         public double D342  {
             get {
                 if (bD342)    { return vD342;   }
@@ -422,8 +364,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD342; }
             }
         }
-        double  vE342;
-        bool    bE342   = false;
         public double E342  {
             get {
                 if (bE342)    { return vE342;   }
@@ -437,8 +377,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vE342; }
             }
         }
-        double  vG342;
-        bool    bG342   = false;
         public double G342  {
             get {
                 if (bG342)    { return vG342;   }
@@ -450,8 +388,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG342; }
             }
         }
-        double  vH342;
-        bool    bH342   = false;
         public double H342  {
             get {
                 if (bH342)    { return vH342;   }
@@ -463,8 +399,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH342; }
             }
         }
-        double  vG343;
-        bool    bG343   = false;
         public double G343  {
             get {
                 if (bG343)    { return vG343;   }
@@ -476,8 +410,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG343; }
             }
         }
-        double  vH343;
-        bool    bH343   = false;
         public double H343  {
             get {
                 if (bH343)    { return vH343;   }
@@ -489,8 +421,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH343; }
             }
         }
-        double  vD344;
-        bool    bD344   = false;
         public double D344  {
             get {
                 if (bD344)    { return vD344;   }
@@ -506,8 +436,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD344; }
             }
         }
-        double  vG344;
-        bool    bG344   = false;
         public double G344  {
             get {
                 if (bG344)    { return vG344;   }
@@ -519,8 +447,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG344; }
             }
         }
-        double  vH344;
-        bool    bH344   = false;
         public double H344  {
             get {
                 if (bH344)    { return vH344;   }
@@ -532,8 +458,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH344; }
             }
         }
-        double  vD345;
-        bool    bD345   = false;
         public double D345  {
             get {
                 if (bD345)    { return vD345;   }
@@ -546,8 +470,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD345; }
             }
         }
-        double  vG345;
-        bool    bG345   = false;
         public double G345  {
             get {
                 if (bG345)    { return vG345;   }
@@ -559,8 +481,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG345; }
             }
         }
-        double  vH345;
-        bool    bH345   = false;
         public double H345  {
             get {
                 if (bH345)    { return vH345;   }
@@ -572,8 +492,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH345; }
             }
         }
-        double  vD346;
-        bool    bD346   = false;
         public double D346  {
             get {
                 if (bD346)    { return vD346;   }
@@ -586,8 +504,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD346; }
             }
         }
-        double  vG346;
-        bool    bG346   = false;
         public double G346  {
             get {
                 if (bG346)    { return vG346;   }
@@ -599,8 +515,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG346; }
             }
         }
-        double  vH346;
-        bool    bH346   = false;
         public double H346  {
             get {
                 if (bH346)    { return vH346;   }
@@ -612,8 +526,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH346; }
             }
         }
-        double  vD347;
-        bool    bD347   = false;
         public double D347  {
             get {
                 if (bD347)    { return vD347;   }
@@ -627,8 +539,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD347; }
             }
         }
-        double  vE347;
-        bool    bE347   = false;
         public double E347  {
             get {
                 if (bE347)    { return vE347;   }
@@ -640,8 +550,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vE347; }
             }
         }
-        double  vG347;
-        bool    bG347   = false;
         public double G347  {
             get {
                 if (bG347)    { return vG347;   }
@@ -653,8 +561,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG347; }
             }
         }
-        double  vH347;
-        bool    bH347   = false;
         public double H347  {
             get {
                 if (bH347)    { return vH347;   }
@@ -666,8 +572,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH347; }
             }
         }
-        double  vG348;
-        bool    bG348   = false;
         public double G348  {
             get {
                 if (bG348)    { return vG348;   }
@@ -679,8 +583,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG348; }
             }
         }
-        double  vH348;
-        bool    bH348   = false;
         public double H348  {
             get {
                 if (bH348)    { return vH348;   }
@@ -713,8 +615,6 @@ namespace BELLENO.VELRANEX {
                 return G351;
             }
         }
-        double  vF351;
-        bool    bF351   = false;
         public double F351  {
             get {
                 if (bF351)    { return vF351;   }
@@ -734,8 +634,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF351; }
             }
         }
-        double  vG351;
-        bool    bG351   = false;
         public double G351  {
             get {
                 if (bG351)    { return vG351;   }
@@ -754,8 +652,6 @@ namespace BELLENO.VELRANEX {
                 return D327;
             }
         }
-        double  vF352;
-        bool    bF352   = false;
         public double F352  {
             get {
                 if (bF352)    { return vF352;   }
@@ -770,8 +666,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF352; }
             }
         }
-        double  vG352;
-        bool    bG352   = false;
         public double G352  {
             get {
                 if (bG352)    { return vG352;   }
@@ -803,8 +697,6 @@ namespace BELLENO.VELRANEX {
                 return G352;
             }
         }
-        double  vF354;
-        bool    bF354   = false;
         public double F354  {
             get {
                 if (bF354)    { return vF354;   }
@@ -819,8 +711,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF354; }
             }
         }
-        double  vG354;
-        bool    bG354   = false;
         public double G354  {
             get {
                 if (bG354)    { return vG354;   }
@@ -832,8 +722,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG354; }
             }
         }
-        double  vH354;
-        bool    bH354   = false;
         public double H354  {
             get {
                 if (bH354)    { return vH354;   }
@@ -845,8 +733,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH354; }
             }
         }
-        double  vF355;
-        bool    bF355   = false;
         public double F355  {
             get {
                 if (bF355)    { return vF355;   }
@@ -861,8 +747,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF355; }
             }
         }
-        double  vG355;
-        bool    bG355   = false;
         public double G355  {
             get {
                 if (bG355)    { return vG355;   }
@@ -874,8 +758,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG355; }
             }
         }
-        double  vH355;
-        bool    bH355   = false;
         public double H355  {
             get {
                 if (bH355)    { return vH355;   }
@@ -887,8 +769,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH355; }
             }
         }
-        double  vF356;
-        bool    bF356   = false;
         public double F356  {
             get {
                 if (bF356)    { return vF356;   }
@@ -903,8 +783,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF356; }
             }
         }
-        double  vG356;
-        bool    bG356   = false;
         public double G356  {
             get {
                 if (bG356)    { return vG356;   }
@@ -916,8 +794,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG356; }
             }
         }
-        double  vH356;
-        bool    bH356   = false;
         public double H356  {
             get {
                 if (bH356)    { return vH356;   }
@@ -929,8 +805,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH356; }
             }
         }
-        double  vF357;
-        bool    bF357   = false;
         public double F357  {
             get {
                 if (bF357)    { return vF357;   }
@@ -943,8 +817,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF357; }
             }
         }
-        double  vG357;
-        bool    bG357   = false;
         public double G357  {
             get {
                 if (bG357)    { return vG357;   }
@@ -956,8 +828,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG357; }
             }
         }
-        double  vH357;
-        bool    bH357   = false;
         public double H357  {
             get {
                 if (bH357)    { return vH357;   }
@@ -969,8 +839,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH357; }
             }
         }
-        double  vD358;
-        bool    bD358   = false;
         public double D358  {
             get {
                 if (bD358)    { return vD358;   }
@@ -984,8 +852,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD358; }
             }
         }
-        double  vE358;
-        bool    bE358   = false;
         public double E358  {
             get {
                 if (bE358)    { return vE358;   }
@@ -999,8 +865,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vE358; }
             }
         }
-        double  vF358;
-        bool    bF358   = false;
         public double F358  {
             get {
                 if (bF358)    { return vF358;   }
@@ -1014,8 +878,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF358; }
             }
         }
-        double  vG358;
-        bool    bG358   = false;
         public double G358  {
             get {
                 if (bG358)    { return vG358;   }
@@ -1027,8 +889,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG358; }
             }
         }
-        double  vH358;
-        bool    bH358   = false;
         public double H358  {
             get {
                 if (bH358)    { return vH358;   }
@@ -1063,8 +923,6 @@ namespace BELLENO.VELRANEX {
                 return H362;
             }
         }
-        double  vF362;
-        bool    bF362   = false;
         public double F362  {
             get {
                 if (bF362)    { return vF362;   }
@@ -1078,8 +936,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF362; }
             }
         }
-        double  vG362;
-        bool    bG362   = false;
         public double G362  {
             get {
                 if (bG362)    { return vG362;   }
@@ -1091,8 +947,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG362; }
             }
         }
-        double  vH362;
-        bool    bH362   = false;
         public double H362  {
             get {
                 if (bH362)    { return vH362;   }
@@ -1109,8 +963,6 @@ namespace BELLENO.VELRANEX {
                 return D327;
             }
         }
-        double  vF363;
-        bool    bF363   = false;
         public double F363  {
             get {
                 if (bF363)    { return vF363;   }
@@ -1122,8 +974,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF363; }
             }
         }
-        double  vG363;
-        bool    bG363   = false;
         public double G363  {
             get {
                 if (bG363)    { return vG363;   }
@@ -1135,8 +985,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG363; }
             }
         }
-        double  vH363;
-        bool    bH363   = false;
         public double H363  {
             get {
                 if (bH363)    { return vH363;   }
@@ -1173,8 +1021,6 @@ namespace BELLENO.VELRANEX {
                 return H363;
             }
         }
-        double  vF365;
-        bool    bF365   = false;
         public double F365  {
             get {
                 if (bF365)    { return vF365;   }
@@ -1187,8 +1033,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF365; }
             }
         }
-        double  vG365;
-        bool    bG365   = false;
         public double G365  {
             get {
                 if (bG365)    { return vG365;   }
@@ -1200,8 +1044,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG365; }
             }
         }
-        double  vH365;
-        bool    bH365   = false;
         public double H365  {
             get {
                 if (bH365)    { return vH365;   }
@@ -1213,8 +1055,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH365; }
             }
         }
-        double  vI365;
-        bool    bI365   = false;
         public double I365  {
             get {
                 if (bI365)    { return vI365;   }
@@ -1226,8 +1066,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vI365; }
             }
         }
-        double  vF366;
-        bool    bF366   = false;
         public double F366  {
             get {
                 if (bF366)    { return vF366;   }
@@ -1240,8 +1078,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF366; }
             }
         }
-        double  vG366;
-        bool    bG366   = false;
         public double G366  {
             get {
                 if (bG366)    { return vG366;   }
@@ -1253,8 +1089,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG366; }
             }
         }
-        double  vH366;
-        bool    bH366   = false;
         public double H366  {
             get {
                 if (bH366)    { return vH366;   }
@@ -1266,8 +1100,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH366; }
             }
         }
-        double  vI366;
-        bool    bI366   = false;
         public double I366  {
             get {
                 if (bI366)    { return vI366;   }
@@ -1279,8 +1111,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vI366; }
             }
         }
-        double  vF367;
-        bool    bF367   = false;
         public double F367  {
             get {
                 if (bF367)    { return vF367;   }
@@ -1293,8 +1123,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF367; }
             }
         }
-        double  vG367;
-        bool    bG367   = false;
         public double G367  {
             get {
                 if (bG367)    { return vG367;   }
@@ -1306,8 +1134,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG367; }
             }
         }
-        double  vH367;
-        bool    bH367   = false;
         public double H367  {
             get {
                 if (bH367)    { return vH367;   }
@@ -1319,8 +1145,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH367; }
             }
         }
-        double  vI367;
-        bool    bI367   = false;
         public double I367  {
             get {
                 if (bI367)    { return vI367;   }
@@ -1332,8 +1156,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vI367; }
             }
         }
-        double  vF368;
-        bool    bF368   = false;
         public double F368  {
             get {
                 if (bF368)    { return vF368;   }
@@ -1345,8 +1167,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF368; }
             }
         }
-        double  vG368;
-        bool    bG368   = false;
         public double G368  {
             get {
                 if (bG368)    { return vG368;   }
@@ -1358,8 +1178,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG368; }
             }
         }
-        double  vH368;
-        bool    bH368   = false;
         public double H368  {
             get {
                 if (bH368)    { return vH368;   }
@@ -1371,8 +1189,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH368; }
             }
         }
-        double  vI368;
-        bool    bI368   = false;
         public double I368  {
             get {
                 if (bI368)    { return vI368;   }
@@ -1384,8 +1200,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vI368; }
             }
         }
-        double  vD369;
-        bool    bD369   = false;
         public double D369  {
             get {
                 if (bD369)    { return vD369;   }
@@ -1399,8 +1213,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vD369; }
             }
         }
-        double  vE369;
-        bool    bE369   = false;
         public double E369  {
             get {
                 if (bE369)    { return vE369;   }
@@ -1412,8 +1224,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vE369; }
             }
         }
-        double  vF369;
-        bool    bF369   = false;
         public double F369  {
             get {
                 if (bF369)    { return vF369;   }
@@ -1426,8 +1236,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF369; }
             }
         }
-        double  vG369;
-        bool    bG369   = false;
         public double G369  {
             get {
                 if (bG369)    { return vG369;   }
@@ -1439,8 +1247,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG369; }
             }
         }
-        double  vH369;
-        bool    bH369   = false;
         public double H369  {
             get {
                 if (bH369)    { return vH369;   }
@@ -1452,8 +1258,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH369; }
             }
         }
-        double  vI369;
-        bool    bI369   = false;
         public double I369  {
             get {
                 if (bI369)    { return vI369;   }
@@ -1493,8 +1297,6 @@ namespace BELLENO.VELRANEX {
                 return I373;
             }
         }
-        double  vF373;
-        bool    bF373   = false;
         public double F373  {
             get {
                 if (bF373)    { return vF373;   }
@@ -1508,8 +1310,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF373; }
             }
         }
-        double  vG373;
-        bool    bG373   = false;
         public double G373  {
             get {
                 if (bG373)    { return vG373;   }
@@ -1521,8 +1321,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG373; }
             }
         }
-        double  vH373;
-        bool    bH373   = false;
         public double H373  {
             get {
                 if (bH373)    { return vH373;   }
@@ -1534,8 +1332,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH373; }
             }
         }
-        double  vI373;
-        bool    bI373   = false;
         public double I373  {
             get {
                 if (bI373)    { return vI373;   }
@@ -1552,8 +1348,6 @@ namespace BELLENO.VELRANEX {
                 return D327;
             }
         }
-        double  vF374;
-        bool    bF374   = false;
         public double F374  {
             get {
                 if (bF374)    { return vF374;   }
@@ -1565,8 +1359,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF374; }
             }
         }
-        double  vG374;
-        bool    bG374   = false;
         public double G374  {
             get {
                 if (bG374)    { return vG374;   }
@@ -1578,8 +1370,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG374; }
             }
         }
-        double  vH374;
-        bool    bH374   = false;
         public double H374  {
             get {
                 if (bH374)    { return vH374;   }
@@ -1591,8 +1381,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH374; }
             }
         }
-        double  vI374;
-        bool    bI374   = false;
         public double I374  {
             get {
                 if (bI374)    { return vI374;   }
@@ -1634,8 +1422,6 @@ namespace BELLENO.VELRANEX {
                 return I374;
             }
         }
-        double  vF376;
-        bool    bF376   = false;
         public double F376  {
             get {
                 if (bF376)    { return vF376;   }
@@ -1648,8 +1434,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF376; }
             }
         }
-        double  vG376;
-        bool    bG376   = false;
         public double G376  {
             get {
                 if (bG376)    { return vG376;   }
@@ -1661,8 +1445,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG376; }
             }
         }
-        double  vH376;
-        bool    bH376   = false;
         public double H376  {
             get {
                 if (bH376)    { return vH376;   }
@@ -1674,8 +1456,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vH376; }
             }
         }
-        double  vI376;
-        bool    bI376   = false;
         public double I376  {
             get {
                 if (bI376)    { return vI376;   }
@@ -1687,8 +1467,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vI376; }
             }
         }
-        double  vJ376;
-        bool    bJ376   = false;
         public double J376  {
             get {
                 if (bJ376)    { return vJ376;   }
@@ -1700,8 +1478,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vJ376; }
             }
         }
-        double  vF377;
-        bool    bF377   = false;
         public double F377  {
             get {
                 if (bF377)    { return vF377;   }
@@ -1714,8 +1490,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vF377; }
             }
         }
-        double  vG377;
-        bool    bG377   = false;
         public double G377  {
             get {
                 if (bG377)    { return vG377;   }
@@ -1727,8 +1501,6 @@ namespace BELLENO.VELRANEX {
                 catch { return vG377; }
             }
         }
-        double  vH377;
-        bool    bH377   = false;
         public double H377  {
             get {
                 if (bH377)    { return vH377;   }

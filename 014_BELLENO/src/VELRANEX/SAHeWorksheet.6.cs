@@ -10,13 +10,11 @@ namespace BELLENO.VELRANEX
         /// <summary>
         /// Each cell caches its result in a flag and value pair. The flag is set before the formula
         /// runs. A cell that ends up reading itself through a chain therefore gets the stored
-        /// value, which is still 0, instead of recursing without end. If the formula throws, the
-        /// empty catch leaves the value at 0 and the flag stays set, so that 0 is returned on every
-        /// later read. These getters never clear a flag, so once a cell is read its value is fixed
-        /// for the life of the instance.
+        /// value, which is still NaN, instead of recursing without end. If the formula throws, the
+        /// empty catch leaves the value as it was and the flag stays set, so that value is returned
+        /// on every later read. Clear resets the public flags, so once a cell is read its value is
+        /// fixed until the next Clear.
         /// </summary>
-        private bool bK421;
-        private double vK421;
         public double K421 { 
             get {
                 if (bK421) return vK421;
@@ -31,8 +29,6 @@ namespace BELLENO.VELRANEX
                 return vK421;
             }
         }
-        private bool bL421;
-        private double vL421;
         public double L421 { 
             get {
                 if (bL421) return vL421;
@@ -45,8 +41,6 @@ namespace BELLENO.VELRANEX
                 return vL421;
             }
         }
-        private bool bM421;
-        private double vM421;
         public double M421 { 
             get {
                 if (bM421) return vM421;
@@ -57,8 +51,6 @@ namespace BELLENO.VELRANEX
                 return vM421;
             }
         }
-        private bool bN421;
-        private double vN421;
         public double N421 { 
             get {
                 if (bN421) return vN421;
@@ -69,8 +61,6 @@ namespace BELLENO.VELRANEX
                 return vN421;
             }
         }
-        private bool bF422;
-        private double vF422;
         public double F422 { 
             get {
                 if (bF422) return vF422;
@@ -87,8 +77,6 @@ namespace BELLENO.VELRANEX
                 return vF422;
             }
         }
-        private bool bG422;
-        private double vG422;
         public double G422 { 
             get {
                 if (bG422) return vG422;
@@ -101,8 +89,6 @@ namespace BELLENO.VELRANEX
                 return vG422;
             }
         }
-        private bool bH422;
-        private double vH422;
         public double H422 { 
             get {
                 if (bH422) return vH422;
@@ -114,8 +100,6 @@ namespace BELLENO.VELRANEX
                 return vH422;
             }
         }
-        private bool bI422;
-        private double vI422;
         public double I422 { 
             get {
                 if (bI422) return vI422;
@@ -127,8 +111,6 @@ namespace BELLENO.VELRANEX
                 return vI422;
             }
         }
-        private bool bJ422;
-        private double vJ422;
         public double J422 { 
             get {
                 if (bJ422) return vJ422;
@@ -140,8 +122,6 @@ namespace BELLENO.VELRANEX
                 return vJ422;
             }
         }
-        private bool bK422;
-        private double vK422;
         public double K422 { 
             get {
                 if (bK422) return vK422;
@@ -153,8 +133,6 @@ namespace BELLENO.VELRANEX
                 return vK422;
             }
         }
-        private bool bL422;
-        private double vL422;
         public double L422 { 
             get {
                 if (bL422) return vL422;
@@ -166,8 +144,6 @@ namespace BELLENO.VELRANEX
                 return vL422;
             }
         }
-        private bool bM422;
-        private double vM422;
         public double M422 { 
             get {
                 if (bM422) return vM422;
@@ -179,8 +155,6 @@ namespace BELLENO.VELRANEX
                 return vM422;
             }
         }
-        private bool bN422;
-        private double vN422;
         public double N422 { 
             get {
                 if (bN422) return vN422;
@@ -192,8 +166,6 @@ namespace BELLENO.VELRANEX
                 return vN422;
             }
         }
-        private bool bF423;
-        private double vF423;
         public double F423 { 
             get {
                 if (bF423) return vF423;
@@ -209,8 +181,6 @@ namespace BELLENO.VELRANEX
                 return vF423;
             }
         }
-        private bool bG423;
-        private double vG423;
         public double G423 { 
             get {
                 if (bG423) return vG423;
@@ -221,8 +191,6 @@ namespace BELLENO.VELRANEX
                 return vG423;
             }
         }
-        private bool bH423;
-        private double vH423;
         public double H423 { 
             get {
                 if (bH423) return vH423;
@@ -233,8 +201,6 @@ namespace BELLENO.VELRANEX
                 return vH423;
             }
         }
-        private bool bI423;
-        private double vI423;
         public double I423 { 
             get {
                 if (bI423) return vI423;
@@ -245,8 +211,6 @@ namespace BELLENO.VELRANEX
                 return vI423;
             }
         }
-        private bool bJ423;
-        private double vJ423;
         public double J423 { 
             get {
                 if (bJ423) return vJ423;
@@ -257,8 +221,6 @@ namespace BELLENO.VELRANEX
                 return vJ423;
             }
         }
-        private bool bK423;
-        private double vK423;
         public double K423 { 
             get {
                 if (bK423) return vK423;
@@ -269,8 +231,6 @@ namespace BELLENO.VELRANEX
                 return vK423;
             }
         }
-        private bool bL423;
-        private double vL423;
         public double L423 { 
             get {
                 if (bL423) return vL423;
@@ -281,8 +241,6 @@ namespace BELLENO.VELRANEX
                 return vL423;
             }
         }
-        private bool bM423;
-        private double vM423;
         public double M423 { 
             get {
                 if (bM423) return vM423;
@@ -293,8 +251,6 @@ namespace BELLENO.VELRANEX
                 return vM423;
             }
         }
-        private bool bN423;
-        private double vN423;
         public double N423 { 
             get {
                 if (bN423) return vN423;
@@ -305,8 +261,6 @@ namespace BELLENO.VELRANEX
                 return vN423;
             }
         }
-        private bool bD424;
-        private double vD424;
         public double D424 { 
             get {
                 if (bD424) return vD424;
@@ -321,8 +275,6 @@ namespace BELLENO.VELRANEX
                 return vD424;
             }
         }
-        private bool bE424;
-        private double vE424;
         public double E424 { 
             get {
                 if (bE424) return vE424;
@@ -335,8 +287,6 @@ namespace BELLENO.VELRANEX
                 return vE424;
             }
         }
-        private bool bF424;
-        private double vF424;
         public double F424 { 
             get {
                 if (bF424) return vF424;
@@ -350,8 +300,6 @@ namespace BELLENO.VELRANEX
                 return vF424;
             }
         }
-        private bool bG424;
-        private double vG424;
         public double G424 { 
             get {
                 if (bG424) return vG424;
@@ -362,8 +310,6 @@ namespace BELLENO.VELRANEX
                 return vG424;
             }
         }
-        private bool bH424;
-        private double vH424;
         public double H424 { 
             get {
                 if (bH424) return vH424;
@@ -374,8 +320,6 @@ namespace BELLENO.VELRANEX
                 return vH424;
             }
         }
-        private bool bI424;
-        private double vI424;
         public double I424 { 
             get {
                 if (bI424) return vI424;
@@ -386,8 +330,6 @@ namespace BELLENO.VELRANEX
                 return vI424;
             }
         }
-        private bool bJ424;
-        private double vJ424;
         public double J424 { 
             get {
                 if (bJ424) return vJ424;
@@ -398,8 +340,6 @@ namespace BELLENO.VELRANEX
                 return vJ424;
             }
         }
-        private bool bK424;
-        private double vK424;
         public double K424 { 
             get {
                 if (bK424) return vK424;
@@ -410,8 +350,6 @@ namespace BELLENO.VELRANEX
                 return vK424;
             }
         }
-        private bool bL424;
-        private double vL424;
         public double L424 { 
             get {
                 if (bL424) return vL424;
@@ -422,8 +360,6 @@ namespace BELLENO.VELRANEX
                 return vL424;
             }
         }
-        private bool bM424;
-        private double vM424;
         public double M424 { 
             get {
                 if (bM424) return vM424;
@@ -434,8 +370,6 @@ namespace BELLENO.VELRANEX
                 return vM424;
             }
         }
-        private bool bN424;
-        private double vN424;
         public double N424 { 
             get {
                 if (bN424) return vN424;
@@ -486,8 +420,6 @@ namespace BELLENO.VELRANEX
         public double O427 {
             get {return N428;}
         }
-        private bool bF428;
-        private double vF428;
         public double F428 { 
             get {
                 if (bF428) return vF428;
@@ -508,8 +440,6 @@ namespace BELLENO.VELRANEX
                 return vF428;
             }
         }
-        private bool bG428;
-        private double vG428;
         public double G428 { 
             get {
                 if (bG428) return vG428;
@@ -524,8 +454,6 @@ namespace BELLENO.VELRANEX
                 return vG428;
             }
         }
-        private bool bH428;
-        private double vH428;
         public double H428 { 
             get {
                 if (bH428) return vH428;
@@ -538,8 +466,6 @@ namespace BELLENO.VELRANEX
                 return vH428;
             }
         }
-        private bool bI428;
-        private double vI428;
         public double I428 { 
             get {
                 if (bI428) return vI428;
@@ -552,8 +478,6 @@ namespace BELLENO.VELRANEX
                 return vI428;
             }
         }
-        private bool bJ428;
-        private double vJ428;
         public double J428 { 
             get {
                 if (bJ428) return vJ428;
@@ -566,8 +490,6 @@ namespace BELLENO.VELRANEX
                 return vJ428;
             }
         }
-        private bool bK428;
-        private double vK428;
         public double K428 { 
             get {
                 if (bK428) return vK428;
@@ -580,8 +502,6 @@ namespace BELLENO.VELRANEX
                 return vK428;
             }
         }
-        private bool bL428;
-        private double vL428;
         public double L428 { 
             get {
                 if (bL428) return vL428;
@@ -594,8 +514,6 @@ namespace BELLENO.VELRANEX
                 return vL428;
             }
         }
-        private bool bM428;
-        private double vM428;
         public double M428 { 
             get {
                 if (bM428) return vM428;
@@ -608,8 +526,6 @@ namespace BELLENO.VELRANEX
                 return vM428;
             }
         }
-        private bool bN428;
-        private double vN428;
         public double N428 { 
             get {
                 if (bN428) return vN428;
@@ -631,8 +547,6 @@ namespace BELLENO.VELRANEX
         public double O428 {
             get {return D327;}
         }
-        private bool bF429;
-        private double vF429;
         public double F429 { 
             get {
                 if (bF429) return vF429;
@@ -648,8 +562,6 @@ namespace BELLENO.VELRANEX
                 return vF429;
             }
         }
-        private bool bG429;
-        private double vG429;
         public double G429 { 
             get {
                 if (bG429) return vG429;
@@ -662,8 +574,6 @@ namespace BELLENO.VELRANEX
                 return vG429;
             }
         }
-        private bool bH429;
-        private double vH429;
         public double H429 { 
             get {
                 if (bH429) return vH429;
@@ -676,8 +586,6 @@ namespace BELLENO.VELRANEX
                 return vH429;
             }
         }
-        private bool bI429;
-        private double vI429;
         public double I429 { 
             get {
                 if (bI429) return vI429;
@@ -690,8 +598,6 @@ namespace BELLENO.VELRANEX
                 return vI429;
             }
         }
-        private bool bJ429;
-        private double vJ429;
         public double J429 { 
             get {
                 if (bJ429) return vJ429;
@@ -704,8 +610,6 @@ namespace BELLENO.VELRANEX
                 return vJ429;
             }
         }
-        private bool bK429;
-        private double vK429;
         public double K429 { 
             get {
                 if (bK429) return vK429;
@@ -718,8 +622,6 @@ namespace BELLENO.VELRANEX
                 return vK429;
             }
         }
-        private bool bL429;
-        private double vL429;
         public double L429 { 
             get {
                 if (bL429) return vL429;
@@ -732,8 +634,6 @@ namespace BELLENO.VELRANEX
                 return vL429;
             }
         }
-        private bool bM429;
-        private double vM429;
         public double M429 { 
             get {
                 if (bM429) return vM429;
@@ -746,8 +646,6 @@ namespace BELLENO.VELRANEX
                 return vM429;
             }
         }
-        private bool bN429;
-        private double vN429;
         public double N429 { 
             get {
                 if (bN429) return vN429;
@@ -800,8 +698,6 @@ namespace BELLENO.VELRANEX
         public double O430 {
             get {return N429;}
         }
-        private bool bF431;
-        private double vF431;
         public double F431 { 
             get {
                 if (bF431) return vF431;
@@ -816,8 +712,6 @@ namespace BELLENO.VELRANEX
                 return vF431;
             }
         }
-        private bool bG431;
-        private double vG431;
         public double G431 { 
             get {
                 if (bG431) return vG431;
@@ -828,8 +722,6 @@ namespace BELLENO.VELRANEX
                 return vG431;
             }
         }
-        private bool bH431;
-        private double vH431;
         public double H431 { 
             get {
                 if (bH431) return vH431;
@@ -840,8 +732,6 @@ namespace BELLENO.VELRANEX
                 return vH431;
             }
         }
-        private bool bI431;
-        private double vI431;
         public double I431 { 
             get {
                 if (bI431) return vI431;
@@ -852,8 +742,6 @@ namespace BELLENO.VELRANEX
                 return vI431;
             }
         }
-        private bool bJ431;
-        private double vJ431;
         public double J431 { 
             get {
                 if (bJ431) return vJ431;
@@ -864,8 +752,6 @@ namespace BELLENO.VELRANEX
                 return vJ431;
             }
         }
-        private bool bK431;
-        private double vK431;
         public double K431 { 
             get {
                 if (bK431) return vK431;
@@ -876,8 +762,6 @@ namespace BELLENO.VELRANEX
                 return vK431;
             }
         }
-        private bool bL431;
-        private double vL431;
         public double L431 { 
             get {
                 if (bL431) return vL431;
@@ -888,8 +772,6 @@ namespace BELLENO.VELRANEX
                 return vL431;
             }
         }
-        private bool bM431;
-        private double vM431;
         public double M431 { 
             get {
                 if (bM431) return vM431;
@@ -900,8 +782,6 @@ namespace BELLENO.VELRANEX
                 return vM431;
             }
         }
-        private bool bN431;
-        private double vN431;
         public double N431 { 
             get {
                 if (bN431) return vN431;
@@ -912,8 +792,6 @@ namespace BELLENO.VELRANEX
                 return vN431;
             }
         }
-        private bool bO431;
-        private double vO431;
         public double O431 { 
             get {
                 if (bO431) return vO431;
@@ -927,8 +805,6 @@ namespace BELLENO.VELRANEX
                 return vO431;
             }
         }
-        private bool bF432;
-        private double vF432;
         public double F432 { 
             get {
                 if (bF432) return vF432;
@@ -942,8 +818,6 @@ namespace BELLENO.VELRANEX
                 return vF432;
             }
         }
-        private bool bG432;
-        private double vG432;
         public double G432 { 
             get {
                 if (bG432) return vG432;
@@ -954,8 +828,6 @@ namespace BELLENO.VELRANEX
                 return vG432;
             }
         }
-        private bool bH432;
-        private double vH432;
         public double H432 { 
             get {
                 if (bH432) return vH432;
@@ -966,8 +838,6 @@ namespace BELLENO.VELRANEX
                 return vH432;
             }
         }
-        private bool bI432;
-        private double vI432;
         public double I432 { 
             get {
                 if (bI432) return vI432;
@@ -978,8 +848,6 @@ namespace BELLENO.VELRANEX
                 return vI432;
             }
         }
-        private bool bJ432;
-        private double vJ432;
         public double J432 { 
             get {
                 if (bJ432) return vJ432;
@@ -990,8 +858,6 @@ namespace BELLENO.VELRANEX
                 return vJ432;
             }
         }
-        private bool bK432;
-        private double vK432;
         public double K432 { 
             get {
                 if (bK432) return vK432;
@@ -1002,8 +868,6 @@ namespace BELLENO.VELRANEX
                 return vK432;
             }
         }
-        private bool bL432;
-        private double vL432;
         public double L432 { 
             get {
                 if (bL432) return vL432;
@@ -1014,8 +878,6 @@ namespace BELLENO.VELRANEX
                 return vL432;
             }
         }
-        private bool bM432;
-        private double vM432;
         public double M432 { 
             get {
                 if (bM432) return vM432;
@@ -1026,8 +888,6 @@ namespace BELLENO.VELRANEX
                 return vM432;
             }
         }
-        private bool bN432;
-        private double vN432;
         public double N432 { 
             get {
                 if (bN432) return vN432;
@@ -1038,8 +898,6 @@ namespace BELLENO.VELRANEX
                 return vN432;
             }
         }
-        private bool bO432;
-        private double vO432;
         public double O432 { 
             get {
                 if (bO432) return vO432;
@@ -1050,8 +908,6 @@ namespace BELLENO.VELRANEX
                 return vO432;
             }
         }
-        private bool bF433;
-        private double vF433;
         public double F433 { 
             get {
                 if (bF433) return vF433;
@@ -1066,8 +922,6 @@ namespace BELLENO.VELRANEX
                 return vF433;
             }
         }
-        private bool bG433;
-        private double vG433;
         public double G433 { 
             get {
                 if (bG433) return vG433;
@@ -1079,8 +933,6 @@ namespace BELLENO.VELRANEX
                 return vG433;
             }
         }
-        private bool bH433;
-        private double vH433;
         public double H433 { 
             get {
                 if (bH433) return vH433;
@@ -1092,8 +944,6 @@ namespace BELLENO.VELRANEX
                 return vH433;
             }
         }
-        private bool bI433;
-        private double vI433;
         public double I433 { 
             get {
                 if (bI433) return vI433;
@@ -1105,8 +955,6 @@ namespace BELLENO.VELRANEX
                 return vI433;
             }
         }
-        private bool bJ433;
-        private double vJ433;
         public double J433 { 
             get {
                 if (bJ433) return vJ433;
@@ -1118,8 +966,6 @@ namespace BELLENO.VELRANEX
                 return vJ433;
             }
         }
-        private bool bK433;
-        private double vK433;
         public double K433 { 
             get {
                 if (bK433) return vK433;
@@ -1131,8 +977,6 @@ namespace BELLENO.VELRANEX
                 return vK433;
             }
         }
-        private bool bL433;
-        private double vL433;
         public double L433 { 
             get {
                 if (bL433) return vL433;
@@ -1144,8 +988,6 @@ namespace BELLENO.VELRANEX
                 return vL433;
             }
         }
-        private bool bM433;
-        private double vM433;
         public double M433 { 
             get {
                 if (bM433) return vM433;
@@ -1157,8 +999,6 @@ namespace BELLENO.VELRANEX
                 return vM433;
             }
         }
-        private bool bN433;
-        private double vN433;
         public double N433 { 
             get {
                 if (bN433) return vN433;
@@ -1170,8 +1010,6 @@ namespace BELLENO.VELRANEX
                 return vN433;
             }
         }
-        private bool bO433;
-        private double vO433;
         public double O433 { 
             get {
                 if (bO433) return vO433;
@@ -1183,8 +1021,6 @@ namespace BELLENO.VELRANEX
                 return vO433;
             }
         }
-        private bool bF434;
-        private double vF434;
         public double F434 { 
             get {
                 if (bF434) return vF434;
@@ -1197,8 +1033,6 @@ namespace BELLENO.VELRANEX
                 return vF434;
             }
         }
-        private bool bG434;
-        private double vG434;
         public double G434 { 
             get {
                 if (bG434) return vG434;
@@ -1209,8 +1043,6 @@ namespace BELLENO.VELRANEX
                 return vG434;
             }
         }
-        private bool bH434;
-        private double vH434;
         public double H434 { 
             get {
                 if (bH434) return vH434;
@@ -1221,8 +1053,6 @@ namespace BELLENO.VELRANEX
                 return vH434;
             }
         }
-        private bool bI434;
-        private double vI434;
         public double I434 { 
             get {
                 if (bI434) return vI434;
@@ -1233,8 +1063,6 @@ namespace BELLENO.VELRANEX
                 return vI434;
             }
         }
-        private bool bJ434;
-        private double vJ434;
         public double J434 { 
             get {
                 if (bJ434) return vJ434;
@@ -1245,8 +1073,6 @@ namespace BELLENO.VELRANEX
                 return vJ434;
             }
         }
-        private bool bK434;
-        private double vK434;
         public double K434 { 
             get {
                 if (bK434) return vK434;
@@ -1257,8 +1083,6 @@ namespace BELLENO.VELRANEX
                 return vK434;
             }
         }
-        private bool bL434;
-        private double vL434;
         public double L434 { 
             get {
                 if (bL434) return vL434;
@@ -1269,8 +1093,6 @@ namespace BELLENO.VELRANEX
                 return vL434;
             }
         }
-        private bool bM434;
-        private double vM434;
         public double M434 { 
             get {
                 if (bM434) return vM434;
@@ -1281,8 +1103,6 @@ namespace BELLENO.VELRANEX
                 return vM434;
             }
         }
-        private bool bN434;
-        private double vN434;
         public double N434 { 
             get {
                 if (bN434) return vN434;
@@ -1293,8 +1113,6 @@ namespace BELLENO.VELRANEX
                 return vN434;
             }
         }
-        private bool bO434;
-        private double vO434;
         public double O434 { 
             get {
                 if (bO434) return vO434;
@@ -1305,8 +1123,6 @@ namespace BELLENO.VELRANEX
                 return vO434;
             }
         }
-        private bool bD435;
-        private double vD435;
         public double D435 { 
             get {
                 if (bD435) return vD435;
@@ -1320,8 +1136,6 @@ namespace BELLENO.VELRANEX
                 return vD435;
             }
         }
-        private bool bE435;
-        private double vE435;
         public double E435 { 
             get {
                 if (bE435) return vE435;
@@ -1334,8 +1148,6 @@ namespace BELLENO.VELRANEX
                 return vE435;
             }
         }
-        private bool bF435;
-        private double vF435;
         public double F435 { 
             get {
                 if (bF435) return vF435;
@@ -1348,8 +1160,6 @@ namespace BELLENO.VELRANEX
                 return vF435;
             }
         }
-        private bool bG435;
-        private double vG435;
         public double G435 { 
             get {
                 if (bG435) return vG435;
@@ -1360,8 +1170,6 @@ namespace BELLENO.VELRANEX
                 return vG435;
             }
         }
-        private bool bH435;
-        private double vH435;
         public double H435 { 
             get {
                 if (bH435) return vH435;
@@ -1372,8 +1180,6 @@ namespace BELLENO.VELRANEX
                 return vH435;
             }
         }
-        private bool bI435;
-        private double vI435;
         public double I435 { 
             get {
                 if (bI435) return vI435;
@@ -1384,8 +1190,6 @@ namespace BELLENO.VELRANEX
                 return vI435;
             }
         }
-        private bool bJ435;
-        private double vJ435;
         public double J435 { 
             get {
                 if (bJ435) return vJ435;
@@ -1396,8 +1200,6 @@ namespace BELLENO.VELRANEX
                 return vJ435;
             }
         }
-        private bool bK435;
-        private double vK435;
         public double K435 { 
             get {
                 if (bK435) return vK435;
@@ -1408,8 +1210,6 @@ namespace BELLENO.VELRANEX
                 return vK435;
             }
         }
-        private bool bL435;
-        private double vL435;
         public double L435 { 
             get {
                 if (bL435) return vL435;
@@ -1420,8 +1220,6 @@ namespace BELLENO.VELRANEX
                 return vL435;
             }
         }
-        private bool bM435;
-        private double vM435;
         public double M435 { 
             get {
                 if (bM435) return vM435;
@@ -1432,8 +1230,6 @@ namespace BELLENO.VELRANEX
                 return vM435;
             }
         }
-        private bool bN435;
-        private double vN435;
         public double N435 { 
             get {
                 if (bN435) return vN435;
@@ -1444,8 +1240,6 @@ namespace BELLENO.VELRANEX
                 return vN435;
             }
         }
-        private bool bO435;
-        private double vO435;
         public double O435 { 
             get {
                 if (bO435) return vO435;
@@ -1496,8 +1290,6 @@ namespace BELLENO.VELRANEX
         public double P438 {
             get {return O439;}
         }
-        private bool bF439;
-        private double vF439;
         public double F439 { 
             get {
                 if (bF439) return vF439;

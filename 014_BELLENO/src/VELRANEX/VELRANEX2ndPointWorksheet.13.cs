@@ -7,7 +7,7 @@ namespace BELLENO.VELRANEX
 	/// no value until something assigns them. Fields that start as a number are fixed inputs or
 	/// table constants.
 	/// </summary>
-	public class VELRANEX2ndPointWorksheet: FastSpreadsheet, ICommonMacroWorksheet, IRecuperatorAgentWorksheet
+	public partial class VELRANEX2ndPointWorksheet: FastSpreadsheet, ICommonMacroWorksheet, IRecuperatorAgentWorksheet
 	{
 		/// <summary>
 		/// NaN marks a cell that has not been computed yet. Any arithmetic that reads it before

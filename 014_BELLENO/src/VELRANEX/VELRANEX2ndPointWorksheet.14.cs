@@ -333,7 +333,7 @@ namespace BELLENO.VELRANEX
                     }
                 }
 
-                if (k < 0)
+                if (k < -1)
                     throw new BELLENO.Data.MacroException("Breaking the loop (2). The algorithem cannot find the result after many iterations!");
 
                 // A coarser step of a twentieth is used for the second search, which starts from
@@ -363,7 +363,7 @@ namespace BELLENO.VELRANEX
                     }
                 }
 
-                if (num1 < 0)
+                if (num1 < -1)
                     throw new BELLENO.Data.MacroException("Breaking the loop (3). The algorithem cannot find the result after many iterations!");
 
                 mWorkbook.Clear();
@@ -400,7 +400,7 @@ namespace BELLENO.VELRANEX
                         }
                     }
 
-                    if (num2 < 0)
+                    if (num2 < -1)
                         throw new BELLENO.Data.MacroException("Breaking the loop (4). The algorithem cannot find the result after many iterations!");
 
                     mWorkbook.Clear();

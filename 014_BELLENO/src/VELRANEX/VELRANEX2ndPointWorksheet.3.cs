@@ -1,9 +1,4 @@
-using BELLENO.CommonSpreadsheetFunctions;
 using BELLENO.Data;
-using BELLENO.Stencil;
-using BELLENO.Utilities;
-using BELLENO.CommonSpreadsheetFunctions;
-using System.Transactions;
 namespace BELLENO.VELRANEX
 {
     public partial class VELRANEX2ndPointWorksheet : FastSpreadsheet, ICommonMacroWorksheet, IRecuperatorAgentWorksheet

@@ -1,8 +1,6 @@
 using System;
 
 using BELLENO.Data;
-using BELLENO.Heater.Core;
-using BELLENO.Cooler.Core;
 
 namespace BELLENO.VELRANEX
 {

@@ -8,13 +8,12 @@ namespace BELLENO.VELRANEX
   /// </summary>
   public partial class VELRANEX2ndPointWorksheet : FastSpreadsheet, ICommonMacroWorksheet, IRecuperatorAgentWorksheet
   {
-    private bool bF474 = false; private double vF474;
     /// <summary>Cell F474, formula =AND(C476<=C474)</summary>
     public double F474 {
       // Lazy cache used by every computed cell here. The flag is set before the value is computed.
-      // A failing computation therefore leaves the default 0, and a circular read returns the
-      // current value instead of recursing. Once the flag is set, the value is never recomputed
-      // for the life of the worksheet.
+      // A failing computation therefore leaves the value as it was (NaN at first), and a circular
+      // read returns the current value instead of recursing. Once the flag is set, the value is
+      // not recomputed until Clear resets the flag.
       get {
         if (!bF474)
         {
@@ -33,7 +32,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C476 <= C474 ? 1 : 0});
     }
 
-    private bool bJ474 = false; private double vJ474;
     /// <summary>Cell J474, formula =$J470*J473^2+$J471*J473+$J472</summary>
     public double J474 {
       get {
@@ -80,7 +78,6 @@ namespace BELLENO.VELRANEX
       get { return G232; }
     }
 
-    private bool bF479 = false; private double vF479;
     /// <summary>Cell F479, formula =AND(C488<=C479)</summary>
     public double F479 {
       get {
@@ -100,7 +97,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C488 <= C479 ? 1 : 0});
     }
 
-    private bool bG479 = false; private double vG479;
     /// <summary>Cell G479, formula =MATCH(1,F479:F486,0)</summary>
     public double G479 {
       get {
@@ -123,7 +119,6 @@ namespace BELLENO.VELRANEX
       return Match_Range_F479_F486(1D, 0D);
     }
 
-    private bool bH479 = false; private double vH479;
     /// <summary>Cell H479, formula =MAX(1,IF(G479=8,6,G479-1))</summary>
     public double H479 {
       get {
@@ -147,7 +142,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.Max(new double[]{1, ExcelDouble.If(G479 == 8 ? 1 : 0, 6, G479-1)});
     }
 
-    private bool bI479 = false; private double vI479;
     /// <summary>Cell I479, formula =VLOOKUP($H479,$B479:$E486,2,0)</summary>
     public double I479 {
       get {
@@ -169,7 +163,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B479_E486(H479, 2D, 0D);
     }
 
-    private bool bJ479 = false; private double vJ479;
     /// <summary>Cell J479, formula =VLOOKUP($H479,$B479:$E486,4,0)</summary>
     public double J479 {
       get {
@@ -195,7 +188,6 @@ namespace BELLENO.VELRANEX
       get { return A444; }
     }
 
-    private bool bB480 = false; private double vB480;
     /// <summary>Cell B480, formula =B479+1</summary>
     public double B480 {
       get {
@@ -222,7 +214,6 @@ namespace BELLENO.VELRANEX
       get { return G250; }
     }
 
-    private bool bF480 = false; private double vF480;
     /// <summary>Cell F480, formula =AND(C488<=C480)</summary>
     public double F480 {
       get {
@@ -244,7 +235,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C488 <= C480 ? 1 : 0});
     }
 
-    private bool bH480 = false; private double vH480;
     /// <summary>Cell H480, formula =H479+1</summary>
     public double H480 {
       get {
@@ -266,7 +256,6 @@ namespace BELLENO.VELRANEX
       return H479+1;
     }
 
-    private bool bI480 = false; private double vI480;
     /// <summary>Cell I480, formula =VLOOKUP($H480,$B479:$E486,2,0)</summary>
     public double I480 {
       get {
@@ -286,7 +275,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B479_E486(H480, 2D, 0D);
     }
 
-    private bool bJ480 = false; private double vJ480;
     /// <summary>Cell J480, formula =VLOOKUP($H480,$B479:$E486,4,0)</summary>
     public double J480 {
       get {
@@ -311,7 +299,6 @@ namespace BELLENO.VELRANEX
       get { return A445; }
     }
 
-    private bool bB481 = false; private double vB481;
     /// <summary>Cell B481, formula =B480+1</summary>
     public double B481 {
       get {
@@ -336,7 +323,6 @@ namespace BELLENO.VELRANEX
       get { return G264; }
     }
 
-    private bool bF481 = false; private double vF481;
     /// <summary>Cell F481, formula =AND(C488<=C481)</summary>
     public double F481 {
       get {
@@ -356,7 +342,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C488 <= C481 ? 1 : 0});
     }
 
-    private bool bH481 = false; private double vH481;
     /// <summary>Cell H481, formula =H480+1</summary>
     public double H481 {
       get {
@@ -376,7 +361,6 @@ namespace BELLENO.VELRANEX
       return H480+1;
     }
 
-    private bool bI481 = false; private double vI481;
     /// <summary>Cell I481, formula =VLOOKUP($H481,$B479:$E486,2,0)</summary>
     public double I481 {
       get {
@@ -396,7 +380,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B479_E486(H481, 2D, 0D);
     }
 
-    private bool bJ481 = false; private double vJ481;
     /// <summary>Cell J481, formula =VLOOKUP($H481,$B479:$E486,4,0)</summary>
     public double J481 {
       get {
@@ -421,7 +404,6 @@ namespace BELLENO.VELRANEX
       get { return A446; }
     }
 
-    private bool bB482 = false; private double vB482;
     /// <summary>Cell B482, formula =B481+1</summary>
     public double B482 {
       get {
@@ -446,7 +428,6 @@ namespace BELLENO.VELRANEX
       get { return G278; }
     }
 
-    private bool bF482 = false; private double vF482;
     /// <summary>Cell F482, formula =AND(C488<=C482)</summary>
     public double F482 {
       get {
@@ -466,7 +447,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C488 <= C482 ? 1 : 0});
     }
 
-    private bool bJ482 = false; private double vJ482;
     /// <summary>Cell J482, formula =((I480-I479)*(J481-J479)-(I481-I479)*(J480-J479))/((I480-I479)*(I481^2-I479^2)-(I481-I479)*(I480^2-I479^2))</summary>
     public double J482 {
       get {
@@ -491,7 +471,6 @@ namespace BELLENO.VELRANEX
       get { return A447; }
     }
 
-    private bool bB483 = false; private double vB483;
     /// <summary>Cell B483, formula =B482+1</summary>
     public double B483 {
       get {
@@ -516,7 +495,6 @@ namespace BELLENO.VELRANEX
       get { return G292; }
     }
 
-    private bool bF483 = false; private double vF483;
     /// <summary>Cell F483, formula =AND(C488<=C483)</summary>
     public double F483 {
       get {
@@ -536,7 +514,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C488 <= C483 ? 1 : 0});
     }
 
-    private bool bJ483 = false; private double vJ483;
     /// <summary>Cell J483, formula =(J480-J479-J482*(I480^2-I479^2))/(I480-I479)</summary>
     public double J483 {
       get {
@@ -564,7 +541,6 @@ namespace BELLENO.VELRANEX
       get { return A448; }
     }
 
-    private bool bB484 = false; private double vB484;
     /// <summary>Cell B484, formula =B483+1</summary>
     public double B484 {
       get {
@@ -589,7 +565,6 @@ namespace BELLENO.VELRANEX
       get { return G306; }
     }
 
-    private bool bF484 = false; private double vF484;
     /// <summary>Cell F484, formula =AND(C488<=C484)</summary>
     public double F484 {
       get {
@@ -609,7 +584,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C488 <= C484 ? 1 : 0});
     }
 
-    private bool bJ484 = false; private double vJ484;
     /// <summary>Cell J484, formula =J479-J482*I479^2-J483*I479</summary>
     public double J484 {
       get {
@@ -636,7 +610,6 @@ namespace BELLENO.VELRANEX
       get { return A449; }
     }
 
-    private bool bB485 = false; private double vB485;
     /// <summary>Cell B485, formula =B484+1</summary>
     public double B485 {
       get {
@@ -661,7 +634,6 @@ namespace BELLENO.VELRANEX
       get { return G320; }
     }
 
-    private bool bF485 = false; private double vF485;
     /// <summary>Cell F485, formula =AND(C488<=C485)</summary>
     public double F485 {
       get {
@@ -692,7 +664,6 @@ namespace BELLENO.VELRANEX
       get { return A450; }
     }
 
-    private bool bB486 = false; private double vB486;
     /// <summary>Cell B486, formula =B485+1</summary>
     public double B486 {
       get {
@@ -717,7 +688,6 @@ namespace BELLENO.VELRANEX
       get { return G334; }
     }
 
-    private bool bF486 = false; private double vF486;
     /// <summary>Cell F486, formula =AND(C488<=C486)</summary>
     public double F486 {
       get {
@@ -737,7 +707,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C488 <= C486 ? 1 : 0});
     }
 
-    private bool bJ486 = false; private double vJ486;
     /// <summary>Cell J486, formula =$J482*J485^2+$J483*J485+$J484</summary>
     public double J486 {
       get {
@@ -780,7 +749,6 @@ namespace BELLENO.VELRANEX
       get { return D232; }
     }
 
-    private bool bF491 = false; private double vF491;
     /// <summary>Cell F491, formula =AND(C500<=C491)</summary>
     public double F491 {
       get {
@@ -800,7 +768,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C500 <= C491 ? 1 : 0});
     }
 
-    private bool bG491 = false; private double vG491;
     /// <summary>Cell G491, formula =MATCH(1,F491:F498,0)</summary>
     public double G491 {
       get {
@@ -821,7 +788,6 @@ namespace BELLENO.VELRANEX
       return Match_Range_F491_F498(1D, 0D);
     }
 
-    private bool bH491 = false; private double vH491;
     /// <summary>Cell H491, formula =MAX(1,IF(G491=8,6,G491-1))</summary>
     public double H491 {
       get {
@@ -843,7 +809,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.Max(new double[]{1, ExcelDouble.If(G491 == 8 ? 1 : 0, 6, G491-1)});
     }
 
-    private bool bI491 = false; private double vI491;
     /// <summary>Cell I491, formula =VLOOKUP($H491,$B491:$E498,2,0)</summary>
     public double I491 {
       get {
@@ -863,7 +828,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B491_E498(H491, 2D, 0D);
     }
 
-    private bool bJ491 = false; private double vJ491;
     /// <summary>Cell J491, formula =VLOOKUP($H491,$B491:$E498,4,0)</summary>
     public double J491 {
       get {
@@ -883,7 +847,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B491_E498(H491, 4D, 0D);
     }
 
-    private bool bB492 = false; private double vB492;
     /// <summary>Cell B492, formula =B491+1</summary>
     public double B492 {
       get {
@@ -908,7 +871,6 @@ namespace BELLENO.VELRANEX
       get { return D348; }
     }
 
-    private bool bF492 = false; private double vF492;
     /// <summary>Cell F492, formula =AND(C500<=C492)</summary>
     public double F492 {
       get {
@@ -928,7 +890,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C500 <= C492 ? 1 : 0});
     }
 
-    private bool bH492 = false; private double vH492;
     /// <summary>Cell H492, formula =H491+1</summary>
     public double H492 {
       get {
@@ -948,7 +909,6 @@ namespace BELLENO.VELRANEX
       return H491+1;
     }
 
-    private bool bI492 = false; private double vI492;
     /// <summary>Cell I492, formula =VLOOKUP($H492,$B491:$E498,2,0)</summary>
     public double I492 {
       get {
@@ -968,7 +928,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B491_E498(H492, 2D, 0D);
     }
 
-    private bool bJ492 = false; private double vJ492;
     /// <summary>Cell J492, formula =VLOOKUP($H492,$B491:$E498,4,0)</summary>
     public double J492 {
       get {
@@ -988,7 +947,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B491_E498(H492, 4D, 0D);
     }
 
-    private bool bB493 = false; private double vB493;
     /// <summary>Cell B493, formula =B492+1</summary>
     public double B493 {
       get {
@@ -1013,7 +971,6 @@ namespace BELLENO.VELRANEX
       get { return D362; }
     }
 
-    private bool bF493 = false; private double vF493;
     /// <summary>Cell F493, formula =AND(C500<=C493)</summary>
     public double F493 {
       get {
@@ -1033,7 +990,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C500 <= C493 ? 1 : 0});
     }
 
-    private bool bH493 = false; private double vH493;
     /// <summary>Cell H493, formula =H492+1</summary>
     public double H493 {
       get {
@@ -1053,7 +1009,6 @@ namespace BELLENO.VELRANEX
       return H492+1;
     }
 
-    private bool bI493 = false; private double vI493;
     /// <summary>Cell I493, formula =VLOOKUP($H493,$B491:$E498,2,0)</summary>
     public double I493 {
       get {
@@ -1073,7 +1028,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B491_E498(H493, 2D, 0D);
     }
 
-    private bool bJ493 = false; private double vJ493;
     /// <summary>Cell J493, formula =VLOOKUP($H493,$B491:$E498,4,0)</summary>
     public double J493 {
       get {
@@ -1093,7 +1047,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B491_E498(H493, 4D, 0D);
     }
 
-    private bool bB494 = false; private double vB494;
     /// <summary>Cell B494, formula =B493+1</summary>
     public double B494 {
       get {
@@ -1118,7 +1071,6 @@ namespace BELLENO.VELRANEX
       get { return D376; }
     }
 
-    private bool bF494 = false; private double vF494;
     /// <summary>Cell F494, formula =AND(C500<=C494)</summary>
     public double F494 {
       get {
@@ -1138,7 +1090,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C500 <= C494 ? 1 : 0});
     }
 
-    private bool bJ494 = false; private double vJ494;
     /// <summary>Cell J494, formula =((I492-I491)*(J493-J491)-(I493-I491)*(J492-J491))/((I492-I491)*(I493^2-I491^2)-(I493-I491)*(I492^2-I491^2))</summary>
     public double J494 {
       get {
@@ -1158,7 +1109,6 @@ namespace BELLENO.VELRANEX
       return ((I492-I491)*(J493-J491)-(I493-I491)*(J492-J491))/((I492-I491)*(Math.Pow(I493, 2)-Math.Pow(I491, 2))-(I493-I491)*(Math.Pow(I492, 2)-Math.Pow(I491, 2)));
     }
 
-    private bool bB495 = false; private double vB495;
     /// <summary>Cell B495, formula =B494+1</summary>
     public double B495 {
       get {
@@ -1183,7 +1133,6 @@ namespace BELLENO.VELRANEX
       get { return D390; }
     }
 
-    private bool bF495 = false; private double vF495;
     /// <summary>Cell F495, formula =AND(C500<=C495)</summary>
     public double F495 {
       get {
@@ -1203,7 +1152,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C500 <= C495 ? 1 : 0});
     }
 
-    private bool bJ495 = false; private double vJ495;
     /// <summary>Cell J495, formula =(J492-J491-J494*(I492^2-I491^2))/(I492-I491)</summary>
     public double J495 {
       get {
@@ -1224,7 +1172,6 @@ namespace BELLENO.VELRANEX
       return (J492-J491-J494*(Math.Pow(I492, 2)-Math.Pow(I491, 2)))/(I492-I491);
     }
 
-    private bool bB496 = false; private double vB496;
     /// <summary>Cell B496, formula =B495+1</summary>
     public double B496 {
       get {
@@ -1249,7 +1196,6 @@ namespace BELLENO.VELRANEX
       get { return D404; }
     }
 
-    private bool bF496 = false; private double vF496;
     /// <summary>Cell F496, formula =AND(C500<=C496)</summary>
     public double F496 {
       get {
@@ -1269,7 +1215,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C500 <= C496 ? 1 : 0});
     }
 
-    private bool bJ496 = false; private double vJ496;
     /// <summary>Cell J496, formula =J491-J494*I491^2-J495*I491</summary>
     public double J496 {
       get {
@@ -1290,7 +1235,6 @@ namespace BELLENO.VELRANEX
       return J491-J494*Math.Pow(I491, 2)-J495*I491;
     }
 
-    private bool bB497 = false; private double vB497;
     /// <summary>Cell B497, formula =B496+1</summary>
     public double B497 {
       get {
@@ -1315,7 +1259,6 @@ namespace BELLENO.VELRANEX
       get { return D418; }
     }
 
-    private bool bF497 = false; private double vF497;
     /// <summary>Cell F497, formula =AND(C500<=C497)</summary>
     public double F497 {
       get {
@@ -1340,7 +1283,6 @@ namespace BELLENO.VELRANEX
       get { return C500; }
     }
 
-    private bool bB498 = false; private double vB498;
     /// <summary>Cell B498, formula =B497+1</summary>
     public double B498 {
       get {
@@ -1365,7 +1307,6 @@ namespace BELLENO.VELRANEX
       get { return D432; }
     }
 
-    private bool bF498 = false; private double vF498;
     /// <summary>Cell F498, formula =AND(C500<=C498)</summary>
     public double F498 {
       get {
@@ -1385,7 +1326,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C500 <= C498 ? 1 : 0});
     }
 
-    private bool bJ498 = false; private double vJ498;
     /// <summary>Cell J498, formula =$J494*J497^2+$J495*J497+$J496</summary>
     public double J498 {
       get {
@@ -1433,7 +1373,6 @@ namespace BELLENO.VELRANEX
       get { return E232; }
     }
 
-    private bool bF503 = false; private double vF503;
     /// <summary>Cell F503, formula =AND(C512<=C503)</summary>
     public double F503 {
       get {
@@ -1453,7 +1392,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C512 <= C503 ? 1 : 0});
     }
 
-    private bool bG503 = false; private double vG503;
     /// <summary>Cell G503, formula =MATCH(1,F503:F510,0)</summary>
     public double G503 {
       get {
@@ -1474,7 +1412,6 @@ namespace BELLENO.VELRANEX
       return Match_Range_F503_F510(1D, 0D);
     }
 
-    private bool bH503 = false; private double vH503;
     /// <summary>Cell H503, formula =MAX(1,IF(G503=8,6,G503-1))</summary>
     public double H503 {
       get {
@@ -1495,7 +1432,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.Max(new double[]{1, ExcelDouble.If(G503 == 8 ? 1 : 0, 6, G503-1)});
     }
 
-    private bool bI503 = false; private double vI503;
     /// <summary>Cell I503, formula =VLOOKUP($H503,$B503:$E510,2,0)</summary>
     public double I503 {
       get {
@@ -1515,7 +1451,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B503_E510(H503, 2D, 0D);
     }
 
-    private bool bJ503 = false; private double vJ503;
     /// <summary>Cell J503, formula =VLOOKUP($H503,$B503:$E510,4,0)</summary>
     public double J503 {
       get {
@@ -1540,7 +1475,6 @@ namespace BELLENO.VELRANEX
       get { return A492; }
     }
 
-    private bool bB504 = false; private double vB504;
     /// <summary>Cell B504, formula =B503+1</summary>
     public double B504 {
       get {
@@ -1565,7 +1499,6 @@ namespace BELLENO.VELRANEX
       get { return E348; }
     }
 
-    private bool bF504 = false; private double vF504;
     /// <summary>Cell F504, formula =AND(C512<=C504)</summary>
     public double F504 {
       get {
@@ -1585,7 +1518,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C512 <= C504 ? 1 : 0});
     }
 
-    private bool bH504 = false; private double vH504;
     /// <summary>Cell H504, formula =H503+1</summary>
     public double H504 {
       get {
@@ -1605,7 +1537,6 @@ namespace BELLENO.VELRANEX
       return H503+1;
     }
 
-    private bool bI504 = false; private double vI504;
     /// <summary>Cell I504, formula =VLOOKUP($H504,$B503:$E510,2,0)</summary>
     public double I504 {
       get {
@@ -1625,7 +1556,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B503_E510(H504, 2D, 0D);
     }
 
-    private bool bJ504 = false; private double vJ504;
     /// <summary>Cell J504, formula =VLOOKUP($H504,$B503:$E510,4,0)</summary>
     public double J504 {
       get {
@@ -1650,7 +1580,6 @@ namespace BELLENO.VELRANEX
       get { return A493; }
     }
 
-    private bool bB505 = false; private double vB505;
     /// <summary>Cell B505, formula =B504+1</summary>
     public double B505 {
       get {
@@ -1675,7 +1604,6 @@ namespace BELLENO.VELRANEX
       get { return E362; }
     }
 
-    private bool bF505 = false; private double vF505;
     /// <summary>Cell F505, formula =AND(C512<=C505)</summary>
     public double F505 {
       get {
@@ -1695,7 +1623,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C512 <= C505 ? 1 : 0});
     }
 
-    private bool bH505 = false; private double vH505;
     /// <summary>Cell H505, formula =H504+1</summary>
     public double H505 {
       get {
@@ -1715,7 +1642,6 @@ namespace BELLENO.VELRANEX
       return H504+1;
     }
 
-    private bool bI505 = false; private double vI505;
     /// <summary>Cell I505, formula =VLOOKUP($H505,$B503:$E510,2,0)</summary>
     public double I505 {
       get {
@@ -1735,7 +1661,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B503_E510(H505, 2D, 0D);
     }
 
-    private bool bJ505 = false; private double vJ505;
     /// <summary>Cell J505, formula =VLOOKUP($H505,$B503:$E510,4,0)</summary>
     public double J505 {
       get {
@@ -1760,7 +1685,6 @@ namespace BELLENO.VELRANEX
       get { return A494; }
     }
 
-    private bool bB506 = false; private double vB506;
     /// <summary>Cell B506, formula =B505+1</summary>
     public double B506 {
       get {
@@ -1785,7 +1709,6 @@ namespace BELLENO.VELRANEX
       get { return E376; }
     }
 
-    private bool bF506 = false; private double vF506;
     /// <summary>Cell F506, formula =AND(C512<=C506)</summary>
     public double F506 {
       get {
@@ -1805,7 +1728,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C512 <= C506 ? 1 : 0});
     }
 
-    private bool bJ506 = false; private double vJ506;
     /// <summary>Cell J506, formula =((I504-I503)*(J505-J503)-(I505-I503)*(J504-J503))/((I504-I503)*(I505^2-I503^2)-(I505-I503)*(I504^2-I503^2))</summary>
     public double J506 {
       get {
@@ -1830,7 +1752,6 @@ namespace BELLENO.VELRANEX
       get { return A495; }
     }
 
-    private bool bB507 = false; private double vB507;
     /// <summary>Cell B507, formula =B506+1</summary>
     public double B507 {
       get {
@@ -1855,7 +1776,6 @@ namespace BELLENO.VELRANEX
       get { return E390; }
     }
 
-    private bool bF507 = false; private double vF507;
     /// <summary>Cell F507, formula =AND(C512<=C507)</summary>
     public double F507 {
       get {
@@ -1875,7 +1795,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C512 <= C507 ? 1 : 0});
     }
 
-    private bool bJ507 = false; private double vJ507;
     /// <summary>Cell J507, formula =(J504-J503-J506*(I504^2-I503^2))/(I504-I503)</summary>
     public double J507 {
       get {
@@ -1901,7 +1820,6 @@ namespace BELLENO.VELRANEX
       get { return A496; }
     }
 
-    private bool bB508 = false; private double vB508;
     /// <summary>Cell B508, formula =B507+1</summary>
     public double B508 {
       get {
@@ -1926,7 +1844,6 @@ namespace BELLENO.VELRANEX
       get { return E404; }
     }
 
-    private bool bF508 = false; private double vF508;
     /// <summary>Cell F508, formula =AND(C512<=C508)</summary>
     public double F508 {
       get {
@@ -1946,7 +1863,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C512 <= C508 ? 1 : 0});
     }
 
-    private bool bJ508 = false; private double vJ508;
     /// <summary>Cell J508, formula =J503-J506*I503^2-J507*I503</summary>
     public double J508 {
       get {
@@ -1972,7 +1888,6 @@ namespace BELLENO.VELRANEX
       get { return A497; }
     }
 
-    private bool bB509 = false; private double vB509;
     /// <summary>Cell B509, formula =B508+1</summary>
     public double B509 {
       get {
@@ -1997,7 +1912,6 @@ namespace BELLENO.VELRANEX
       get { return E418; }
     }
 
-    private bool bF509 = false; private double vF509;
     /// <summary>Cell F509, formula =AND(C512<=C509)</summary>
     public double F509 {
       get {
@@ -2027,7 +1941,6 @@ namespace BELLENO.VELRANEX
       get { return A498; }
     }
 
-    private bool bB510 = false; private double vB510;
     /// <summary>Cell B510, formula =B509+1</summary>
     public double B510 {
       get {
@@ -2052,7 +1965,6 @@ namespace BELLENO.VELRANEX
       get { return E432; }
     }
 
-    private bool bF510 = false; private double vF510;
     /// <summary>Cell F510, formula =AND(C512<=C510)</summary>
     public double F510 {
       get {
@@ -2072,7 +1984,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C512 <= C510 ? 1 : 0});
     }
 
-    private bool bJ510 = false; private double vJ510;
     /// <summary>Cell J510, formula =$J506*J509^2+$J507*J509+$J508</summary>
     public double J510 {
       get {
@@ -2118,7 +2029,6 @@ namespace BELLENO.VELRANEX
       get { return F232; }
     }
 
-    private bool bF515 = false; private double vF515;
     /// <summary>Cell F515, formula =AND(C524<=C515)</summary>
     public double F515 {
       get {
@@ -2139,7 +2049,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C524 <= C515 ? 1 : 0});
     }
 
-    private bool bG515 = false; private double vG515;
     /// <summary>Cell G515, formula =MATCH(1,F515:F522,0)</summary>
     public double G515 {
       get {
@@ -2159,7 +2068,6 @@ namespace BELLENO.VELRANEX
       return Match_Range_F515_F522(1D, 0D);
     }
 
-    private bool bH515 = false; private double vH515;
     /// <summary>Cell H515, formula =MAX(1,IF(G515=8,6,G515-1))</summary>
     public double H515 {
       get {
@@ -2180,7 +2088,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.Max(new double[]{1, ExcelDouble.If(G515 == 8 ? 1 : 0, 6, G515-1)});
     }
 
-    private bool bI515 = false; private double vI515;
     /// <summary>Cell I515, formula =VLOOKUP($H515,$B515:$E522,2,0)</summary>
     public double I515 {
       get {
@@ -2200,7 +2107,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B515_E522(H515, 2D, 0D);
     }
 
-    private bool bJ515 = false; private double vJ515;
     /// <summary>Cell J515, formula =VLOOKUP($H515,$B515:$E522,4,0)</summary>
     public double J515 {
       get {
@@ -2225,7 +2131,6 @@ namespace BELLENO.VELRANEX
       get { return A492; }
     }
 
-    private bool bB516 = false; private double vB516;
     /// <summary>Cell B516, formula =B515+1</summary>
     public double B516 {
       get {
@@ -2250,7 +2155,6 @@ namespace BELLENO.VELRANEX
       get { return F348; }
     }
 
-    private bool bF516 = false; private double vF516;
     /// <summary>Cell F516, formula =AND(C524<=C516)</summary>
     public double F516 {
       get {
@@ -2270,7 +2174,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C524 <= C516 ? 1 : 0});
     }
 
-    private bool bH516 = false; private double vH516;
     /// <summary>Cell H516, formula =H515+1</summary>
     public double H516 {
       get {
@@ -2290,7 +2193,6 @@ namespace BELLENO.VELRANEX
       return H515+1;
     }
 
-    private bool bI516 = false; private double vI516;
     /// <summary>Cell I516, formula =VLOOKUP($H516,$B515:$E522,2,0)</summary>
     public double I516 {
       get {
@@ -2310,7 +2212,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B515_E522(H516, 2D, 0D);
     }
 
-    private bool bJ516 = false; private double vJ516;
     /// <summary>Cell J516, formula =VLOOKUP($H516,$B515:$E522,4,0)</summary>
     public double J516 {
       get {
@@ -2335,7 +2236,6 @@ namespace BELLENO.VELRANEX
       get { return A493; }
     }
 
-    private bool bB517 = false; private double vB517;
     /// <summary>Cell B517, formula =B516+1</summary>
     public double B517 {
       get {
@@ -2360,7 +2260,6 @@ namespace BELLENO.VELRANEX
       get { return F362; }
     }
 
-    private bool bF517 = false; private double vF517;
     /// <summary>Cell F517, formula =AND(C524<=C517)</summary>
     public double F517 {
       get {
@@ -2380,7 +2279,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C524 <= C517 ? 1 : 0});
     }
 
-    private bool bH517 = false; private double vH517;
     /// <summary>Cell H517, formula =H516+1</summary>
     public double H517 {
       get {
@@ -2400,7 +2298,6 @@ namespace BELLENO.VELRANEX
       return H516+1;
     }
 
-    private bool bI517 = false; private double vI517;
     /// <summary>Cell I517, formula =VLOOKUP($H517,$B515:$E522,2,0)</summary>
     public double I517 {
       get {
@@ -2420,7 +2317,6 @@ namespace BELLENO.VELRANEX
       return Vlookup_Range_B515_E522(H517, 2D, 0D);
     }
 
-    private bool bJ517 = false; private double vJ517;
     /// <summary>Cell J517, formula =VLOOKUP($H517,$B515:$E522,4,0)</summary>
     public double J517 {
       get {
@@ -2445,7 +2341,6 @@ namespace BELLENO.VELRANEX
       get { return A494; }
     }
 
-    private bool bB518 = false; private double vB518;
     /// <summary>Cell B518, formula =B517+1</summary>
     public double B518 {
       get {
@@ -2470,7 +2365,6 @@ namespace BELLENO.VELRANEX
       get { return F376; }
     }
 
-    private bool bF518 = false; private double vF518;
     /// <summary>Cell F518, formula =AND(C524<=C518)</summary>
     public double F518 {
       get {
@@ -2490,7 +2384,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C524 <= C518 ? 1 : 0});
     }
 
-    private bool bJ518 = false; private double vJ518;
     /// <summary>Cell J518, formula =((I516-I515)*(J517-J515)-(I517-I515)*(J516-J515))/((I516-I515)*(I517^2-I515^2)-(I517-I515)*(I516^2-I515^2))</summary>
     public double J518 {
       get {
@@ -2515,7 +2408,6 @@ namespace BELLENO.VELRANEX
       get { return A495; }
     }
 
-    private bool bB519 = false; private double vB519;
     /// <summary>Cell B519, formula =B518+1</summary>
     public double B519 {
       get {
@@ -2540,7 +2432,6 @@ namespace BELLENO.VELRANEX
       get { return F390; }
     }
 
-    private bool bF519 = false; private double vF519;
     /// <summary>Cell F519, formula =AND(C524<=C519)</summary>
     public double F519 {
       get {
@@ -2560,7 +2451,6 @@ namespace BELLENO.VELRANEX
       return ExcelDouble.And(new double[]{C524 <= C519 ? 1 : 0});
     }
 
-    private bool bJ519 = false; private double vJ519;
     /// <summary>Cell J519, formula =(J516-J515-J518*(I516^2-I515^2))/(I516-I515)</summary>
     public double J519 {
       get {
@@ -2586,7 +2476,6 @@ namespace BELLENO.VELRANEX
       get { return A496; }
     }
 
-    private bool bB520 = false; private double vB520;
     /// <summary>Cell B520, formula =B519+1</summary>
     public double B520 {
       get {

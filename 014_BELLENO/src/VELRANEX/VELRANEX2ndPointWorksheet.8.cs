@@ -11,14 +11,12 @@ namespace BELLENO.VELRANEX
     {
         /// <summary>
         /// Every cell below caches lazily. The flag is set before the formula runs, so a read that
-        /// loops back into this cell while it is still being evaluated gets the stored value (0.0
+        /// loops back into this cell while it is still being evaluated gets the stored value (NaN
         /// on the first pass) instead of recursing without end. If the formula throws, the empty
         /// catch keeps that stored value and the flag stays set, so later reads return it without
         /// trying again. Double arithmetic does not throw on division by zero. It yields infinity
         /// or NaN, and that result is cached like any other.
         /// </summary>
-        private double vF717;
-        private bool bF717;
         public double F717
         {
             get
@@ -34,8 +32,6 @@ namespace BELLENO.VELRANEX
                 return vF717;
             }
         }
-        private double vG717;
-        private bool bG717;
         public double G717
         {
             get
@@ -51,8 +47,6 @@ namespace BELLENO.VELRANEX
                 return vG717;
             }
         }
-        private double vH717;
-        private bool bH717;
         public double H717
         {
             get
@@ -68,8 +62,6 @@ namespace BELLENO.VELRANEX
                 return vH717;
             }
         }
-        private double vD727;
-        private bool bD727;
         public double D727
         {
             get
@@ -79,7 +71,7 @@ namespace BELLENO.VELRANEX
                     bD727 = true;
                     // This looks up B111 with Vlookup_Range_C111_M127 and takes column 2. D729 to
                     // D733 take columns 4 to 8 with the same key. A lookup that throws leaves the
-                    // cell at 0.
+                    // cell as it was.
                     try { vD727 = Vlookup_Range_C111_M127(B111, 2, 0); }
                     catch { }
                 }
@@ -93,8 +85,6 @@ namespace BELLENO.VELRANEX
                 return I29;
             }
         }
-        private double vD729;
-        private bool bD729;
         public double D729
         {
             get
@@ -108,8 +98,6 @@ namespace BELLENO.VELRANEX
                 return vD729;
             }
         }
-        private double vD730;
-        private bool bD730;
         public double D730
         {
             get
@@ -123,8 +111,6 @@ namespace BELLENO.VELRANEX
                 return vD730;
             }
         }
-        private double vD731;
-        private bool bD731;
         public double D731
         {
             get
@@ -138,8 +124,6 @@ namespace BELLENO.VELRANEX
                 return vD731;
             }
         }
-        private double vD732;
-        private bool bD732;
         public double D732
         {
             get
@@ -153,8 +137,6 @@ namespace BELLENO.VELRANEX
                 return vD732;
             }
         }
-        private double vD733;
-        private bool bD733;
         public double D733
         {
             get
@@ -168,8 +150,6 @@ namespace BELLENO.VELRANEX
                 return vD733;
             }
         }
-        private double vD735;
-        private bool bD735;
         public double D735
         {
             get
@@ -183,8 +163,6 @@ namespace BELLENO.VELRANEX
                 return vD735;
             }
         }
-        private double vD736;
-        private bool bD736;
         public double D736
         {
             get
@@ -193,15 +171,13 @@ namespace BELLENO.VELRANEX
                 {
                     bD736 = true;
                     // This reads D244 from mWorkbook.RA_Hy_2. If that access throws, the cell
-                    // stays at 0.
+                    // stays as it was.
                     try { vD736 = mWorkbook.RA_Hy_2.D244; }
                     catch { }
                 }
                 return vD736;
             }
         }
-        private double vD737;
-        private bool bD737;
         public double D737
         {
             get
@@ -217,8 +193,6 @@ namespace BELLENO.VELRANEX
                 return vD737;
             }
         }
-        private double vD738;
-        private bool bD738;
         public double D738
         {
             get
@@ -234,8 +208,6 @@ namespace BELLENO.VELRANEX
                 return vD738;
             }
         }
-        private double vD739;
-        private bool bD739;
         public double D739
         {
             get
@@ -258,8 +230,6 @@ namespace BELLENO.VELRANEX
                 return F3;
             }
         }
-        private double vD745;
-        private bool bD745;
         public double D745
         {
             get
@@ -275,8 +245,6 @@ namespace BELLENO.VELRANEX
                 return vD745;
             }
         }
-        private double vD746;
-        private bool bD746;
         public double D746
         {
             get
@@ -290,8 +258,6 @@ namespace BELLENO.VELRANEX
                 return vD746;
             }
         }
-        private double vD752;
-        private bool bD752;
         public double D752
         {
             get
@@ -331,8 +297,6 @@ namespace BELLENO.VELRANEX
                 return F12;
             }
         }
-        private double vD771;
-        private bool bD771;
         public double D771
         {
             get
@@ -349,8 +313,6 @@ namespace BELLENO.VELRANEX
                 return vD771;
             }
         }
-        private double vE771;
-        private bool bE771;
         public double E771
         {
             get
@@ -364,8 +326,6 @@ namespace BELLENO.VELRANEX
                 return vE771;
             }
         }
-        private double vF771;
-        private bool bF771;
         public double F771
         {
             get
@@ -379,8 +339,6 @@ namespace BELLENO.VELRANEX
                 return vF771;
             }
         }
-        private double vD772;
-        private bool bD772;
         public double D772
         {
             get
@@ -397,8 +355,6 @@ namespace BELLENO.VELRANEX
                 return vD772;
             }
         }
-        private double vE772;
-        private bool bE772;
         public double E772
         {
             get
@@ -412,8 +368,6 @@ namespace BELLENO.VELRANEX
                 return vE772;
             }
         }
-        private double vF772;
-        private bool bF772;
         public double F772
         {
             get
@@ -427,8 +381,6 @@ namespace BELLENO.VELRANEX
                 return vF772;
             }
         }
-        private double vD773;
-        private bool bD773;
         public double D773
         {
             get
@@ -444,8 +396,6 @@ namespace BELLENO.VELRANEX
                 return vD773;
             }
         }
-        private double vE773;
-        private bool bE773;
         public double E773
         {
             get
@@ -459,8 +409,6 @@ namespace BELLENO.VELRANEX
                 return vE773;
             }
         }
-        private double vF773;
-        private bool bF773;
         public double F773
         {
             get
@@ -474,8 +422,6 @@ namespace BELLENO.VELRANEX
                 return vF773;
             }
         }
-        private double vD774;
-        private bool bD774;
         public double D774
         {
             get
@@ -492,8 +438,6 @@ namespace BELLENO.VELRANEX
                 return vD774;
             }
         }
-        private double vE774;
-        private bool bE774;
         public double E774
         {
             get
@@ -507,8 +451,6 @@ namespace BELLENO.VELRANEX
                 return vE774;
             }
         }
-        private double vF774;
-        private bool bF774;
         public double F774
         {
             get
@@ -522,8 +464,6 @@ namespace BELLENO.VELRANEX
                 return vF774;
             }
         }
-        private double vD775;
-        private bool bD775;
         public double D775
         {
             get
@@ -541,8 +481,6 @@ namespace BELLENO.VELRANEX
                 return vD775;
             }
         }
-        private double vE775;
-        private bool bE775;
         public double E775
         {
             get
@@ -556,8 +494,6 @@ namespace BELLENO.VELRANEX
                 return vE775;
             }
         }
-        private double vF775;
-        private bool bF775;
         public double F775
         {
             get
@@ -571,8 +507,6 @@ namespace BELLENO.VELRANEX
                 return vF775;
             }
         }
-        private double vD776;
-        private bool bD776;
         public double D776
         {
             get
@@ -589,8 +523,6 @@ namespace BELLENO.VELRANEX
                 return vD776;
             }
         }
-        private double vE776;
-        private bool bE776;
         public double E776
         {
             get
@@ -604,8 +536,6 @@ namespace BELLENO.VELRANEX
                 return vE776;
             }
         }
-        private double vF776;
-        private bool bF776;
         public double F776
         {
             get
@@ -619,8 +549,6 @@ namespace BELLENO.VELRANEX
                 return vF776;
             }
         }
-        private double vD777;
-        private bool bD777;
         public double D777
         {
             get
@@ -636,8 +564,6 @@ namespace BELLENO.VELRANEX
                 return vD777;
             }
         }
-        private double vE777;
-        private bool bE777;
         public double E777
         {
             get
@@ -651,8 +577,6 @@ namespace BELLENO.VELRANEX
                 return vE777;
             }
         }
-        private double vF777;
-        private bool bF777;
         public double F777
         {
             get
@@ -666,8 +590,6 @@ namespace BELLENO.VELRANEX
                 return vF777;
             }
         }
-        private double vD778;
-        private bool bD778;
         public double D778
         {
             get
@@ -686,8 +608,6 @@ namespace BELLENO.VELRANEX
                 return vD778;
             }
         }
-        private double vE778;
-        private bool bE778;
         public double E778
         {
             get
@@ -701,8 +621,6 @@ namespace BELLENO.VELRANEX
                 return vE778;
             }
         }
-        private double vF778;
-        private bool bF778;
         public double F778
         {
             get
@@ -716,8 +634,6 @@ namespace BELLENO.VELRANEX
                 return vF778;
             }
         }
-        private double vD779;
-        private bool bD779;
         public double D779
         {
             get
@@ -733,8 +649,6 @@ namespace BELLENO.VELRANEX
                 return vD779;
             }
         }
-        private double vE779;
-        private bool bE779;
         public double E779
         {
             get
@@ -748,8 +662,6 @@ namespace BELLENO.VELRANEX
                 return vE779;
             }
         }
-        private double vF779;
-        private bool bF779;
         public double F779
         {
             get
@@ -763,8 +675,6 @@ namespace BELLENO.VELRANEX
                 return vF779;
             }
         }
-        private double vD780;
-        private bool bD780;
         public double D780
         {
             get
@@ -781,8 +691,6 @@ namespace BELLENO.VELRANEX
                 return vD780;
             }
         }
-        private double vE780;
-        private bool bE780;
         public double E780
         {
             get
@@ -796,8 +704,6 @@ namespace BELLENO.VELRANEX
                 return vE780;
             }
         }
-        private double vF780;
-        private bool bF780;
         public double F780
         {
             get
@@ -811,8 +717,6 @@ namespace BELLENO.VELRANEX
                 return vF780;
             }
         }
-        private double vD781;
-        private bool bD781;
         public double D781
         {
             get
@@ -828,8 +732,6 @@ namespace BELLENO.VELRANEX
                 return vD781;
             }
         }
-        private double vE781;
-        private bool bE781;
         public double E781
         {
             get
@@ -843,8 +745,6 @@ namespace BELLENO.VELRANEX
                 return vE781;
             }
         }
-        private double vF781;
-        private bool bF781;
         public double F781
         {
             get
@@ -874,8 +774,6 @@ namespace BELLENO.VELRANEX
                 return F782;
             }
         }
-        private double vF782;
-        private bool bF782;
         public double F782
         {
             get
@@ -893,8 +791,6 @@ namespace BELLENO.VELRANEX
                 return vF782;
             }
         }
-        private double vE785;
-        private bool bE785;
         public double E785
         {
             get
@@ -911,8 +807,6 @@ namespace BELLENO.VELRANEX
                 return vE785;
             }
         }
-        private double vF785;
-        private bool bF785;
         public double F785
         {
             get
@@ -926,8 +820,6 @@ namespace BELLENO.VELRANEX
                 return vF785;
             }
         }
-        private double vG785;
-        private bool bG785;
         public double G785
         {
             get
@@ -941,8 +833,6 @@ namespace BELLENO.VELRANEX
                 return vG785;
             }
         }
-        private double vH785;
-        private bool bH785;
         public double H785
         {
             get
@@ -956,8 +846,6 @@ namespace BELLENO.VELRANEX
                 return vH785;
             }
         }
-        private double vI785;
-        private bool bI785;
         public double I785
         {
             get
@@ -971,8 +859,6 @@ namespace BELLENO.VELRANEX
                 return vI785;
             }
         }
-        private double vJ785;
-        private bool bJ785;
         public double J785
         {
             get
@@ -986,8 +872,6 @@ namespace BELLENO.VELRANEX
                 return vJ785;
             }
         }
-        private double vK785;
-        private bool bK785;
         public double K785
         {
             get
@@ -1001,8 +885,6 @@ namespace BELLENO.VELRANEX
                 return vK785;
             }
         }
-        private double vL785;
-        private bool bL785;
         public double L785
         {
             get
@@ -1016,8 +898,6 @@ namespace BELLENO.VELRANEX
                 return vL785;
             }
         }
-        private double vM785;
-        private bool bM785;
         public double M785
         {
             get
@@ -1031,8 +911,6 @@ namespace BELLENO.VELRANEX
                 return vM785;
             }
         }
-        private double vN785;
-        private bool bN785;
         public double N785
         {
             get
@@ -1046,8 +924,6 @@ namespace BELLENO.VELRANEX
                 return vN785;
             }
         }
-        private double vO785;
-        private bool bO785;
         public double O785
         {
             get
@@ -1061,8 +937,6 @@ namespace BELLENO.VELRANEX
                 return vO785;
             }
         }
-        private double vP785;
-        private bool bP785;
         public double P785
         {
             get
@@ -1076,8 +950,6 @@ namespace BELLENO.VELRANEX
                 return vP785;
             }
         }
-        private double vQ785;
-        private bool bQ785;
         public double Q785
         {
             get
@@ -1091,8 +963,6 @@ namespace BELLENO.VELRANEX
                 return vQ785;
             }
         }
-        private double vR785;
-        private bool bR785;
         public double R785
         {
             get
@@ -1106,8 +976,6 @@ namespace BELLENO.VELRANEX
                 return vR785;
             }
         }
-        private double vS785;
-        private bool bS785;
         public double S785
         {
             get
@@ -1121,8 +989,6 @@ namespace BELLENO.VELRANEX
                 return vS785;
             }
         }
-        private double vT785;
-        private bool bT785;
         public double T785
         {
             get
@@ -1136,8 +1002,6 @@ namespace BELLENO.VELRANEX
                 return vT785;
             }
         }
-        private double vU785;
-        private bool bU785;
         public double U785
         {
             get
@@ -1151,8 +1015,6 @@ namespace BELLENO.VELRANEX
                 return vU785;
             }
         }
-        private double vV785;
-        private bool bV785;
         public double V785
         {
             get
@@ -1166,8 +1028,6 @@ namespace BELLENO.VELRANEX
                 return vV785;
             }
         }
-        private double vW785;
-        private bool bW785;
         public double W785
         {
             get
@@ -1181,8 +1041,6 @@ namespace BELLENO.VELRANEX
                 return vW785;
             }
         }
-        private double vX785;
-        private bool bX785;
         public double X785
         {
             get
@@ -1196,8 +1054,6 @@ namespace BELLENO.VELRANEX
                 return vX785;
             }
         }
-        private double vY785;
-        private bool bY785;
         public double Y785
         {
             get
@@ -1211,8 +1067,6 @@ namespace BELLENO.VELRANEX
                 return vY785;
             }
         }
-        private double vZ785;
-        private bool bZ785;
         public double Z785
         {
             get
@@ -1226,8 +1080,6 @@ namespace BELLENO.VELRANEX
                 return vZ785;
             }
         }
-        private double vAA785;
-        private bool bAA785;
         public double AA785
         {
             get
@@ -1241,8 +1093,6 @@ namespace BELLENO.VELRANEX
                 return vAA785;
             }
         }
-        private double vAB785;
-        private bool bAB785;
         public double AB785
         {
             get
@@ -1256,8 +1106,6 @@ namespace BELLENO.VELRANEX
                 return vAB785;
             }
         }
-        private double vAC785;
-        private bool bAC785;
         public double AC785
         {
             get
@@ -1271,8 +1119,6 @@ namespace BELLENO.VELRANEX
                 return vAC785;
             }
         }
-        private double vAD785;
-        private bool bAD785;
         public double AD785
         {
             get
@@ -1286,8 +1132,6 @@ namespace BELLENO.VELRANEX
                 return vAD785;
             }
         }
-        private double vAE785;
-        private bool bAE785;
         public double AE785
         {
             get
@@ -1301,8 +1145,6 @@ namespace BELLENO.VELRANEX
                 return vAE785;
             }
         }
-        private double vAF785;
-        private bool bAF785;
         public double AF785
         {
             get
@@ -1316,8 +1158,6 @@ namespace BELLENO.VELRANEX
                 return vAF785;
             }
         }
-        private double vAG785;
-        private bool bAG785;
         public double AG785
         {
             get
@@ -1331,8 +1171,6 @@ namespace BELLENO.VELRANEX
                 return vAG785;
             }
         }
-        private double vD787;
-        private bool bD787;
         public double D787
         {
             get
@@ -1349,8 +1187,6 @@ namespace BELLENO.VELRANEX
                 return vD787;
             }
         }
-        private double vE787;
-        private bool bE787;
         public double E787
         {
             get
@@ -1373,8 +1209,6 @@ namespace BELLENO.VELRANEX
                 return vE787;
             }
         }
-        private double vF787;
-        private bool bF787;
         public double F787
         {
             get
@@ -1388,8 +1222,6 @@ namespace BELLENO.VELRANEX
                 return vF787;
             }
         }
-        private double vG787;
-        private bool bG787;
         public double G787
         {
             get
@@ -1403,8 +1235,6 @@ namespace BELLENO.VELRANEX
                 return vG787;
             }
         }
-        private double vH787;
-        private bool bH787;
         public double H787
         {
             get
@@ -1418,8 +1248,6 @@ namespace BELLENO.VELRANEX
                 return vH787;
             }
         }
-        private double vI787;
-        private bool bI787;
         public double I787
         {
             get
@@ -1433,8 +1261,6 @@ namespace BELLENO.VELRANEX
                 return vI787;
             }
         }
-        private double vJ787;
-        private bool bJ787;
         public double J787
         {
             get
@@ -1448,8 +1274,6 @@ namespace BELLENO.VELRANEX
                 return vJ787;
             }
         }
-        private double vK787;
-        private bool bK787;
         public double K787
         {
             get
@@ -1463,8 +1287,6 @@ namespace BELLENO.VELRANEX
                 return vK787;
             }
         }
-        private double vL787;
-        private bool bL787;
         public double L787
         {
             get
@@ -1478,8 +1300,6 @@ namespace BELLENO.VELRANEX
                 return vL787;
             }
         }
-        private double vM787;
-        private bool bM787;
         public double M787
         {
             get
@@ -1493,8 +1313,6 @@ namespace BELLENO.VELRANEX
                 return vM787;
             }
         }
-        private double vN787;
-        private bool bN787;
         public double N787
         {
             get
@@ -1508,8 +1326,6 @@ namespace BELLENO.VELRANEX
                 return vN787;
             }
         }
-        private double vO787;
-        private bool bO787;
         public double O787
         {
             get
@@ -1523,8 +1339,6 @@ namespace BELLENO.VELRANEX
                 return vO787;
             }
         }
-        private double vP787;
-        private bool bP787;
         public double P787
         {
             get
@@ -1538,8 +1352,6 @@ namespace BELLENO.VELRANEX
                 return vP787;
             }
         }
-        private double vQ787;
-        private bool bQ787;
         public double Q787
         {
             get
@@ -1553,8 +1365,6 @@ namespace BELLENO.VELRANEX
                 return vQ787;
             }
         }
-        private double vR787;
-        private bool bR787;
         public double R787
         {
             get
@@ -1568,8 +1378,6 @@ namespace BELLENO.VELRANEX
                 return vR787;
             }
         }
-        private double vS787;
-        private bool bS787;
         public double S787
         {
             get
@@ -1583,8 +1391,6 @@ namespace BELLENO.VELRANEX
                 return vS787;
             }
         }
-        private double vT787;
-        private bool bT787;
         public double T787
         {
             get
@@ -1598,8 +1404,6 @@ namespace BELLENO.VELRANEX
                 return vT787;
             }
         }
-        private double vU787;
-        private bool bU787;
         public double U787
         {
             get
@@ -1613,8 +1417,6 @@ namespace BELLENO.VELRANEX
                 return vU787;
             }
         }
-        private double vV787;
-        private bool bV787;
         public double V787
         {
             get
@@ -1628,8 +1430,6 @@ namespace BELLENO.VELRANEX
                 return vV787;
             }
         }
-        private double vW787;
-        private bool bW787;
         public double W787
         {
             get
@@ -1643,8 +1443,6 @@ namespace BELLENO.VELRANEX
                 return vW787;
             }
         }
-        private double vX787;
-        private bool bX787;
         public double X787
         {
             get
@@ -1658,8 +1456,6 @@ namespace BELLENO.VELRANEX
                 return vX787;
             }
         }
-        private double vY787;
-        private bool bY787;
         public double Y787
         {
             get
@@ -1673,8 +1469,6 @@ namespace BELLENO.VELRANEX
                 return vY787;
             }
         }
-        private double vZ787;
-        private bool bZ787;
         public double Z787
         {
             get
@@ -1688,8 +1482,6 @@ namespace BELLENO.VELRANEX
                 return vZ787;
             }
         }
-        private double vAA787;
-        private bool bAA787;
         public double AA787
         {
             get
@@ -1703,8 +1495,6 @@ namespace BELLENO.VELRANEX
                 return vAA787;
             }
         }
-        private double vAB787;
-        private bool bAB787;
         public double AB787
         {
             get
@@ -1718,8 +1508,6 @@ namespace BELLENO.VELRANEX
                 return vAB787;
             }
         }
-        private double vAC787;
-        private bool bAC787;
         public double AC787
         {
             get
@@ -1733,8 +1521,6 @@ namespace BELLENO.VELRANEX
                 return vAC787;
             }
         }
-        private double vAD787;
-        private bool bAD787;
         public double AD787
         {
             get
@@ -1748,8 +1534,6 @@ namespace BELLENO.VELRANEX
                 return vAD787;
             }
         }
-        private double vAE787;
-        private bool bAE787;
         public double AE787
         {
             get
@@ -1763,8 +1547,6 @@ namespace BELLENO.VELRANEX
                 return vAE787;
             }
         }
-        private double vAF787;
-        private bool bAF787;
         public double AF787
         {
             get
@@ -1778,8 +1560,6 @@ namespace BELLENO.VELRANEX
                 return vAF787;
             }
         }
-        private double vAG787;
-        private bool bAG787;
         public double AG787
         {
             get
@@ -1797,8 +1577,6 @@ namespace BELLENO.VELRANEX
                 return vAG787;
             }
         }
-        private double vD788;
-        private bool bD788;
         public double D788
         {
             get
@@ -1814,8 +1592,6 @@ namespace BELLENO.VELRANEX
                 return vD788;
             }
         }
-        private double vE788;
-        private bool bE788;
         public double E788
         {
             get
@@ -1829,8 +1605,6 @@ namespace BELLENO.VELRANEX
                 return vE788;
             }
         }
-        private double vF788;
-        private bool bF788;
         public double F788
         {
             get
@@ -1844,8 +1618,6 @@ namespace BELLENO.VELRANEX
                 return vF788;
             }
         }
-        private double vG788;
-        private bool bG788;
         public double G788
         {
             get
@@ -1859,8 +1631,6 @@ namespace BELLENO.VELRANEX
                 return vG788;
             }
         }
-        private double vH788;
-        private bool bH788;
         public double H788
         {
             get
@@ -1874,8 +1644,6 @@ namespace BELLENO.VELRANEX
                 return vH788;
             }
         }
-        private double vI788;
-        private bool bI788;
         public double I788
         {
             get
@@ -1889,8 +1657,6 @@ namespace BELLENO.VELRANEX
                 return vI788;
             }
         }
-        private double vJ788;
-        private bool bJ788;
         public double J788
         {
             get
@@ -1904,8 +1670,6 @@ namespace BELLENO.VELRANEX
                 return vJ788;
             }
         }
-        private double vK788;
-        private bool bK788;
         public double K788
         {
             get
@@ -1919,8 +1683,6 @@ namespace BELLENO.VELRANEX
                 return vK788;
             }
         }
-        private double vL788;
-        private bool bL788;
         public double L788
         {
             get
@@ -1934,8 +1696,6 @@ namespace BELLENO.VELRANEX
                 return vL788;
             }
         }
-        private double vM788;
-        private bool bM788;
         public double M788
         {
             get
@@ -1949,8 +1709,6 @@ namespace BELLENO.VELRANEX
                 return vM788;
             }
         }
-        private double vN788;
-        private bool bN788;
         public double N788
         {
             get
@@ -1964,8 +1722,6 @@ namespace BELLENO.VELRANEX
                 return vN788;
             }
         }
-        private double vO788;
-        private bool bO788;
         public double O788
         {
             get
@@ -1979,8 +1735,6 @@ namespace BELLENO.VELRANEX
                 return vO788;
             }
         }
-        private double vP788;
-        private bool bP788;
         public double P788
         {
             get
@@ -1994,8 +1748,6 @@ namespace BELLENO.VELRANEX
                 return vP788;
             }
         }
-        private double vQ788;
-        private bool bQ788;
         public double Q788
         {
             get
@@ -2009,8 +1761,6 @@ namespace BELLENO.VELRANEX
                 return vQ788;
             }
         }
-        private double vR788;
-        private bool bR788;
         public double R788
         {
             get

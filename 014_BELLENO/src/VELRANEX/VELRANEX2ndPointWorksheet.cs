@@ -3,7 +3,6 @@
 namespace BELLENO.VELRANEX
 {
     using BELLENO.Data;
-    using BELLENO.Heater.Core;
 
     public partial class VELRANEX2ndPointWorksheet : BELLENO.Data.FastSpreadsheet, ICommonMacroWorksheet, IRecuperatorAgentWorksheet
     {

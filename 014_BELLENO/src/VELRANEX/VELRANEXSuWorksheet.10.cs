@@ -1,9 +1,5 @@
 using System;
-using BELLENO.Cooler;
 using BELLENO.Data;
-using BELLENO.Heater;
-using BELLENO.UnitConvert;
-using BELLENO.Utility;
 
 #pragma warning disable CS0108, CS0162, CS0219 // Hide inherited member, unreachable code, assigned but not used
 
@@ -12,12 +8,6 @@ namespace BELLENO.VELRANEX
     public partial class VELRANEXSuWorksheet : BELLENO.Data.FastSpreadsheet, ICommonMacroWorksheet, IRecuperatorAgentWorksheet
     {
         // Calculated cells...
-
-        bool bN792;
-        /// <summary>
-        /// Starts at zero, so a cell whose formula throws reports zero.
-        /// </summary>
-        double vN792;
 
         /// <summary>
         /// Row 792 evaluates one of two quadratics at the row 791 value, choosing the coefficient
@@ -49,8 +39,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bO792;
-        double vO792;
 
         public double O792
         {
@@ -67,8 +55,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bP792;
-        double vP792;
 
         public double P792
         {
@@ -85,8 +71,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bQ792;
-        double vQ792;
 
         public double Q792
         {
@@ -103,8 +87,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bR792;
-        double vR792;
 
         public double R792
         {
@@ -121,8 +103,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bS792;
-        double vS792;
 
         public double S792
         {
@@ -139,8 +119,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bT792;
-        double vT792;
 
         public double T792
         {
@@ -157,8 +135,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bU792;
-        double vU792;
 
         public double U792
         {
@@ -175,8 +151,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bV792;
-        double vV792;
 
         public double V792
         {
@@ -193,8 +167,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bW792;
-        double vW792;
 
         public double W792
         {
@@ -211,8 +183,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bX792;
-        double vX792;
 
         public double X792
         {
@@ -229,8 +199,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bY792;
-        double vY792;
 
         public double Y792
         {
@@ -247,8 +215,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bZ792;
-        double vZ792;
 
         public double Z792
         {
@@ -265,8 +231,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAA792;
-        double vAA792;
 
         public double AA792
         {
@@ -283,8 +247,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAB792;
-        double vAB792;
 
         public double AB792
         {
@@ -301,8 +263,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAC792;
-        double vAC792;
 
         public double AC792
         {
@@ -319,8 +279,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAD792;
-        double vAD792;
 
         public double AD792
         {
@@ -337,8 +295,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAE792;
-        double vAE792;
 
         public double AE792
         {
@@ -355,8 +311,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAF792;
-        double vAF792;
 
         public double AF792
         {
@@ -373,8 +327,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAG792;
-        double vAG792;
 
         public double AG792
         {
@@ -391,8 +343,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bD793;
-        double vD793;
 
         public double D793
         {
@@ -415,8 +365,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bE793;
-        double vE793;
 
         public double E793
         {
@@ -433,8 +381,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bF793;
-        double vF793;
 
         public double F793
         {
@@ -451,8 +397,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bG793;
-        double vG793;
 
         public double G793
         {
@@ -469,8 +413,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bH793;
-        double vH793;
 
         public double H793
         {
@@ -487,8 +429,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bI793;
-        double vI793;
 
         public double I793
         {
@@ -505,8 +445,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bJ793;
-        double vJ793;
 
         public double J793
         {
@@ -523,8 +461,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bK793;
-        double vK793;
 
         public double K793
         {
@@ -541,8 +477,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bL793;
-        double vL793;
 
         public double L793
         {
@@ -559,8 +493,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bM793;
-        double vM793;
 
         public double M793
         {
@@ -577,8 +509,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bN793;
-        double vN793;
 
         public double N793
         {
@@ -595,8 +525,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bO793;
-        double vO793;
 
         public double O793
         {
@@ -613,8 +541,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bP793;
-        double vP793;
 
         public double P793
         {
@@ -631,8 +557,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bQ793;
-        double vQ793;
 
         public double Q793
         {
@@ -649,8 +573,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bR793;
-        double vR793;
 
         public double R793
         {
@@ -667,8 +589,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bS793;
-        double vS793;
 
         public double S793
         {
@@ -685,8 +605,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bT793;
-        double vT793;
 
         public double T793
         {
@@ -703,8 +621,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bU793;
-        double vU793;
 
         public double U793
         {
@@ -721,8 +637,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bV793;
-        double vV793;
 
         public double V793
         {
@@ -739,8 +653,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bW793;
-        double vW793;
 
         public double W793
         {
@@ -757,8 +669,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bX793;
-        double vX793;
 
         public double X793
         {
@@ -775,8 +685,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bY793;
-        double vY793;
 
         public double Y793
         {
@@ -793,8 +701,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bZ793;
-        double vZ793;
 
         public double Z793
         {
@@ -811,8 +717,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAA793;
-        double vAA793;
 
         public double AA793
         {
@@ -829,8 +733,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAB793;
-        double vAB793;
 
         public double AB793
         {
@@ -847,8 +749,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAC793;
-        double vAC793;
 
         public double AC793
         {
@@ -865,8 +765,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAD793;
-        double vAD793;
 
         public double AD793
         {
@@ -883,8 +781,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAE793;
-        double vAE793;
 
         public double AE793
         {
@@ -901,8 +797,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAF793;
-        double vAF793;
 
         public double AF793
         {
@@ -919,8 +813,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAG793;
-        double vAG793;
 
         public double AG793
         {
@@ -1182,8 +1074,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bD795;
-        double vD795;
 
         /// <summary>
         /// With p = D794 * D793, this is D748 * p / (D747 * (D752 - p)) while p does not exceed
@@ -1216,8 +1106,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bE795;
-        double vE795;
 
         public double E795
         {
@@ -1234,8 +1122,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bF795;
-        double vF795;
 
         public double F795
         {
@@ -1252,8 +1138,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bG795;
-        double vG795;
 
         public double G795
         {
@@ -1270,8 +1154,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bH795;
-        double vH795;
 
         public double H795
         {
@@ -1288,8 +1170,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bI795;
-        double vI795;
 
         public double I795
         {
@@ -1306,8 +1186,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bJ795;
-        double vJ795;
 
         public double J795
         {
@@ -1324,8 +1202,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bK795;
-        double vK795;
 
         public double K795
         {
@@ -1342,8 +1218,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bL795;
-        double vL795;
 
         public double L795
         {
@@ -1360,8 +1234,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bM795;
-        double vM795;
 
         public double M795
         {
@@ -1378,8 +1250,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bN795;
-        double vN795;
 
         public double N795
         {
@@ -1396,8 +1266,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bO795;
-        double vO795;
 
         public double O795
         {
@@ -1414,8 +1282,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bP795;
-        double vP795;
 
         public double P795
         {
@@ -1432,8 +1298,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bQ795;
-        double vQ795;
 
         public double Q795
         {
@@ -1450,8 +1314,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bR795;
-        double vR795;
 
         public double R795
         {
@@ -1468,8 +1330,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bS795;
-        double vS795;
 
         public double S795
         {
@@ -1486,8 +1346,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bT795;
-        double vT795;
 
         public double T795
         {
@@ -1504,8 +1362,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bU795;
-        double vU795;
 
         public double U795
         {
@@ -1522,8 +1378,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bV795;
-        double vV795;
 
         public double V795
         {
@@ -1540,8 +1394,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bW795;
-        double vW795;
 
         public double W795
         {
@@ -1558,8 +1410,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bX795;
-        double vX795;
 
         public double X795
         {
@@ -1576,8 +1426,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bY795;
-        double vY795;
 
         public double Y795
         {
@@ -1594,8 +1442,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bZ795;
-        double vZ795;
 
         public double Z795
         {
@@ -1612,8 +1458,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAA795;
-        double vAA795;
 
         public double AA795
         {
@@ -1630,8 +1474,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAB795;
-        double vAB795;
 
         public double AB795
         {
@@ -1648,8 +1490,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAC795;
-        double vAC795;
 
         public double AC795
         {
@@ -1666,8 +1506,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAD795;
-        double vAD795;
 
         public double AD795
         {
@@ -1684,8 +1522,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAE795;
-        double vAE795;
 
         public double AE795
         {
@@ -1702,8 +1538,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAF795;
-        double vAF795;
 
         public double AF795
         {
@@ -1720,8 +1554,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAG795;
-        double vAG795;
 
         public double AG795
         {
@@ -1738,8 +1570,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bD796;
-        double vD796;
 
         /// <summary>
         /// Reading a row 796 cell pulls the whole column chain on first use. Row 796 reads row 795,
@@ -1766,8 +1596,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bE796;
-        double vE796;
 
         public double E796
         {
@@ -1784,8 +1612,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bF796;
-        double vF796;
 
         public double F796
         {
@@ -1802,8 +1628,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bG796;
-        double vG796;
 
         public double G796
         {
@@ -1820,8 +1644,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bH796;
-        double vH796;
 
         public double H796
         {
@@ -1838,8 +1660,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bI796;
-        double vI796;
 
         public double I796
         {
@@ -1856,8 +1676,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bJ796;
-        double vJ796;
 
         public double J796
         {
@@ -1874,8 +1692,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bK796;
-        double vK796;
 
         public double K796
         {
@@ -1892,8 +1708,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bL796;
-        double vL796;
 
         public double L796
         {
@@ -1910,8 +1724,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bM796;
-        double vM796;
 
         public double M796
         {
@@ -1928,8 +1740,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bN796;
-        double vN796;
 
         public double N796
         {
@@ -1946,8 +1756,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bO796;
-        double vO796;
 
         public double O796
         {
@@ -1964,8 +1772,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bP796;
-        double vP796;
 
         public double P796
         {
@@ -1982,8 +1788,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bQ796;
-        double vQ796;
 
         public double Q796
         {
@@ -2000,8 +1804,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bR796;
-        double vR796;
 
         public double R796
         {
@@ -2018,8 +1820,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bS796;
-        double vS796;
 
         public double S796
         {
@@ -2036,8 +1836,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bT796;
-        double vT796;
 
         public double T796
         {
@@ -2054,8 +1852,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bU796;
-        double vU796;
 
         public double U796
         {
@@ -2072,8 +1868,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bV796;
-        double vV796;
 
         public double V796
         {
@@ -2090,8 +1884,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bW796;
-        double vW796;
 
         public double W796
         {
@@ -2108,8 +1900,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bX796;
-        double vX796;
 
         public double X796
         {
@@ -2126,8 +1916,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bY796;
-        double vY796;
 
         public double Y796
         {
@@ -2144,8 +1932,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bZ796;
-        double vZ796;
 
         public double Z796
         {
@@ -2162,8 +1948,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAA796;
-        double vAA796;
 
         public double AA796
         {
@@ -2180,8 +1964,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAB796;
-        double vAB796;
 
         public double AB796
         {
@@ -2198,8 +1980,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAC796;
-        double vAC796;
 
         public double AC796
         {
@@ -2216,8 +1996,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAD796;
-        double vAD796;
 
         public double AD796
         {
@@ -2234,8 +2012,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAE796;
-        double vAE796;
 
         public double AE796
         {
@@ -2252,8 +2028,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAF796;
-        double vAF796;
 
         public double AF796
         {
@@ -2270,8 +2044,6 @@ namespace BELLENO.VELRANEX
             }
         }
 
-        bool bAG796;
-        double vAG796;
 
         public double AG796
         {

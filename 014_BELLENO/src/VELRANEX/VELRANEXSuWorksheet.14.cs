@@ -255,9 +255,9 @@ namespace BELLENO.VELRANEX {
 						kti += DiffTeta2;
 					}
 				} // while(Cooler1Iter-- >= 0)
-				// The counter only drops below zero when every pass ran without a break, which
-				// marks failure.
-				if(cooler1Iter < 0) {
+				// A break on the last pass leaves the counter at -1; it only drops below -1 when
+				// every pass ran without a break, which marks failure.
+				if(cooler1Iter < -1) {
 					throw new MacroException("Breaking the loop (2). The algorithem cannot find the result after many iterations!");
 				}
 				// Heater 1 process - optimize for ( D7 = 0 )
@@ -278,7 +278,7 @@ namespace BELLENO.VELRANEX {
 						kti += DiffTeta2;
 					}
 				} // while(Heater1Iter-- >= 0)
-				if(heater1Iter < 0) {
+				if(heater1Iter < -1) {
 					throw new MacroException("Breaking the loop (3). The algorithem cannot find the result after many iterations!");
 				}
 				mWorkbook.Clear();
@@ -306,7 +306,7 @@ namespace BELLENO.VELRANEX {
 							Diff4 += Diff5;
 						}
 					} // while(Cooler2Iter-- >= 0)
-					if(cooler2Iter < 0) {
+					if(cooler2Iter < -1) {
 						throw new MacroException("Breaking the loop (4). The algorithem cannot find the result after many iterations!");
 					}
 					mWorkbook.Clear();

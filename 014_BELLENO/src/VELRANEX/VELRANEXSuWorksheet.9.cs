@@ -1,7 +1,7 @@
 using BELLENO.Data;
 namespace BELLENO.VELRANEX
 {
-    public partial class VELRANEXSuWorksheet : FastSpreadsheet, ICommonMacroWorksheet, BELLENO.VELRANEX.IRecuperatorAgentWorksheet
+    public partial class VELRANEXSuWorksheet : FastSpreadsheet, ICommonMacroWorksheet, BELLENO.IRecuperatorAgentWorksheet
     {
         public double R788
         {

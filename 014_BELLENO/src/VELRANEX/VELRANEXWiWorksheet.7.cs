@@ -1,8 +1,6 @@
 namespace BELLENO.VELRANEX
 {
-    using BELLENO.Common;
     using BELLENO.Data;
-    using BELLENO.Data.Interfaces;
 
     public partial class VELRANEXWiWorksheet : FastSpreadsheet, IRecuperatorAgentWorksheet
     {
