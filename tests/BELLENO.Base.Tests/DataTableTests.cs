@@ -19,8 +19,8 @@ namespace BELLENO.Base.Tests
             Assert.Equal(120, glycol.MaxTemp);
             Assert.Equal(401, table.Materials.Single(x => x.Name == "Copper").HeatCond);
             Assert.Equal(8800, table.MaterialsRg7.Single(x => x.Index == 6).Density);
-            Assert.Equal(1.017, table.CondenserAgents.Single(x => x.Index == 5).Pressure);
-            Assert.Equal(0.293, table.EvaporatorAgents.Single(x => x.Index == 5).PressureTo);
+            Assert.Equal(10.17, table.CondenserAgents.Single(x => x.Index == 5).Pressure);
+            Assert.Equal(2.928, table.EvaporatorAgents.Single(x => x.Index == 5).PressureTo);
             Assert.Equal(3, table.AirFlowDirections.Count);
         }
 

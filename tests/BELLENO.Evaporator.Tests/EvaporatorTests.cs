@@ -57,6 +57,23 @@ namespace BELLENO.EvaporatorTests
         }
 
         [Fact]
+        public void Rating_WithTheTableAgent_GivesWhatTheOwnR407CGives()
+        {
+            var own = NewEvaporator();
+            own.Calculate();
+            var evaporator = new Evaporator();
+            var data = evaporator.Data;
+            data.Agent = data.Table.EvaporatorAgents.Single(x => x.Index == 11);
+
+            evaporator.Calculate();
+
+            Assert.Empty(data.Errors);
+            Assert.InRange(data.Capacity / own.Data.Capacity, 0.95, 1.05);
+            Assert.InRange(data.SurfaceReserve, own.Data.SurfaceReserve - 5, own.Data.SurfaceReserve + 5);
+            Assert.InRange(data.KCoefficient / own.Data.KCoefficient, 0.95, 1.05);
+        }
+
+        [Fact]
         public void Rating_ColderOutletAirTakesMoreCapacityAndLeavesLessReserve()
         {
             var evaporator = NewEvaporator();
