@@ -25,10 +25,10 @@ namespace BELLENO.CondenserTests
                 HeatCond2 = 0.0154,
                 Viscosity2 = 0.0000124,
                 LHeatOfVap = 163000,      // J/kg
-                SurfTension1 = 613,       // N/m x 1e5
+                SurfTension1 = 0.00611,   // N/m
                 Gradient1 = 28700,        // saturation pressure gradient, Pa/K
                 TempGlide = 0,
-                Pressure = 1.017,
+                Pressure = 10.17,
             };
             data.AirHumidDefinitionHeightOverSeaLevel = 0;
             data.AirHumidInletTemp = 25;
@@ -58,6 +58,23 @@ namespace BELLENO.CondenserTests
             Assert.Equal(d.Capacity * 1000 / (d.KCoefficient * d.MeanTempDiff), d.RequiredSurface, 6);
             Assert.Equal((d.PresentSurface / d.RequiredSurface - 1) * 100, d.SurfaceReserve, 6);
             Assert.Equal(d.SurfaceReserve >= 0, d.IsSurfaceReservePositive);
+        }
+
+        [Fact]
+        public void RatingWithTheTableAgentGivesWhatTheOwnR134aGives()
+        {
+            var own = Rated();
+            own.Calculate();
+            var condenser = Rated();
+            CondenserData d = condenser.Data;
+            d.Agent = d.Table.CondenserAgents.Single(x => x.Index == 5);
+
+            condenser.Calculate();
+
+            Assert.Equal(25, d.AgentIndex);
+            Assert.Equal(own.Data.Capacity, d.Capacity, 6);
+            Assert.InRange(d.SurfaceReserve, own.Data.SurfaceReserve - 5, own.Data.SurfaceReserve + 5);
+            Assert.InRange(d.KCoefficient / own.Data.KCoefficient, 0.95, 1.05);
         }
 
         [Fact]
