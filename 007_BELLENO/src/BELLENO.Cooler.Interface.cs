@@ -55,7 +55,7 @@ namespace BELLENO
 			}
 		}
 
-		Variable _AF121;
+		Variable _AF121 = 2;
 		/// <summary>
 		/// Gets or sets the variable describing the region "Area"
 		/// </summary>
@@ -224,7 +224,7 @@ namespace BELLENO
 			}
 		}
 
-		Variable _C122;
+		Variable _C122 = 3;
 		/// <summary>
 		/// Gets or sets the variable describing the region "Read image @ "
 		/// </summary>
@@ -715,7 +715,7 @@ namespace BELLENO
 			}
 		}
 
-		Variable _Y122;
+		Variable _Y122 = 3;
 		/// <summary>
 		/// Gets or sets the variable describing the region "Value"
 		/// </summary>
@@ -849,7 +849,7 @@ namespace BELLENO
 			}
 		}
 
-		Variable _AF122;
+		Variable _AF122 = 3;
 		/// <summary>
 		/// Gets or sets the variable describing the region "Uvalue (W/m2.°C)"
 		/// </summary>
@@ -981,7 +981,7 @@ namespace BELLENO
 			}
 		}
 
-		Variable _C123;
+		Variable _C123 = 4;
 		/// <summary>
 		/// Gets or sets the variable describing the region "Bare Tube Length m"
 		/// </summary>
@@ -1439,7 +1439,7 @@ namespace BELLENO
 			}
 		}
 
-		Variable _Y123;
+		Variable _Y123 = 4;
 		/// <summary>
 		/// Gets or sets the variable describing the region "Value"
 		/// </summary>
@@ -1572,7 +1572,7 @@ namespace BELLENO
 			}
 		}
 
-		Variable _AF123;
+		Variable _AF123 = 4;
 		/// <summary>
 		/// Gets or sets the variable describing the region "Uvalue (W/m2.°C)"
 		/// </summary>
@@ -1704,7 +1704,7 @@ namespace BELLENO
 			}
 		}
 
-		Variable _C124;
+		Variable _C124 = 5;
 		/// <summary>
 		/// Gets or sets the variable describing the region "Bare Tube Length m"
 		/// </summary>
