@@ -225,6 +225,8 @@ namespace BELLENO
                                 int i = (obj as IExchangerDataEntity).Index;
                                 value = i.ToString() ?? "";
                             }
+                            // An enum goes out as its number, the form ImportCsv reads back.
+                            else if (obj is Enum) value = Convert.ToInt32(obj).ToString();
                             else value = obj?.ToString() ?? "";
                         }catch
                         {
@@ -304,140 +306,144 @@ namespace BELLENO
             {
                 FastHeaterWorksheet ws = Data.FastWorksheet;
                 HeaterWorksheet wss = Data.Worksheet;
+                // ExportHeh writes numbers as double.ToString does ("NaN", "1E-05") and the text cells
+                // in quotes.
+                Func<Variable> number = () => { string line = reader.ReadLine(); double value; return double.TryParse(line, NumberStyles.Float, CultureInfo.CurrentCulture, out value) ? (Variable)value : (Variable)line; };
+                Func<Variable> text = () => reader.ReadLine().Trim('"');
                 // The first line is skipped because ExportHeh writes the fixed value 10 there.
-                reader.ReadLine();ws.F12 = wss.F12 = reader.ReadLine();
-                ws.F14 = wss.F14 = reader.ReadLine();
-                ws.F15 = wss.F15 = reader.ReadLine();
-                ws.F19 = wss.F19 = reader.ReadLine();
+                reader.ReadLine();ws.F12 = wss.F12 = number();
+                ws.F14 = wss.F14 = number();
+                ws.F15 = wss.F15 = number();
+                ws.F19 = wss.F19 = number();
                 // Cells assigned to wss alone have no counterpart on the fast worksheet. They are
                 // the same cells that ExportHeh writes in quotes from the slow worksheet.
-                wss.G19 = reader.ReadLine();
-                wss.G20 = reader.ReadLine();
-                wss.G21 = reader.ReadLine();
-                ws.D27 = wss.D27 = reader.ReadLine();
-                ws.E27 = wss.E27 = reader.ReadLine();
-                ws.D43 = wss.D43 = reader.ReadLine();
-                ws.D44 = wss.D44 = reader.ReadLine();
-                ws.D46 = wss.D46 = reader.ReadLine();
-                ws.D54 = wss.D54 = reader.ReadLine();
-                ws.D56 = wss.D56 = reader.ReadLine();
-                ws.D57 = wss.D57 = reader.ReadLine();
-                ws.D58 = wss.D58 = reader.ReadLine();
-                ws.D59 = wss.D59 = reader.ReadLine();
-                ws.D63 = wss.D63 = reader.ReadLine();
-                ws.D64 = wss.D64 = reader.ReadLine();
-                ws.D65 = wss.D65 = reader.ReadLine();
-                ws.D66 = wss.D66 = reader.ReadLine();
-                ws.D67 = wss.D67 = reader.ReadLine();
-                ws.D68 = wss.D68 = reader.ReadLine();
-                ws.G45 = wss.G45 = reader.ReadLine();
-                ws.I13 = wss.I13 = reader.ReadLine();
-                ws.I14 = wss.I14 = reader.ReadLine();
-                ws.I15 = wss.I15 = reader.ReadLine();
-                ws.I17 = wss.I17 = reader.ReadLine();
-                ws.I18 = wss.I18 = reader.ReadLine();
-                ws.J8 = wss.J8 = reader.ReadLine();
-                ws.J21 = wss.J21 = reader.ReadLine();
-                ws.N43 = wss.N43 = reader.ReadLine();
-                ws.O43 = wss.O43 = reader.ReadLine();
-                ws.P43 = wss.P43 = reader.ReadLine();
-                ws.N44 = wss.N44 = reader.ReadLine();
-                ws.O44 = wss.O44 = reader.ReadLine();
-                ws.N45 = wss.N45 = reader.ReadLine();
-                ws.O45 = wss.O45 = reader.ReadLine();
-                ws.P45 = wss.P45 = reader.ReadLine();
-                ws.O46 = wss.O46 = reader.ReadLine();
-                ws.N47 = wss.N47 = reader.ReadLine();
-                ws.P57 = wss.P57 = reader.ReadLine();
-                ws.P68 = wss.P68 = reader.ReadLine();
-                ws.R60 = wss.R60 = reader.ReadLine();
-                ws.R62 = wss.R62 = reader.ReadLine();
-                ws.R63 = wss.R63 = reader.ReadLine();
-                ws.R64 = wss.R64 = reader.ReadLine();
-                wss.C75 = reader.ReadLine();
-                ws.D74 = wss.D74 = reader.ReadLine();
-                ws.B81 = wss.B81 = reader.ReadLine();
-                ws.B86 = wss.B86 = reader.ReadLine();
-                ws.D91 = wss.D91 = reader.ReadLine();
-                ws.B95 = wss.B95 = reader.ReadLine();
-                ws.D100 = wss.D100 = reader.ReadLine();
-                ws.B103 = wss.B103 = reader.ReadLine();
-                ws.B107 = wss.B107 = reader.ReadLine();
-                ws.C113 = wss.C113 = reader.ReadLine();
-                ws.C114 = wss.C114 = reader.ReadLine();
-                ws.C115 = wss.C115 = reader.ReadLine();
-                ws.B120 = wss.B120 = reader.ReadLine();
-                ws.E121 = wss.E121 = reader.ReadLine();
-                ws.E122 = wss.E122 = reader.ReadLine();
-                wss.D136 = reader.ReadLine();
-                ws.P122 = wss.P122 = reader.ReadLine();
-                ws.P123 = wss.P123 = reader.ReadLine();
-                ws.P124 = wss.P124 = reader.ReadLine();
-                ws.Q122 = wss.Q122 = reader.ReadLine();
-                ws.Q123 = wss.Q123 = reader.ReadLine();
-                ws.Q124 = wss.Q124 = reader.ReadLine();
-                ws.R122 = wss.R122 = reader.ReadLine();
-                ws.R123 = wss.R123 = reader.ReadLine();
-                ws.R124 = wss.R124 = reader.ReadLine();
-                ws.S122 = wss.S122 = reader.ReadLine();
-                ws.S123 = wss.S123 = reader.ReadLine();
-                ws.S124 = wss.S124 = reader.ReadLine();
-                ws.T122 = wss.T122 = reader.ReadLine();
-                ws.T123 = wss.T123 = reader.ReadLine();
-                ws.T124 = wss.T124 = reader.ReadLine();
-                ws.B141 = wss.B141 = reader.ReadLine();
-                wss.D150 = reader.ReadLine();
-                ws.E150 = wss.E150 = reader.ReadLine();
-                ws.F150 = wss.F150 = reader.ReadLine();
-                ws.G150 = wss.G150 = reader.ReadLine();
-                ws.H150 = wss.H150 = reader.ReadLine();
-                ws.F156 = wss.F156 = reader.ReadLine();
-                ws.F157 = wss.F157 = reader.ReadLine();
-                ws.F158 = wss.F158 = reader.ReadLine();
-                ws.F159 = wss.F159 = reader.ReadLine();
-                ws.F168 = wss.F168 = reader.ReadLine();
-                ws.B171 = wss.B171 = reader.ReadLine();
-                ws.B178 = wss.B178 = reader.ReadLine();
-                wss.D187 = reader.ReadLine();
-                ws.E187 = wss.E187 = reader.ReadLine();
-                ws.F187 = wss.F187 = reader.ReadLine();
-                ws.B192 = wss.B192 = reader.ReadLine();
-                ws.D196 = wss.D196 = reader.ReadLine();
-                ws.B199 = wss.B199 = reader.ReadLine();
-                wss.D208 = reader.ReadLine();
-                ws.B213 = wss.B213 = reader.ReadLine();
-                wss.D222 = reader.ReadLine();
-                ws.E222 = wss.E222 = reader.ReadLine();
-                ws.F222 = wss.F222 = reader.ReadLine();
-                ws.G222 = wss.G222 = reader.ReadLine();
-                ws.F226 = wss.F226 = reader.ReadLine();
-                ws.F229 = wss.F229 = reader.ReadLine();
-                ws.F231 = wss.F231 = reader.ReadLine();
-                ws.B243 = wss.B243 = reader.ReadLine();
-                wss.D252 = reader.ReadLine();
-                ws.E252 = wss.E252 = reader.ReadLine();
-                ws.F252 = wss.F252 = reader.ReadLine();
-                ws.B256 = wss.B256 = reader.ReadLine();
-                ws.D259 = wss.D259 = reader.ReadLine();
-                ws.B264 = wss.B264 = reader.ReadLine();
-                wss.D270 = reader.ReadLine();
-                wss.F270 = reader.ReadLine();
-                ws.H270 = wss.H270 = reader.ReadLine();
-                ws.I270 = wss.I270 = reader.ReadLine();
-                ws.J270 = wss.J270 = reader.ReadLine();
-                ws.K270 = wss.K270 = reader.ReadLine();
-                ws.B273 = wss.B273 = reader.ReadLine();
-                wss.D278 = reader.ReadLine();
-                ws.B281 = wss.B281 = reader.ReadLine();
-                wss.D284 = reader.ReadLine();
-                ws.B287 = wss.B287 = reader.ReadLine();
-                wss.D289 = reader.ReadLine();
-                ws.B292 = wss.B292 = reader.ReadLine();
-                wss.D296 = reader.ReadLine();
-                ws.B299 = wss.B299 = reader.ReadLine();
-                ws.D308 = wss.D308 = reader.ReadLine();
-                ws.B311 = wss.B311 = reader.ReadLine();
-                ws.D320 = wss.D320 = reader.ReadLine();
+                wss.G19 = text();
+                wss.G20 = text();
+                wss.G21 = text();
+                ws.D27 = wss.D27 = number();
+                ws.E27 = wss.E27 = number();
+                ws.D43 = wss.D43 = number();
+                ws.D44 = wss.D44 = number();
+                ws.D46 = wss.D46 = number();
+                ws.D54 = wss.D54 = number();
+                ws.D56 = wss.D56 = number();
+                ws.D57 = wss.D57 = number();
+                ws.D58 = wss.D58 = number();
+                ws.D59 = wss.D59 = number();
+                ws.D63 = wss.D63 = number();
+                ws.D64 = wss.D64 = number();
+                ws.D65 = wss.D65 = number();
+                ws.D66 = wss.D66 = number();
+                ws.D67 = wss.D67 = number();
+                ws.D68 = wss.D68 = number();
+                ws.G45 = wss.G45 = number();
+                ws.I13 = wss.I13 = number();
+                ws.I14 = wss.I14 = number();
+                ws.I15 = wss.I15 = number();
+                ws.I17 = wss.I17 = number();
+                ws.I18 = wss.I18 = number();
+                ws.J8 = wss.J8 = number();
+                ws.J21 = wss.J21 = number();
+                ws.N43 = wss.N43 = number();
+                ws.O43 = wss.O43 = number();
+                ws.P43 = wss.P43 = number();
+                ws.N44 = wss.N44 = number();
+                ws.O44 = wss.O44 = number();
+                ws.N45 = wss.N45 = number();
+                ws.O45 = wss.O45 = number();
+                ws.P45 = wss.P45 = number();
+                ws.O46 = wss.O46 = number();
+                ws.N47 = wss.N47 = number();
+                ws.P57 = wss.P57 = number();
+                ws.P68 = wss.P68 = number();
+                ws.R60 = wss.R60 = number();
+                ws.R62 = wss.R62 = number();
+                ws.R63 = wss.R63 = number();
+                ws.R64 = wss.R64 = number();
+                wss.C75 = text();
+                ws.D74 = wss.D74 = number();
+                ws.B81 = wss.B81 = number();
+                ws.B86 = wss.B86 = number();
+                ws.D91 = wss.D91 = number();
+                ws.B95 = wss.B95 = number();
+                ws.D100 = wss.D100 = number();
+                ws.B103 = wss.B103 = number();
+                ws.B107 = wss.B107 = number();
+                ws.C113 = wss.C113 = number();
+                ws.C114 = wss.C114 = number();
+                ws.C115 = wss.C115 = number();
+                ws.B120 = wss.B120 = number();
+                ws.E121 = wss.E121 = number();
+                ws.E122 = wss.E122 = number();
+                wss.D136 = text();
+                ws.P122 = wss.P122 = number();
+                ws.P123 = wss.P123 = number();
+                ws.P124 = wss.P124 = number();
+                ws.Q122 = wss.Q122 = number();
+                ws.Q123 = wss.Q123 = number();
+                ws.Q124 = wss.Q124 = number();
+                ws.R122 = wss.R122 = number();
+                ws.R123 = wss.R123 = number();
+                ws.R124 = wss.R124 = number();
+                ws.S122 = wss.S122 = number();
+                ws.S123 = wss.S123 = number();
+                ws.S124 = wss.S124 = number();
+                ws.T122 = wss.T122 = number();
+                ws.T123 = wss.T123 = number();
+                ws.T124 = wss.T124 = number();
+                ws.B141 = wss.B141 = number();
+                wss.D150 = text();
+                ws.E150 = wss.E150 = number();
+                ws.F150 = wss.F150 = number();
+                ws.G150 = wss.G150 = number();
+                ws.H150 = wss.H150 = number();
+                ws.F156 = wss.F156 = number();
+                ws.F157 = wss.F157 = number();
+                ws.F158 = wss.F158 = number();
+                ws.F159 = wss.F159 = number();
+                ws.F168 = wss.F168 = number();
+                ws.B171 = wss.B171 = number();
+                ws.B178 = wss.B178 = number();
+                wss.D187 = text();
+                ws.E187 = wss.E187 = number();
+                ws.F187 = wss.F187 = number();
+                ws.B192 = wss.B192 = number();
+                ws.D196 = wss.D196 = number();
+                ws.B199 = wss.B199 = number();
+                wss.D208 = text();
+                ws.B213 = wss.B213 = number();
+                wss.D222 = text();
+                ws.E222 = wss.E222 = number();
+                ws.F222 = wss.F222 = number();
+                ws.G222 = wss.G222 = number();
+                ws.F226 = wss.F226 = number();
+                ws.F229 = wss.F229 = number();
+                ws.F231 = wss.F231 = number();
+                ws.B243 = wss.B243 = number();
+                wss.D252 = text();
+                ws.E252 = wss.E252 = number();
+                ws.F252 = wss.F252 = number();
+                ws.B256 = wss.B256 = number();
+                ws.D259 = wss.D259 = number();
+                ws.B264 = wss.B264 = number();
+                wss.D270 = text();
+                wss.F270 = text();
+                ws.H270 = wss.H270 = number();
+                ws.I270 = wss.I270 = number();
+                ws.J270 = wss.J270 = number();
+                ws.K270 = wss.K270 = number();
+                ws.B273 = wss.B273 = number();
+                wss.D278 = text();
+                ws.B281 = wss.B281 = number();
+                wss.D284 = text();
+                ws.B287 = wss.B287 = number();
+                wss.D289 = text();
+                ws.B292 = wss.B292 = number();
+                wss.D296 = text();
+                ws.B299 = wss.B299 = number();
+                ws.D308 = wss.D308 = number();
+                ws.B311 = wss.B311 = number();
+                ws.D320 = wss.D320 = number();
             }
         }
 
@@ -887,6 +893,184 @@ namespace BELLENO
         {
             Data.ConnectorSizeIndex = index;
             Data.Clear();
+        }
+
+        /// <summary>
+        /// With no expected capacity, the coil is searched against the minimum surface reserve;
+        /// otherwise it is searched against the capacity. The result reports the geometry the
+        /// search left in Data.
+        /// </summary>
+        public MinHeatExchangerResult CalculateMinHeatExchanger(MinHeatExchangerParams p)
+        {
+            MinHeatExchangerResult result = new MinHeatExchangerResult();
+            Stopwatch stopWatch = Stopwatch.StartNew();
+
+            // N43-P45 give the min, max and step of tube rows in depth, number of circuits and fin
+            // spacing, O46 the water pressure-drop limit and N47 the surface reserve to reach.
+            FastHeaterWorksheet ws = Data.FastWorksheet;
+            ws.N43 = p.MinTubeRowsInDepth;
+            ws.O43 = p.MaxTubeRowsInDepth;
+            ws.P43 = p.TubeRowsInDepthStep;
+            ws.N44 = p.MinNumberOfCircuits;
+            ws.O44 = p.MaxNumberOfCircuits;
+            ws.N45 = p.MinFinSpacing;
+            ws.O45 = p.MaxFinSpacing;
+            ws.P45 = p.FinSpacingStep;
+            ws.O46 = p.MaxPressureDropWithTolerance;
+            ws.N47 = p.MinSurfaceReserve;
+
+            if (!p.ExpectedCapacity.HasValue)
+            {
+                ws.Approx();
+            }
+            else
+            {
+                // Bisects the outlet air temperature between the inlet and the water inlet and runs
+                // the geometry search at every midpoint, so the capacity comes from the coil chosen
+                // for that temperature.
+                double expectedPower = p.ExpectedCapacity.Value;
+                double startAirTempOutlet = Data.AirHumidInletTemp + 0.1;
+                double endAirTempOutlet = Data.AgentInletTemp - 0.1;
+                double lastX = double.NaN;
+                while (true)
+                {
+                    double airTempOutlet = (startAirTempOutlet + endAirTempOutlet) / 2.0;
+                    Data.AirHumidOutletTemp = airTempOutlet;
+                    ws.Approx();
+
+                    double diff = Data.Capacity - expectedPower;
+                    if (diff < 0)
+                    {
+                        // A coil short of capacity raises the minimum row count for later steps.
+                        ws.N43 = Data.TechTubeRowsOnDepth;
+                        startAirTempOutlet = airTempOutlet;
+                    }
+                    else
+                        endAirTempOutlet = airTempOutlet;
+
+                    if ((diff >= 0) && (diff < 0.005) && (Data.SurfaceReserve >= 0) || Math.Abs(lastX - airTempOutlet) < 0.01)
+                        break;
+                    lastX = airTempOutlet;
+                }
+            }
+
+            stopWatch.Stop();
+
+            result.TubeRowsOnDepth = Data.TechTubeRowsOnDepth;
+            result.NumberOfCircuits = Data.TechNumberOfCircuits;
+            result.FinSpacing = Data.TechFinSpacing;
+            result.Duration = stopWatch.Elapsed;
+
+            return result;
+        }
+
+        /// <summary>
+        /// Finds the largest capacity that still keeps a surface reserve, either the reserve given
+        /// in ExpectedSurfaceReserve or zero when only ExpectedCapacity is given, by moving the
+        /// outlet air temperature between the air inlet and the water inlet. When both are set,
+        /// the surface reserve wins.
+        /// </summary>
+        public MaxPowerReserveResult CalculateMaxPowerReserve(IMaxPowerReserveParams p)
+        {
+            Stopwatch stopWatch = Stopwatch.StartNew();
+            MaxPowerReserveResult result = new MaxPowerReserveResult();
+
+            if (p == null) throw new ArgumentNullException("p");
+            if (p.ExpectedCapacity == null && p.ExpectedSurfaceReserve == null)
+                throw new ArgumentException("Set surface reserve or capacity!", "SurfaceReserve, Capacity");
+
+            var airTempInlet = p.InitialAirHumidInletTemp.HasValue && !double.IsNaN(p.InitialAirHumidInletTemp.Value) ? p.InitialAirHumidInletTemp.Value : Data.AirHumidInletTemp;
+            var airTempOutlet = p.InitialAirHumidOutletTemp.HasValue && !double.IsNaN(p.InitialAirHumidOutletTemp.Value) ? p.InitialAirHumidOutletTemp.Value : Data.AirHumidOutletTemp;
+            if (airTempInlet == airTempOutlet) throw new ArgumentException("Air humid inlet and outlet temperature must not be equal!", "AirHumidTemp");
+            Data.AirHumidInletTemp = airTempInlet;
+            Data.AirHumidOutletTemp = airTempOutlet;
+            Data.Clear();
+
+            // Capacity at the caller's own temperatures, reported as ReqPower.
+            var currentCapacity = Data.Capacity;
+
+            bool expectedSurfaceReserve = p.ExpectedSurfaceReserve != null;
+            double expected = expectedSurfaceReserve ? p.ExpectedSurfaceReserve.Value : p.ExpectedCapacity.Value;
+            double targetSurfaceReserve = expectedSurfaceReserve ? expected : 0;
+            int iterationCount = 0;
+
+            double startAirTempOutlet = Data.AirHumidInletTemp + 0.1;
+            double endAirTempOutlet = Data.AgentInletTemp - 0.1;
+
+            // At the outlet end closest to the water inlet the capacity is largest. If the reserve
+            // there already meets the requirement, no search runs and this capacity is the result.
+            Data.AirHumidOutletTemp = endAirTempOutlet;
+            Data.Clear();
+            double maxValue = Data.Capacity;
+
+            if (Data.SurfaceReserve < targetSurfaceReserve)
+            {
+                // Near the inlet temperature the reserve is largest, so a larger request is
+                // rejected; the caller's outlet temperature is restored first.
+                Data.AirHumidOutletTemp = startAirTempOutlet;
+                Data.Clear();
+                if (expectedSurfaceReserve && expected > Data.SurfaceReserve)
+                {
+                    Data.AirHumidOutletTemp = airTempOutlet;
+                    Clear();
+                    throw new ArgumentException("Expected surface reserve is greater than maximum possible value!", "SurfaceReserve");
+                }
+
+                // Bisects E14 until the surface reserve exceeds the target by less than 0.05.
+                while (true)
+                {
+                    iterationCount++;
+                    double outlet = (startAirTempOutlet + endAirTempOutlet) / 2.0;
+                    Data.AirHumidOutletTemp = outlet;
+                    Data.Clear();
+                    maxValue = Data.Capacity;
+                    double diff = Data.SurfaceReserve - targetSurfaceReserve;
+                    if (diff > 0)
+                        startAirTempOutlet = outlet;
+                    else
+                        endAirTempOutlet = outlet;
+                    if (diff >= 0 && diff < 0.05) break;
+                }
+            }
+
+            // Capacity mode: maxValue is the capacity at zero reserve, so a larger request is
+            // rejected; otherwise the outlet temperature whose capacity exceeds the request by less
+            // than 0.05 is looked for over the full range.
+            if (!expectedSurfaceReserve)
+            {
+                if (expected > maxValue)
+                {
+                    Data.AirHumidOutletTemp = airTempOutlet;
+                    Clear();
+                    throw new ArgumentException("Requested capacity is greater than maximum possible value!", "Capacity");
+                }
+
+                iterationCount = 0;
+                startAirTempOutlet = Data.AirHumidInletTemp + 0.1;
+                endAirTempOutlet = Data.AgentInletTemp - 0.1;
+                while (true)
+                {
+                    iterationCount++;
+                    double outlet = (startAirTempOutlet + endAirTempOutlet) / 2.0;
+                    Data.AirHumidOutletTemp = outlet;
+                    Data.Clear();
+                    maxValue = Data.Capacity;
+                    double diff = maxValue - expected;
+                    if (diff > 0)
+                        endAirTempOutlet = outlet;
+                    else
+                        startAirTempOutlet = outlet;
+                    if (diff >= 0 && diff < 0.05) break;
+                }
+            }
+
+            stopWatch.Stop();
+
+            result.Duration = stopWatch.Elapsed;
+            result.IterationsCount = iterationCount;
+            result.MaxPower = maxValue;
+            result.ReqPower = currentCapacity;
+            return result;
         }
 
         /// <summary>

@@ -11,12 +11,12 @@ namespace BELLENO
 		public double D46;
 		public double D74;
 		public double C75;
-		public double B141;
-		public double B171;
-		public double B178;
-		public double B213;
-		public double B243;
-		public double B264;
+		public double B141 = 5.0;
+		public double B171 = 2.0;
+		public double B178 = 1.0;
+		public double B213 = 3.0;
+		public double B243 = 2.0;
+		public double B264 = 1.0;
 		public double B299;
 		public double B311;
 

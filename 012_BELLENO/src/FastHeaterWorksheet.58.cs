@@ -6,21 +6,21 @@ namespace BELLENO {
 	public partial class FastHeaterWorksheet : FastSpreadsheet, IUnifiedConnectorSizeWorksheet
 	{
 		public double O46, D44, N44, O44, D63, N45, O45, P45, P43, N43, O43, D43;
-		public double D1242, E49;
+		public double D1242 = 2500500.0, E49;
 		public double C299, D299, C300, D300, C301, D301, C302, D302, C303, D303, C304, D304, C305, D305, C306, D306, C307, D307, C308, D308;
 		public double C311, D311, C312, D312, C313, D313, C314, D314, C315, D315, C316, D316, C317, D317, C318, D318, C319, D319, C320;
-		public double H1556, J1556, K1556, L1556;
-		public double H1557, J1557, K1557, L1557;
-		public double H1558, J1558, K1558, L1558;
-		public double H1559, J1559, K1559, L1559;
-		public double H1560, J1560, K1560, L1560;
-		public double H1561, J1561, K1561, L1561;
-		public double H1562, J1562, K1562, L1562;
-		public double H1563, J1563, K1563, L1563;
-		public double H1564, J1564, K1564, L1564;
-		public double H1565, J1565, K1565, L1565;
-		public double H1566, J1566, K1566, L1566;
-		public double H1567, J1567, K1567, L1567;
+		public double H1556 = 1.0, J1556 = 0.0172, K1556 = 0.00235, L1556;
+		public double H1557 = 2.0, J1557 = 0.0213, K1557 = 0.00265, L1557;
+		public double H1558 = 3.0, J1558 = 0.0269, K1558 = 0.00265, L1558;
+		public double H1559 = 4.0, J1559 = 0.033700, K1559 = 0.0032500000000000003, L1559;
+		public double H1560 = 5.0, J1560 = 0.042400, K1560 = 0.0032500000000000003, L1560;
+		public double H1561 = 6.0, J1561 = 0.0483, K1561 = 0.0032500000000000003, L1561;
+		public double H1562 = 7.0, J1562 = 0.060300000000000006, K1562 = 0.00365, L1562;
+		public double H1563 = 8.0, J1563 = 0.0761, K1563 = 0.00365, L1563;
+		public double H1564 = 9.0, J1564 = 0.0889, K1564 = 0.00405, L1564;
+		public double H1565 = 10.0, J1565 = 0.1143, K1565 = 0.0045000000000000005, L1565;
+		public double H1566 = 11.0, J1566 = 0.1397, K1566 = 0.00535, L1566;
+		public double H1567 = 12.0, J1567 = 0.1683, K1567 = 0.00565, L1567;
 		public double L1541;
 		public double L1542;
 		public double L1543;

@@ -220,8 +220,7 @@ using System; using System.Collections.Generic; using System.Linq; using System.
         public  Variable D1269{
             // The branch tests the temperature as entered (D1264), not the absolute value D1267.
             // At exactly 0 the G1254..G1256 coefficient set is used, and above 0 the H1254..H1256
-            // set. Either set is a quadratic in D1268: c0 + y * (c1 + y * c2). The comparison
-            // yields 1 for true, which is what the "== 1" test relies on.
+            // set. Either set is a quadratic in D1268: c0 + y * (c1 + y * c2).
             get { this.OnPropertyRead(nameof(this.D1269)); if (this.cache != null && this.cache.ContainsKey(nameof(this.D1269))) return this.cache[nameof(this.D1269)];  this.cache[nameof(this.D1269)] =  (((this.D1264 <= ((Variable)(0.0)))) ? ((this.G1254) + this.D1268 * (this.G1255 + this.D1268 * this.G1256)) : ((this.H1254) + this.D1268 * (this.H1255 + this.D1268 * this.H1256))) ; this.OnPropertyCached(nameof(this.D1269)); return this.cache[nameof(this.D1269)]; }
         }
 

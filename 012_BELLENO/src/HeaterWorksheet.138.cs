@@ -1519,7 +1519,7 @@ namespace BELLENO
 		/// Unlike the formula cells from D1228 to D1239, D1240 through D1243 are input cells. Each
 		/// has a backing field and a setter.
 		/// </summary>
-		protected Variable _D1240;
+		protected Variable _D1240 = 28.96;
 		
 		public Variable D1240
 		{
@@ -1643,7 +1643,7 @@ namespace BELLENO
 			}
 		}
 		
-		protected Variable _D1241;
+		protected Variable _D1241 = 18.02;
 		
 		public Variable D1241
 		{
@@ -1767,7 +1767,7 @@ namespace BELLENO
 			}
 		}
 		
-		protected Variable _D1242;
+		protected Variable _D1242 = 2500500.0;
 		
 		public Variable D1242
 		{
@@ -1891,7 +1891,7 @@ namespace BELLENO
 			}
 		}
 		
-		protected Variable _D1243;
+		protected Variable _D1243 = 9.81;
 		
 		public Variable D1243
 		{

@@ -708,7 +708,7 @@ namespace BELLENO
 		/// No initializer. D1416 divides D1410 by this value, and every Colebrook step divides it
 		/// by 3.71 and D1410, so set it before any of those cells are read.
 		/// </summary>
-		private Variable _D1414;
+		private Variable _D1414 = 0.000078;
 		
 		
 		

@@ -58,7 +58,7 @@ namespace BELLENO {
 			return cache["G86"];
 		}}
 
-		Variable _C87;
+		Variable _C87 = 2.0;
 		/// <summary>
 		/// Same read and write order as D86, keyed by "C87".
 		/// </summary>
@@ -78,7 +78,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D87;
+		Variable _D87 = 0.00005;
 		public Variable D87 { get {
 			OnPropertyRead("D87");
 			if (cache.ContainsKey("D87")) return cache["D87"];
@@ -106,7 +106,7 @@ namespace BELLENO {
 			return cache["G87"];
 		}}
 
-		Variable _C88;
+		Variable _C88 = 3.0;
 		public Variable C88 { get {
 			OnPropertyRead("C88");
 			if (cache.ContainsKey("C88")) return cache["C88"];
@@ -123,7 +123,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D88;
+		Variable _D88 = 0.0001;
 		public Variable D88 { get {
 			OnPropertyRead("D88");
 			if (cache.ContainsKey("D88")) return cache["D88"];
@@ -148,7 +148,7 @@ namespace BELLENO {
 			return cache["G88"];
 		}}
 
-		Variable _C89;
+		Variable _C89 = 4.0;
 		public Variable C89 { get {
 			OnPropertyRead("C89");
 			if (cache.ContainsKey("C89")) return cache["C89"];
@@ -165,7 +165,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D89;
+		Variable _D89 = 0.0002;
 		public Variable D89 { get {
 			OnPropertyRead("D89");
 			if (cache.ContainsKey("D89")) return cache["D89"];
@@ -190,7 +190,7 @@ namespace BELLENO {
 			return cache["G89"];
 		}}
 
-		Variable _C90;
+		Variable _C90 = 5.0;
 		public Variable C90 { get {
 			OnPropertyRead("C90");
 			if (cache.ContainsKey("C90")) return cache["C90"];
@@ -207,7 +207,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D90;
+		Variable _D90 = 0.0005;
 		public Variable D90 { get {
 			OnPropertyRead("D90");
 			if (cache.ContainsKey("D90")) return cache["D90"];
@@ -232,7 +232,7 @@ namespace BELLENO {
 			return cache["G90"];
 		}}
 
-		Variable _C91;
+		Variable _C91 = 6.0;
 		public Variable C91 { get {
 			OnPropertyRead("C91");
 			if (cache.ContainsKey("C91")) return cache["C91"];
@@ -249,7 +249,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D91;
+		Variable _D91 = 0.001;
 		public Variable D91 { get {
 			OnPropertyRead("D91");
 			if (cache.ContainsKey("D91")) return cache["D91"];
@@ -295,7 +295,7 @@ namespace BELLENO {
 			return cache["A95"];
 		}}
 
-		Variable _B95;
+		Variable _B95 = 1.0;
 		public Variable B95 { get {
 			OnPropertyRead("B95");
 			if (cache.ContainsKey("B95")) return cache["B95"];
@@ -312,7 +312,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _C95;
+		Variable _C95 = 1.0;
 		public Variable C95 { get {
 			OnPropertyRead("C95");
 			if (cache.ContainsKey("C95")) return cache["C95"];
@@ -354,7 +354,7 @@ namespace BELLENO {
 			return cache["G95"];
 		}}
 
-		Variable _C96;
+		Variable _C96 = 2.0;
 		public Variable C96 { get {
 			OnPropertyRead("C96");
 			if (cache.ContainsKey("C96")) return cache["C96"];
@@ -371,7 +371,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D96;
+		Variable _D96 = 0.00005;
 		public Variable D96 { get {
 			OnPropertyRead("D96");
 			if (cache.ContainsKey("D96")) return cache["D96"];
@@ -396,7 +396,7 @@ namespace BELLENO {
 			return cache["G96"];
 		}}
 
-		Variable _C97;
+		Variable _C97 = 3.0;
 		public Variable C97 { get {
 			OnPropertyRead("C97");
 			if (cache.ContainsKey("C97")) return cache["C97"];
@@ -413,7 +413,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D97;
+		Variable _D97 = 0.0001;
 		public Variable D97 { get {
 			OnPropertyRead("D97");
 			if (cache.ContainsKey("D97")) return cache["D97"];
@@ -438,7 +438,7 @@ namespace BELLENO {
 			return cache["G97"];
 		}}
 
-		Variable _C98;
+		Variable _C98 = 4.0;
 		public Variable C98 { get {
 			OnPropertyRead("C98");
 			if (cache.ContainsKey("C98")) return cache["C98"];
@@ -455,7 +455,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D98;
+		Variable _D98 = 0.0002;
 		public Variable D98 { get {
 			OnPropertyRead("D98");
 			if (cache.ContainsKey("D98")) return cache["D98"];
@@ -480,7 +480,7 @@ namespace BELLENO {
 			return cache["G98"];
 		}}
 
-		Variable _C99;
+		Variable _C99 = 5.0;
 		public Variable C99 { get {
 			OnPropertyRead("C99");
 			if (cache.ContainsKey("C99")) return cache["C99"];
@@ -497,7 +497,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D99;
+		Variable _D99 = 0.0005;
 		public Variable D99 { get {
 			OnPropertyRead("D99");
 			if (cache.ContainsKey("D99")) return cache["D99"];
@@ -522,7 +522,7 @@ namespace BELLENO {
 			return cache["G99"];
 		}}
 
-		Variable _C100;
+		Variable _C100 = 6.0;
 		public Variable C100 { get {
 			OnPropertyRead("C100");
 			if (cache.ContainsKey("C100")) return cache["C100"];
@@ -539,7 +539,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _D100;
+		Variable _D100 = 0.001;
 		public Variable D100 { get {
 			OnPropertyRead("D100");
 			if (cache.ContainsKey("D100")) return cache["D100"];
@@ -564,7 +564,7 @@ namespace BELLENO {
 			return cache["A103"];
 		}}
 
-		Variable _B103;
+		Variable _B103 = 1.0;
 		public Variable B103 { get {
 			OnPropertyRead("B103");
 			if (cache.ContainsKey("B103")) return cache["B103"];
@@ -581,7 +581,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _C103;
+		Variable _C103 = 1.0;
 		public Variable C103 { get {
 			OnPropertyRead("C103");
 			if (cache.ContainsKey("C103")) return cache["C103"];
@@ -610,7 +610,7 @@ namespace BELLENO {
 			return cache["D103"];
 		}}
 
-		Variable _C104;
+		Variable _C104 = 2.0;
 		public Variable C104 { get {
 			OnPropertyRead("C104");
 			if (cache.ContainsKey("C104")) return cache["C104"];
@@ -643,7 +643,7 @@ namespace BELLENO {
 			return cache["A107"];
 		}}
 
-		Variable _B107;
+		Variable _B107 = 1.0;
 		public Variable B107 { get {
 			OnPropertyRead("B107");
 			if (cache.ContainsKey("B107")) return cache["B107"];
@@ -660,7 +660,7 @@ namespace BELLENO {
 			}
 		}}
 
-		Variable _C107;
+		Variable _C107 = 1.0;
 		public Variable C107 { get {
 			OnPropertyRead("C107");
 			if (cache.ContainsKey("C107")) return cache["C107"];
@@ -685,7 +685,7 @@ namespace BELLENO {
 			return cache["D107"];
 		}}
 
-		Variable _C108;
+		Variable _C108 = 2.0;
 		public Variable C108 { get {
 			OnPropertyRead("C108");
 			if (cache.ContainsKey("C108")) return cache["C108"];
@@ -710,7 +710,7 @@ namespace BELLENO {
 			return cache["D108"];
 		}}
 
-		Variable _C109;
+		Variable _C109 = 3.0;
 		public Variable C109 { get {
 			OnPropertyRead("C109");
 			if (cache.ContainsKey("C109")) return cache["C109"];
@@ -770,7 +770,7 @@ namespace BELLENO {
 			return cache["A113"];
 		}}
 
-		Variable _C113;
+		Variable _C113 = 1.0;
 		public Variable C113 { get {
 			OnPropertyRead("C113");
 			if (cache.ContainsKey("C113")) return cache["C113"];

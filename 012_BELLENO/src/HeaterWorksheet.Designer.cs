@@ -212,22 +212,22 @@ namespace BELLENO {
         }
         
         /// <summary>See property: <see cref="B141"/></summary>
-        protected BELLENO.Data.Variable _B141;
+        protected BELLENO.Data.Variable _B141 = 5.0;
         
         /// <summary>See property: <see cref="C141"/></summary>
-        protected BELLENO.Data.Variable _C141;
+        protected BELLENO.Data.Variable _C141 = 1.0;
         
         /// <summary>See property: <see cref="D141"/></summary>
         protected BELLENO.Data.Variable _D141;
         
         /// <summary>See property: <see cref="E141"/></summary>
-        protected BELLENO.Data.Variable _E141;
+        protected BELLENO.Data.Variable _E141 = 7850.0;
         
         /// <summary>See property: <see cref="F141"/></summary>
-        protected BELLENO.Data.Variable _F141;
+        protected BELLENO.Data.Variable _F141 = 57.0;
         
         /// <summary>See property: <see cref="G141"/></summary>
-        protected BELLENO.Data.Variable _G141;
+        protected BELLENO.Data.Variable _G141 = 0.16;
         
         /// <summary>Cached value variable for <see cref="B141"/></summary>
         public BELLENO.Data.Variable B141 {
@@ -464,19 +464,19 @@ namespace BELLENO {
         }
         
         /// <summary>See property: <see cref="C142"/></summary>
-        protected BELLENO.Data.Variable _C142;
+        protected BELLENO.Data.Variable _C142 = 2.0;
         
         /// <summary>See property: <see cref="D142"/></summary>
         protected BELLENO.Data.Variable _D142;
         
         /// <summary>See property: <see cref="E142"/></summary>
-        protected BELLENO.Data.Variable _E142;
+        protected BELLENO.Data.Variable _E142 = 7850.0;
         
         /// <summary>See property: <see cref="F142"/></summary>
-        protected BELLENO.Data.Variable _F142;
+        protected BELLENO.Data.Variable _F142 = 57.0;
         
         /// <summary>See property: <see cref="G142"/></summary>
-        protected BELLENO.Data.Variable _G142;
+        protected BELLENO.Data.Variable _G142 = 0.16;
         
         /// <summary>Cached value variable for <see cref="C142"/></summary>
         public BELLENO.Data.Variable C142 {
@@ -692,19 +692,19 @@ namespace BELLENO {
         }
         
         /// <summary>See property: <see cref="C143"/></summary>
-        protected BELLENO.Data.Variable _C143;
+        protected BELLENO.Data.Variable _C143 = 3.0;
         
         /// <summary>See property: <see cref="D143"/></summary>
         protected BELLENO.Data.Variable _D143;
         
         /// <summary>See property: <see cref="E143"/></summary>
-        protected BELLENO.Data.Variable _E143;
+        protected BELLENO.Data.Variable _E143 = 2660.0;
         
         /// <summary>See property: <see cref="F143"/></summary>
-        protected BELLENO.Data.Variable _F143;
+        protected BELLENO.Data.Variable _F143 = 236.0;
         
         /// <summary>See property: <see cref="G143"/></summary>
-        protected BELLENO.Data.Variable _G143;
+        protected BELLENO.Data.Variable _G143 = 0.04;
         
         /// <summary>Cached value variable for <see cref="C143"/></summary>
         public BELLENO.Data.Variable C143 {
@@ -848,19 +848,19 @@ namespace BELLENO {
         }
         
         /// <summary>See property: <see cref="C144"/></summary>
-        protected BELLENO.Data.Variable _C144;
+        protected BELLENO.Data.Variable _C144 = 4.0;
         
         /// <summary>See property: <see cref="D144"/></summary>
         protected BELLENO.Data.Variable _D144;
         
         /// <summary>See property: <see cref="E144"/></summary>
-        protected BELLENO.Data.Variable _E144;
+        protected BELLENO.Data.Variable _E144 = 2660.0;
         
         /// <summary>See property: <see cref="F144"/></summary>
-        protected BELLENO.Data.Variable _F144;
+        protected BELLENO.Data.Variable _F144 = 140.0;
         
         /// <summary>See property: <see cref="G144"/></summary>
-        protected BELLENO.Data.Variable _G144;
+        protected BELLENO.Data.Variable _G144 = 0.04;
         
         /// <summary>Cached value variable for <see cref="C144"/></summary>
         public BELLENO.Data.Variable C144 {
@@ -1004,19 +1004,19 @@ namespace BELLENO {
         }
         
         /// <summary>See property: <see cref="C145"/></summary>
-        protected BELLENO.Data.Variable _C145;
+        protected BELLENO.Data.Variable _C145 = 5.0;
         
         /// <summary>See property: <see cref="D145"/></summary>
         protected BELLENO.Data.Variable _D145;
         
         /// <summary>See property: <see cref="E145"/></summary>
-        protected BELLENO.Data.Variable _E145;
+        protected BELLENO.Data.Variable _E145 = 8960.0;
         
         /// <summary>See property: <see cref="F145"/></summary>
-        protected BELLENO.Data.Variable _F145;
+        protected BELLENO.Data.Variable _F145 = 401.0;
         
         /// <summary>See property: <see cref="G145"/></summary>
-        protected BELLENO.Data.Variable _G145;
+        protected BELLENO.Data.Variable _G145 = 0.002;
         
         /// <summary>Cached value variable for <see cref="C145"/></summary>
         public BELLENO.Data.Variable C145 {
@@ -1160,19 +1160,19 @@ namespace BELLENO {
         }
         
         /// <summary>See property: <see cref="C146"/></summary>
-        protected BELLENO.Data.Variable _C146;
+        protected BELLENO.Data.Variable _C146 = 6.0;
         
         /// <summary>See property: <see cref="D146"/></summary>
         protected BELLENO.Data.Variable _D146;
         
         /// <summary>See property: <see cref="E146"/></summary>
-        protected BELLENO.Data.Variable _E146;
+        protected BELLENO.Data.Variable _E146 = 9076.0;
         
         /// <summary>See property: <see cref="F146"/></summary>
-        protected BELLENO.Data.Variable _F146;
+        protected BELLENO.Data.Variable _F146 = 366.0;
         
         /// <summary>See property: <see cref="G146"/></summary>
-        protected BELLENO.Data.Variable _G146;
+        protected BELLENO.Data.Variable _G146 = 0.002;
         
         /// <summary>Cached value variable for <see cref="C146"/></summary>
         public BELLENO.Data.Variable C146 {
@@ -1316,19 +1316,19 @@ namespace BELLENO {
         }
         
         /// <summary>See property: <see cref="C147"/></summary>
-        protected BELLENO.Data.Variable _C147;
+        protected BELLENO.Data.Variable _C147 = 7.0;
         
         /// <summary>See property: <see cref="D147"/></summary>
         protected BELLENO.Data.Variable _D147;
         
         /// <summary>See property: <see cref="E147"/></summary>
-        protected BELLENO.Data.Variable _E147;
+        protected BELLENO.Data.Variable _E147 = 8880.0;
         
         /// <summary>See property: <see cref="F147"/></summary>
-        protected BELLENO.Data.Variable _F147;
+        protected BELLENO.Data.Variable _F147 = 52.0;
         
         /// <summary>See property: <see cref="G147"/></summary>
-        protected BELLENO.Data.Variable _G147;
+        protected BELLENO.Data.Variable _G147 = 0.002;
         
         /// <summary>Cached value variable for <see cref="C147"/></summary>
         public BELLENO.Data.Variable C147 {
