@@ -50,9 +50,11 @@ namespace BELLENO
 		public double PresentSurface => FastWorksheet.D5;
 
 		/// <summary>
-		/// Minimum efficiency the recuperator asks of this coil; it is kept here and not written to a cell.
+		/// The lowest efficiency the coil must reach (the sheet's threshold J8); I8 holds the one it reaches.
 		/// </summary>
-		public double MinRequiredEfficiency { get; set; }
+		[Input, Excel("J8")]
+		public double MinRequiredEfficiency
+		{ get { return this.FastWorksheet.J8; } set { this.FastWorksheet.J8 = value; this.Worksheet.J8 = value; } }
 
 
 		[Meta(Unit = "°C"), Input, Excel("D14")]
@@ -156,8 +158,13 @@ namespace BELLENO
 		[Meta(Unit = "kg"), Output, Excel("D48")]
 		public double TechWeight => FastWorksheet.D48;
 
-		[Meta(Unit = "mm"), Output, Excel("D49")]
-		public double TechConnections => FastWorksheet.D49;
+		/// <summary>
+		/// Name of the connector row in use: column L of the row the fast sheet picked (D49 = D1490 reads that column).
+		/// </summary>
+		[Output, Excel("D49")]
+		public string TechConnections => this.ConnectorSizeIndex.HasValue
+			? (string)this.Worksheet.Get("L" + ((FastWorksheet.IsCopperCollectorMaterial ? 1480 : 1495) + this.ConnectorSizeIndex.Value))
+			: null;
 
 		[Meta(Unit = "mm"), Output, Excel("D53")]
 		public double TechFinnedHeight => FastWorksheet.D53;
