@@ -19,5 +19,6 @@ namespace BELLENO {
         FourActions = 2,
 		[Description("От Tcentral = (Thi+Tco)/2 поиск в 4 этапа")]
         Macro = 3,
+        Greedy = 4,
     }
 }

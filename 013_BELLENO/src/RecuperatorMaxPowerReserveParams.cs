@@ -1,5 +1,4 @@
 using System;
-using BELLENO.Heater.Core;
 
 namespace BELLENO
 {

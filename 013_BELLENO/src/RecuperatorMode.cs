@@ -7,6 +7,19 @@ namespace BELLENO {
         /// </summary>
         Winter = 1,
         Summer = 2,
-        Standard = 3
+        Standard = 3,
+
+        /// <summary>
+        /// Names the callers use for the modes above: the efficiency-adjusted ("usual") calculation
+        /// is the winter sheet, the second point (recuperation at a given agent volume flow) is
+        /// the standard sheet.
+        /// </summary>
+        Adjustment = Winter,
+        Usual = Winter,
+        VolumeFlow = Standard,
+        Recuperation = Standard,
+        SecondPoint = Standard,
+        FlatCurve = 4,
+        HeaterCoolerFlatCurve = 5
     }
 }

@@ -525,6 +525,39 @@ namespace BELLENO
         }
 
         /// <summary>
+        /// Searches the temperatures for the tube rows and circuits now in recuperator.Data.
+        /// Subclasses whose Search changes the configuration override this.
+        /// </summary>
+        protected virtual RecuperatorSearchResult SearchCurrentConfiguration()
+        {
+            return Search();
+        }
+
+        /// <summary>
+        /// Agent outlet temperature (T2) at which the unit's surface reserve is zero, with the agent
+        /// inlet temperature at t1. Goal-seeks T2 with the recuperator's search algorithm between the
+        /// heater air inlet and the cooler air outlet, each point calculated as the grid points are
+        /// (GetIterationResult). NaN when the reserve found is further than 0.01 from zero. The data
+        /// is left at the last point tried.
+        /// </summary>
+        protected double FindZeroPoint(RecuperatorUnit unit, double t1)
+        {
+            ISearchAlgorithm search = recuperator.SearchAlgorithmCreator.Create();
+            if (AirHumidHeaterInletTemp < AirHumidCoolerOutletTemp)
+            {
+                search.LowerBracket = AirHumidHeaterInletTemp;
+                search.UpperBracket = AirHumidCoolerOutletTemp;
+            }
+            ApproxResult result = search.Search(0, t2 =>
+            {
+                RecuperatorIterationResult point = GetIterationResult(t1, t2);
+                double reserve = unit == RecuperatorUnit.Heater ? point.HeaterSurfaceReserve : point.CoolerSurfaceReserve;
+                return new IterationResult { VariablePropertyValue = t2, TargetPropertyValue = reserve, Difference = Math.Abs(reserve), Error = point.Error };
+            });
+            return Math.Abs(result.ActualValue) <= 0.01 ? result.InputValue : double.NaN;
+        }
+
+        /// <summary>
         /// Try to find Zero point for 2 temperature ranges for heaters and coolers.
         /// Result can be interprted as a (T1:heaterInlet, T2:heaterOutlet) node 
         /// at which both heaters and coolers have maximum effeciency - surface reserve is 0.

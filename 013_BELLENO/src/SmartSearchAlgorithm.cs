@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Common;
-using BELLENO.Heater;
 
 namespace BELLENO
 {

@@ -5,6 +5,13 @@ namespace BELLENO {
     public enum TemperatureOffsetMode {
 
         NearBounds = 1,
-        NearCenter = 2
+        NearCenter = 2,
+
+        /// <summary>
+        /// The tester's names: a window around the standard agent temperatures is NearCenter, a
+        /// window set by the air temperatures is NearBounds.
+        /// </summary>
+        StandardValue = NearCenter,
+        Custom = NearBounds
     }
 }
