@@ -56,7 +56,6 @@ namespace BELLENO
 		public double MinRequiredEfficiency
 		{ get { return this.FastWorksheet.J8; } set { this.FastWorksheet.J8 = value; this.Worksheet.J8 = value; } }
 
-
 		[Meta(Unit = "°C"), Input, Excel("D14")]
 		public double AirHumidInletTemp
 		{ get { return this.FastWorksheet.D14; } set { this.FastWorksheet.D14 = value; this.Worksheet.D14 = value; } }
@@ -309,7 +308,6 @@ namespace BELLENO
 		[Output, Excel("I29")] public bool TempDiffMinValid => FastWorksheet.I29 == 1d;
 
 		[Output, Excel("I30")] public bool MeanTempDiffValid => FastWorksheet.I30 == 1d;
-
 
 		private Material mTube;
 		[Input, Excel("B141"), DataTableProperty]
@@ -684,44 +682,31 @@ namespace BELLENO
 			}
 		}
 
+		/// <summary>
+		/// The twelve rows of the copper connector table (1481-1492), read when enumerated. IsEnabled is the row's fit
+		/// flag (M), IsAllowed its override (M..U, null counts as allowed), written to both sheets when changed.
+		/// </summary>
+		public IEnumerable<ConnectorSize> CopperConnectorSizes => ConnectorSizes(1481);
 
-		public IEnumerable<ConnectorSize> CopperConnectorSizes
-		{
-			get
-			{
-				for (int i = 0; i < 12; i++)
-				{
-					var row = 1481 + i;
-					var allowed = typeof(FastCoolerWorksheet).GetProperty("M" + row + "U");
-					yield return new ConnectorSize()
-					{
-						Index = i + 1,
-						Name = (string)this.Worksheet.Get("L" + row),
-						IsEnabled = (double)typeof(FastCoolerWorksheet).GetProperty("M" + row).GetValue(this.FastWorksheet, null) == 1d,
-						IsAllowed = (bool?)allowed.GetValue(this.FastWorksheet, null) != false,
-						OnIsAllowedChanged = v => { allowed.SetValue(this.FastWorksheet, v, null); this.Worksheet.GetType().GetProperty("M" + row + "U").SetValue(this.Worksheet, v, null); }
-					};
-				}
-			}
-		}
+		/// <summary>
+		/// The same over the other connector table (1496-1507), used when the collector is not copper.
+		/// </summary>
+		public IEnumerable<ConnectorSize> OtherConnectorSizes => ConnectorSizes(1496);
 
-		public IEnumerable<ConnectorSize> OtherConnectorSizes
+		private IEnumerable<ConnectorSize> ConnectorSizes(int firstRow)
 		{
-			get
+			for (int i = 0; i < 12; i++)
 			{
-				for (int i = 0; i < 12; i++)
+				var row = firstRow + i;
+				var allowed = typeof(FastCoolerWorksheet).GetProperty("M" + row + "U");
+				yield return new ConnectorSize()
 				{
-					var row = 1496 + i;
-					var allowed = typeof(FastCoolerWorksheet).GetProperty("M" + row + "U");
-					yield return new ConnectorSize()
-					{
-						Index = i + 1,
-						Name = (string)this.Worksheet.Get("L" + row),
-						IsEnabled = (double)typeof(FastCoolerWorksheet).GetProperty("M" + row).GetValue(this.FastWorksheet, null) == 1d,
-						IsAllowed = (bool?)allowed.GetValue(this.FastWorksheet, null) != false,
-						OnIsAllowedChanged = v => { allowed.SetValue(this.FastWorksheet, v, null); this.Worksheet.GetType().GetProperty("M" + row + "U").SetValue(this.Worksheet, v, null); }
-					};
-				}
+					Index = i + 1,
+					Name = (string)this.Worksheet.Get("L" + row),
+					IsEnabled = (double)typeof(FastCoolerWorksheet).GetProperty("M" + row).GetValue(this.fw, null) == 1d,
+					IsAllowed = (bool?)allowed.GetValue(this.fw, null) != false,
+					OnIsAllowedChanged = v => { allowed.SetValue(this.fw, v, null); typeof(CoolerWorksheet).GetProperty("M" + row + "U").SetValue(this.worksheet, v, null); }
+				};
 			}
 		}
 

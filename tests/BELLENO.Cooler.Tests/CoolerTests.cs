@@ -180,6 +180,12 @@ public class CoolerTests
         var velocity = d.TechConnectionsVelocity;
         Assert.InRange(velocity, 0.1, d.CollectorVelocity);
 
+        // A size the user does not allow is passed over for the next one wide enough.
+        sizes[chosen - 1].IsAllowed = false;
+        cooler.Calculate();
+        Assert.Equal(chosen + 1, d.ConnectorSizeIndex);
+        sizes[chosen - 1].IsAllowed = true;
+
         // A faster collector velocity allows a narrower connector.
         d.CollectorVelocity = 3.0;
         cooler.Calculate();
