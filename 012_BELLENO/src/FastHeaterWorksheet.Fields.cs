@@ -6,8 +6,8 @@ namespace BELLENO
     {
         /// <summary>
         /// Input cells. A value is the constant of the same cell in the slow sheet or in the recuperator heater
-        /// sheets (SAHeWorksheet, RAHyWorksheet, their tables standing some rows higher, see HeaterWorksheet.Fields.cs); the others stay NaN. A1, A22, G39 and G43 are text cells of the slow
-        /// sheet.
+        /// sheets (their rows as in HeaterWorksheet.Fields.cs); the others stay NaN. A1, A22, G39 and G43 are text
+        /// cells of the slow sheet.
         /// </summary>
         public double A1 = double.NaN;
         public double J8 = double.NaN;

@@ -7,8 +7,9 @@ namespace BELLENO
         /// <summary>
         /// Backing fields of the input cells that the getters and setters above read and write. A value is the
         /// constant of the same cell in the recuperator heater sheets (SAHeWorksheet, RAHyWorksheet), which hold the
-        /// heater's tables some rows higher (rows 71-104 ten, 110-239 31, 312-492 766, the connector block 787-796
-        /// rows higher); the others start empty, which reads as NaN.
+        /// heater's tables at lower rows: their row r stands in row r + 10 here for rows 71-104, r + 31 for 110-239,
+        /// r + 766 for 312-492 and, from row 540, r + 796 (SAHe) or r + 789 / r + 787 (RAHy). The others start
+        /// empty, which reads as NaN.
         /// </summary>
         Variable _I18;
         Variable _C19;
