@@ -1195,7 +1195,7 @@ namespace braretia.App.BELLENO
 								case "HIMATFINS":
 								case "CIMATFINS":
 									tCreateRule = "MATFINS";
-									SpecFName = CreateSpecialFromFName(sFieldName, "IMatFinS");
+									SpecFName = CreateSpecialFromFName(sFieldName, "IMatFinsS");
 									oSpecVaueObj = oMainRow[SpecFName];
 									break;
 								case "IMATROWS":

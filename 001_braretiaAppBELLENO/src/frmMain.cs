@@ -27,7 +27,7 @@ namespace braretia.App.BELLENO
         // the items by key; the datasheet items follow the state of iDatasheet
         private readonly Dictionary<string, List<BarItem>> moItems = new Dictionary<string, List<BarItem>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, RibbonPageGroup> moGroups = new Dictionary<string, RibbonPageGroup>(StringComparer.OrdinalIgnoreCase);
-        private readonly BarCheckItem moSavePriceFile = new BarCheckItem { Name = "iSettings_savepricefile", Caption = "Save price file" };
+        private readonly BarCheckItem moSavePriceFile = new BarCheckItem { Name = "iSettings_savepricefile", Caption = "Prices" };
         private OptCoil moOptCoil;
 
         public frmMain()
@@ -35,17 +35,25 @@ namespace braretia.App.BELLENO
             Text = "Coil selection";
             ClientSize = new Size(1180, 820);
             var oHome = new RibbonPage("Home") { Name = "ribHome" };
-            AddGroup(oHome, "migCalc", "Calculation", "iGo;Calculate", "iSetCoil;Fixed coil", "iOptCoil;Optimise", "iProductKey;Product key");
+            AddGroup(oHome, "migCalc", "Calculation", "iGo;Calculate", "iProductKey;Key");
+            AddGroup(oHome, "migCoil", "Coil", "iSetCoil;Fixed", "iOptCoil;Optimised");
             AddGroup(oHome, "migInfo", "Product", "iDescription;Description", "iCustomer;Customer");
             AddGroup(oHome, "migFile", "File", "iOpenF;Open", "iSaveF;Save");
-            AddGroup(oHome, "migProject", "Project", "iSaveP;Save position", "iSavePclose;Save and close", "iNewP;New position");
+            AddGroup(oHome, "migProject", "Position", "iSaveP;Save", "iSavePclose;Close", "iNewP;New");
             var oResults = new RibbonPage("Results") { Name = "ribResults" };
-            AddGroup(oResults, "migPrint", "Results", "iDatasheet;Datasheet", "idatasheet_edit;Edit datasheet", "idatasheet_en;Datasheet (en)", "idatasheet_de;Datasheet (de)", "iSaveToExcel;Save to Excel", "iBom;BOM list", "iManPrs;Manual price");
+            AddGroup(oResults, "migSheet", "Datasheet", "iDatasheet;Show", "idatasheet_edit;Edit");
+            AddGroup(oResults, "migLang", "Language", "idatasheet_en;English", "idatasheet_de;German");
+            AddGroup(oResults, "migPrint", "Coil", "iSaveToExcel;Excel", "iBom;BOM", "iManPrs;Price");
             var oLines = new RibbonPage("Product line") { Name = "ribProducts" };
-            AddGroup(oLines, "migProd", "Product line", "iProd1;Heating water", "iProd2;Heating refrigerant", "iProd3;Heating steam", "iProd4;Cooling water", "iProd5;Cooling refrigerant", "iProd6;Energy recovery");
+            AddGroup(oLines, "migWater", "Water", "iProd1;Heating", "iProd4;Cooling");
+            AddGroup(oLines, "migRefrig", "Refrigerant", "iProd2;Heating", "iProd5;Cooling");
+            AddGroup(oLines, "migSteam", "Steam", "iProd3;Heating");
+            AddGroup(oLines, "migRecovery", "Recovery", "iProd6;Energy");
             var oSettings = new RibbonPage("Settings") { Name = "ribSettings" };
-            AddGroup(oSettings, "migSettings", "Settings", "iSettings_options;Options", "iSettings_units;Units", "iSettings_saveinpout;Save input/output", "iSettings_defaultvalues;Save defaults", "iSettings_resetdefaultvalues;Reset defaults");
-            moGroups["migSettings"].ItemLinks.Add(moSavePriceFile);
+            AddGroup(oSettings, "migSettings", "Settings", "iSettings_options;Options", "iSettings_units;Units");
+            AddGroup(oSettings, "migDefaults", "Defaults", "iSettings_defaultvalues;Save", "iSettings_resetdefaultvalues;Reset");
+            AddGroup(oSettings, "migFiles", "Files", "iSettings_saveinpout;In/out");
+            moGroups["migFiles"].ItemLinks.Add(moSavePriceFile);
             moSavePriceFile.ItemClick += ItemClick;
             moRibbon.Pages.AddRange(new[] { oHome, oResults, oLines, oSettings });
             Controls.Add(moRibbon);
