@@ -15,6 +15,8 @@ namespace BELLENO
 		Horizontal = 1,
 		Vertical = 2,
 		Inclined = 3,
+		// 003's names for the sheets' directions (air through a coil with horizontal tubes goes up or down)
+		Auto = Horizontal, Upward = Vertical, Downward = Vertical,
 	}
 	public enum CapillaryCirculationMode
 	{
@@ -36,11 +38,15 @@ namespace BELLENO
 		Hairpins = 1,
 		Soldered = 2,
 		Welded = 3,
+		// 003's name for the sheets' default connection of the tubes
+		DirectExpansion = Soldered,
 	}
 	public enum TubeCouplings
 	{
 		Even = 1,
 		Uneven = 2,
+		// 003's names: one circuit per tube row pass is even, booster schemes are uneven
+		OneToOne = Even, Booster = Uneven,
 	}
 	/// <summary>
 	/// The exchanger-wide settings. Material choices are typed as Material, not as the table
