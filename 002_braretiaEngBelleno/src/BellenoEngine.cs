@@ -4,6 +4,7 @@ using System;
 using System.Data;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using braretia.eng.Belleno.core;
 
 namespace braretia.Eng.Belleno
 {
@@ -15,12 +16,15 @@ namespace braretia.Eng.Belleno
 		/// </summary>
 		public enum COILTYP
 		{
+			None = 0,
 			HeatingWater = 1,
 			HeatingRefrigerant = 2,
 			HeatingSteam = 3,
 			CoolingWater = 4,
 			CoolingRefrigerant = 5,
-			EnergyRecovery = 6
+			EnergyRecovery = 6,
+			// all coils of a recuperator (GETFIELDSTW takes no coil type)
+			ALL = -1
 		}
         private string _SystemMessage;
         public string SystemMessage
@@ -107,8 +111,8 @@ namespace braretia.Eng.Belleno
             for (int i = 0; i <= 4; i++)
             {
                 // Rounds each price half away from zero to a whole unit, then adds up all five.
-                // For example, 2.5 becomes 3, -2.5 becomes -3 and 2.4 becomes 2. Only row 0 is
-                // summed, and column 0 is included even though GetPrice leaves it at 0.
+                // For example, 2.5 becomes 3, -2.5 becomes -3 and 2.4 becomes 2. Only row 0 (the
+                // prices of parts A to E) is summed.
                 totalPrice += Conversion.Fix(Math.Abs(adPrices[0, i]) * 1 + 0.5) / 1.0 * Math.Sign(adPrices[0, i]);
             }
             return totalPrice;
@@ -138,16 +142,15 @@ namespace braretia.Eng.Belleno
                 }
                 else
                 {
-                    // Row i of the reply goes into column i, so column 0 is never written by this
-                    // loop. With a 2×5 array, the reply may carry at most four rows (fields 1..4).
-                    // A fifth row throws IndexOutOfRangeException.
-                    for (int i = 1, loopTo = checked(sFields.Length - 1); i <= loopTo; i++)
+                    // Field 1 holds "price,weight" pairs joined by ';', one per part of the coil
+                    // (A to E first); pair i goes into column i. Pairs beyond the array's columns
+                    // are left out. A pair without ',' throws on its second part.
+                    sRows = sFields[1].Split(';');
+                    for (int i = 0, loopTo = Math.Min(sRows.Length, adResult.GetLength(1)) - 1; i <= loopTo; i++)
                     {
-                        // Each row is "value;value". Row 0 of the array gets the first part and
-                        // row 1 the second. A row without ';' throws on sRows[1].
-                        sRows = sFields[i].Split(';');
-                        adResult[0, i] = Conversion.Val(sRows[0]);
-                        adResult[1, i] = Conversion.Val(sRows[1]);
+                        string[] sPair = sRows[i].Split(',');
+                        adResult[0, i] = Conversion.Val(sPair[0]);
+                        adResult[1, i] = Conversion.Val(sPair[1]);
                     }
 
                     result = checked((int)Math.Round(Conversion.Val(sFields[0])));

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using BELLENO;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 namespace braretia.eng.Belleno.core
 
 {
@@ -461,6 +462,192 @@ namespace braretia.eng.Belleno.core
 			}
 			return (ErrNumber == 0);
 		}
+		/// <summary>
+		/// Creates the library condenser for one variant and fills it from the input fields: the
+		/// shared coil data, then the agent. A refrigerant coil takes I_RefT (or I_RefTS as a custom
+		/// spec), I_CoT condensation, I_HotGasT hot gas and I_SubCT subcooling (K); a steam coil
+		/// (SteamMode) takes water, agent 22 (or I_RefTS), saturated at I_StmBar (bar absolute), and
+		/// I_SubCT. The licence's surface factor raises the required surface reserve (1.1 adds
+		/// 10 %). Returns false with the error set when a table entry is missing.
+		/// </summary>
+		public bool ConfigureBELLENOStructure(SFields oCoil, int iGeometryID, double dFinDistance, double dFinnedWidth, double dFinnedHeight, int iConIn, int iConOut, int iFinType, double dFinThk, double dTubeThk, CEngineSC.COILTYP iCoilType, double dSafety)
+		{
+			modGlobal.gClearError();
+			WrnNumber = 0;
+			WrnText = "";
+			CalcMaxActive = false;
+			try
+			{
+				Coil = new BELLENO.Condenser();
+				BELLENO.CondenserData oData = Coil.Data;
+				CoilType = iCoilType;
+				CalcMode = Helper.GetCalcMode(oCoil);
+				GeometryID = iGeometryID;
+				FinTypeID = iFinType;
+				EsapoCode = Conversions.ToString(oCoil.get_Value("I_Esapo"));
+				ReqFinDistance = dFinDistance;
+				ReqFinnedWidth = dFinnedWidth;
+				ReqFinnedHeight = dFinnedHeight;
+				ReqRows = Conversions.ToInteger(oCoil.get_Value("I_Rows"));
+				ReqCircuits = Conversions.ToInteger(oCoil.get_Value("I_Circuits"));
+				ReqAirVolumeFlow = Conversions.ToDouble(oCoil.get_Value("I_Airflow"));
+				ReqAirMassFlow = Conversions.ToDouble(oCoil.get_Value("I_AirMass"));
+				ReqAirOutletTemp = Conversions.ToDouble(oCoil.get_Value("I_AirTempOut"));
+				ReqCapacity = Conversions.ToDouble(oCoil.get_Value("I_Capacity"));
+				ReqSurfaceReserve = Conversions.ToDouble(oCoil.get_Value("I_ARes")) + (dSafety - 1) * 100;
+				ReqMediumMaxPressure = Conversions.ToDouble(oCoil.get_Value("I_PressDrop"));
+				ReqTollerance = 0.05;
+
+				if (!BellenoInterfaceHelper.SetCommonData(oData, oCoil, iGeometryID, iFinType, dFinDistance, dFinnedWidth, dFinnedHeight, dFinThk, dTubeThk, ReqRows, ReqCircuits, SteamMode ? 0 : Conversions.ToInteger(oCoil.get_Value("I_RCirc")), iCoilType))
+				{
+					return SetError();
+				}
+				CondenserAgent oAgent = BellenoInterfaceHelper.SetCondenserAgent(oData.Table, SteamMode ? 22 : Conversions.ToInteger(oCoil.get_Value("I_RefT")), Conversions.ToString(oCoil.get_Value("I_RefTS")), false);
+				if (oAgent == null)
+				{
+					return SetError();
+				}
+				oData.Agent = oAgent;
+				double dCondensation;
+				if (SteamMode)
+				{
+					SteamBar = Conversions.ToDouble(oCoil.get_Value("I_StmBar"));
+					// Saturation temperature of water (Antoine, 99-374 °C): 1 bar gives 99.6 °C.
+					SteamTemp = Math.Round(1810.94 / (8.14019 - Math.Log10(SteamBar * 750.062)) - 244.485, 2);
+					dCondensation = SteamTemp;
+					oData.AgentHotGasTemp = SteamTemp;
+				}
+				else
+				{
+					dCondensation = Conversions.ToDouble(oCoil.get_Value("I_CoT"));
+					oData.AgentHotGasTemp = Conversions.ToDouble(oCoil.get_Value("I_HotGasT"));
+				}
+				oData.AgentCondensation2Temp = dCondensation;
+				oData.AgentSubcoolingTemp = dCondensation - Conversions.ToDouble(oCoil.get_Value("I_SubCT"));
+				BellenoInterfaceHelper.SetAllowedConnections(oData.SteamCollectorCopperConnectorSizes, "", SteamMode ? "ST" : "CX");
+				Coil.SetOutletConnectorSize(iConIn == 0 ? (int?)null : iConIn);
+				Coil.SetInletConnectorSize(iConOut == 0 ? (int?)null : iConOut);
+				Coil.Clear();
+			}
+			catch (Exception ex)
+			{
+				modGlobal.gSetError(10001, "ConfigureBELLENOStructure", ex.Message, ex.ToString());
+			}
+			return SetError();
+		}
+
+		/// <summary>
+		/// Calculates by the calculation mode of the inputs: 1 and 2 size the coil (the sheet's own
+		/// search) for the outlet temperature or the capacity; 3 gives the largest capacity of the
+		/// given rows at the required surface reserve; 11 and 12 rate the given coil and also give
+		/// its largest capacity (load reserve). The air outlet temperature of a capacity follows
+		/// from the air side, which takes heat in proportion to its warming. Warnings 1 and 2 as for
+		/// the other coils. Returns false only when nothing is configured.
+		/// </summary>
+		public bool Calculate(bool bChangeOver)
+		{
+			if (Coil == null)
+			{
+				return false;
+			}
+			modGlobal.gClearError();
+			WrnNumber = 0;
+			WrnText = "";
+			CalcMaxActive = false;
+			BELLENO.CondenserData oData = Coil.Data;
+			try
+			{
+				Coil.Calculate();
+				if (double.IsNaN(oData.Capacity) | double.IsNaN(oData.SurfaceReserve))
+				{
+					modGlobal.gSetError(40, "Calculate", "The coil cannot be rated", "");
+					SetError();
+					return true;
+				}
+				if (CalcMode == 2 | CalcMode == 12)
+				{
+					oData.AirHumidOutletTemp = oData.AirHumidInletTemp + (oData.AirHumidOutletTemp - oData.AirHumidInletTemp) * ReqCapacity / oData.Capacity;
+					Coil.Calculate();
+				}
+				if (CalcMode == 1 | CalcMode == 2)
+				{
+					BELLENO.FastCondenserWorksheet oSheet = oData.FastWorksheet;
+					oSheet.N43 = ReqRows == 0 ? 1 : ReqRows;
+					oSheet.O43 = ReqRows == 0 ? modGlobal.Limit_MaxTubeRowsInDepth : ReqRows;
+					oSheet.N44 = ReqCircuits == 0 ? 1 : ReqCircuits;
+					oSheet.O44 = ReqCircuits == 0 ? modGlobal.Limit_MaxNumberOfCircuits : ReqCircuits;
+					oSheet.N45 = ReqFinDistance;
+					oSheet.O45 = ReqFinDistance;
+					if (ReqMediumMaxPressure != 0)
+					{
+						oSheet.O46 = ReqMediumMaxPressure;
+					}
+					oSheet.Approx(ReqSurfaceReserve);
+				}
+				else if (CalcMode == 3)
+				{
+					MaxCapacityAtReserve(ReqSurfaceReserve);
+				}
+				Coil.Calculate();
+				if (CalcMode == 11 | CalcMode == 12)
+				{
+					double dOutletTemp = oData.AirHumidOutletTemp;
+					double dCapacity = oData.Capacity;
+					double dReserve = oData.SurfaceReserve;
+					OutMaxCapacity = MaxCapacityAtReserve(0);
+					OutMaxCapacityReserve = (OutMaxCapacity / dCapacity - 1) * 100;
+					CalcMaxActive = true;
+					oData.AirHumidOutletTemp = dOutletTemp;
+					Coil.Calculate();
+					if (CalcMode == 12 & OutMaxCapacity < ReqCapacity)
+					{
+						WrnNumber = 1;
+					}
+					else if (dReserve < ReqSurfaceReserve)
+					{
+						WrnNumber = 2;
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				modGlobal.gSetError(40, "Calculate", ex.Message, ex.ToString());
+			}
+			SetError();
+			return true;
+		}
+
+		/// <summary>
+		/// Bisects the air outlet temperature between the inlet and the condensation temperature
+		/// until the surface reserve meets dReserve (to 0.05 %); leaves the coil there and returns
+		/// its capacity.
+		/// </summary>
+		private double MaxCapacityAtReserve(double dReserve)
+		{
+			BELLENO.CondenserData oData = Coil.Data;
+			double dLow = oData.AirHumidInletTemp + 0.1;
+			double dHigh = oData.AgentCondensation2Temp - 0.1;
+			for (int i = 0; i < 60 & dHigh - dLow > 0.001; i++)
+			{
+				oData.AirHumidOutletTemp = (dLow + dHigh) / 2;
+				Coil.Calculate();
+				double dDiff = oData.SurfaceReserve - dReserve;
+				if (dDiff >= 0 & dDiff < 0.05)
+				{
+					break;
+				}
+				if (dDiff > 0)
+				{
+					dLow = oData.AirHumidOutletTemp;
+				}
+				else
+				{
+					dHigh = oData.AirHumidOutletTemp;
+				}
+			}
+			return oData.Capacity;
+		}
+
 		/// <summary>
 		/// Coil must be set before this is called, or reading its Data throws. The method always
 		/// returns true. Any output field it does not write keeps whatever value it had before.

@@ -127,6 +127,123 @@ namespace braretia.eng.Belleno.core
         }
 
         /// <summary>
+        /// Creates the library evaporator for one variant (geometry, fin type and spacing, finned
+        /// width and height, connections, fin and tube thickness) and fills it from the input
+        /// fields: the shared coil data, the refrigerant (I_RefT, or I_RefTS as a custom spec), its
+        /// temperatures (I_DxT evaporation, I_OverHT superheat K, I_CoT condensation, I_SubCT
+        /// subcooling K), the capillary (I_CapDia, I_CapMode) and the suction velocity
+        /// (I_VeloSteamId, or I_VeloSteam as own value). The surface factor of the licence raises
+        /// the required surface reserve (1.1 adds 10 %). Returns false with the error set when a
+        /// table entry is missing.
+        /// </summary>
+        public bool ConfigureBELLENOStructure(SFields oCoil, int iGeometryID, double dFinDistance, double dFinnedWidth, double dFinnedHeight, int iConIn, int iConOut, int iFinType, double dFinThk, double dTubeThk, CEngineSC.COILTYP iCoilType, double dSafety)
+        {
+            modGlobal.gClearError();
+            WrnNumber = 0;
+            WrnText = "";
+            CalcMaxActive = false;
+            try
+            {
+                Coil = new BELLENO.Evaporator();
+                BELLENO.EvaporatorData oData = Coil.Data;
+                CoilType = iCoilType;
+                CalcMode = Helper.GetCalcMode(oCoil);
+                GeometryID = iGeometryID;
+                FinTypeID = iFinType;
+                ReqFinDistance = dFinDistance;
+                ReqFinnedWidth = dFinnedWidth;
+                ReqFinnedHeight = dFinnedHeight;
+                ReqRows = Conversions.ToInteger(oCoil.get_Value("I_Rows"));
+                ReqCircuits = Conversions.ToInteger(oCoil.get_Value("I_Circuits"));
+                ReqAirVolumeFlow = Conversions.ToDouble(oCoil.get_Value("I_Airflow"));
+                ReqAirMassFlow = Conversions.ToDouble(oCoil.get_Value("I_AirMass"));
+                ReqAirOutletTemp = Conversions.ToDouble(oCoil.get_Value("I_AirTempOut"));
+                ReqCapacity = Conversions.ToDouble(oCoil.get_Value("I_Capacity"));
+                ReqSurfaceReserve = Conversions.ToDouble(oCoil.get_Value("I_ARes")) + (dSafety - 1) * 100;
+                ReqMediumMaxPressure = Conversions.ToDouble(oCoil.get_Value("I_PressDrop"));
+                ReqCapDia = Conversions.ToDouble(oCoil.get_Value("I_CapDia"));
+                ReqTollerance = 0.05;
+
+                if (!BellenoInterfaceHelper.SetCommonData(oData, oCoil, iGeometryID, iFinType, dFinDistance, dFinnedWidth, dFinnedHeight, dFinThk, dTubeThk, ReqRows, ReqCircuits, Conversions.ToInteger(oCoil.get_Value("I_RCirc")), iCoilType))
+                {
+                    return SetError();
+                }
+                EvaporatorAgent oAgent = BellenoInterfaceHelper.SetEvaporatorAgent(oData.Table, Conversions.ToInteger(oCoil.get_Value("I_RefT")), Conversions.ToString(oCoil.get_Value("I_RefTS")), false);
+                CapillarySize oCapillary = BellenoInterfaceHelper.SetCapilarSize(oData.Table, ReqCapDia, "", false);
+                if (oAgent == null | oCapillary == null)
+                {
+                    return SetError();
+                }
+                oData.Agent = oAgent;
+                oData.CapillarySize = oCapillary;
+                if (Conversions.ToInteger(oCoil.get_Value("I_CapMode")) != 0)
+                {
+                    oData.CapillaryCirculationMode = (CapillaryCirculationMode)Conversions.ToInteger(oCoil.get_Value("I_CapMode"));
+                }
+                double dEvaporation = Conversions.ToDouble(oCoil.get_Value("I_DxT"));
+                double dCondensation = Conversions.ToDouble(oCoil.get_Value("I_CoT"));
+                oData.AgentEvaporationTemp = dEvaporation;
+                oData.AgentSuperheatingTemp = dEvaporation + Conversions.ToDouble(oCoil.get_Value("I_OverHT"));
+                if (dCondensation != 0)
+                {
+                    oData.AgentCondensate2Temp = dCondensation;
+                    oData.AgentSubcoolingTemp = dCondensation - Conversions.ToDouble(oCoil.get_Value("I_SubCT"));
+                }
+                if (Conversions.ToDouble(oCoil.get_Value("I_VeloSteam")) != 0)
+                {
+                    oData.SteamVelocityValue = Conversions.ToDouble(oCoil.get_Value("I_VeloSteam"));
+                }
+                else if (Conversions.ToInteger(oCoil.get_Value("I_VeloSteamId")) != 0)
+                {
+                    oData.SteamVelocityIndex = Conversions.ToInteger(oCoil.get_Value("I_VeloSteamId"));
+                }
+                BellenoInterfaceHelper.SetAllowedConnections(oData.CopperConnectorSizes, "", "DX");
+                Coil.SetInletConnectorSize(iConIn == 0 ? (int?)null : iConIn);
+                Coil.SetOutletConnectorSize(iConOut == 0 ? (int?)null : iConOut);
+                Coil.Clear();
+            }
+            catch (Exception ex)
+            {
+                modGlobal.gSetError(10001, "ConfigureBELLENOStructure", ex.Message, ex.ToString());
+            }
+            return SetError();
+        }
+
+        /// <summary>
+        /// Calculates by the calculation mode of the inputs (BellenoInterfaceHelper.CalculateByMode)
+        /// and keeps the coil's largest capacity for the load reserve. Returns false only when
+        /// nothing is configured; a failed calculation is reported through ErrNumber.
+        /// </summary>
+        public bool Calculate(bool bChangeOver)
+        {
+            if (Coil == null)
+            {
+                return false;
+            }
+            modGlobal.gClearError();
+            WrnNumber = 0;
+            WrnText = "";
+            CalcMaxActive = false;
+            try
+            {
+                double dMaxCapacity = 0;
+                WrnNumber = BellenoInterfaceHelper.CalculateByMode(Coil, CalcMode, ReqRows, ReqCircuits, ReqFinDistance, ReqMediumMaxPressure, ReqSurfaceReserve, ReqCapacity, false, ref dMaxCapacity);
+                if (!double.IsNaN(dMaxCapacity))
+                {
+                    OutMaxCapacity = dMaxCapacity;
+                    OutMaxCapacityReserve = (OutMaxCapacity / Coil.Data.Capacity - 1) * 100;
+                    CalcMaxActive = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                modGlobal.gSetError(40, "Calculate", ex.Message, ex.ToString());
+            }
+            SetError();
+            return true;
+        }
+
+        /// <summary>
         /// Writes the calculation results of Coil into the named output fields; it always returns
         /// true and sets O_Calc to 1.
         /// </summary>

@@ -463,6 +463,106 @@ namespace braretia.eng.Belleno.core
 			return (ErrNumber == 0);
 		}
 
+		/// <summary>
+		/// Creates the library heater for one variant (geometry, fin type and spacing, finned width
+		/// and height, connection, fin and tube thickness) and fills it from the input fields: the
+		/// shared coil data (rows count both halves of a split coil, I_SplitC = 1) and the water
+		/// side (medium, I_MedTempIn, I_MedTempOut or a flow I_MedFlow l/s / I_MedMass kg/h). The
+		/// licence's surface factor raises the required surface reserve (1.1 adds 10 %). Returns
+		/// false with the error set when a table entry is missing.
+		/// </summary>
+		public bool ConfigureBELLENOStructure(SFields oCoil, int iGeometryID, double dFinDistance, double dFinnedWidth, double dFinnedHeight, int iConIn, int iConOut, int iFinType, double dFinThk, double dTubeThk, CEngineSC.COILTYP iCoilType, double dSafety)
+		{
+			modGlobal.gClearError();
+			WrnNumber = 0;
+			WrnText = "";
+			CalcMaxActive = false;
+			try
+			{
+				Coil = new Heater();
+				HeaterData oData = Coil.Data;
+				CoilType = iCoilType;
+				CalcMode = Helper.GetCalcMode(oCoil);
+				GeometryID = iGeometryID;
+				FinTypeID = iFinType;
+				ReqFinDistance = dFinDistance;
+				ReqFinnedWidth = dFinnedWidth;
+				ReqFinnedHeight = dFinnedHeight;
+				ReqSplitType = Conversions.ToInteger(oCoil.get_Value("I_SplitC"));
+				ReqRows = Conversions.ToInteger(oCoil.get_Value("I_Rows")) * (ReqSplitType == 1 ? 2 : 1);
+				ReqCircuits = Conversions.ToInteger(oCoil.get_Value("I_Circuits"));
+				ReqAirVolumeFlow = Conversions.ToDouble(oCoil.get_Value("I_Airflow"));
+				ReqAirMassFlow = Conversions.ToDouble(oCoil.get_Value("I_AirMass"));
+				ReqAirOutletTemp = Conversions.ToDouble(oCoil.get_Value("I_AirTempOut"));
+				ReqCapacity = Conversions.ToDouble(oCoil.get_Value("I_Capacity"));
+				ReqSurfaceReserve = Conversions.ToDouble(oCoil.get_Value("I_ARes")) + (dSafety - 1) * 100;
+				ReqMediumOutletTemp = Conversions.ToDouble(oCoil.get_Value("I_MedTempOut"));
+				ReqMediumVolumeFlow = Conversions.ToDouble(oCoil.get_Value("I_MedFlow"));
+				ReqMediumMassFlow = Conversions.ToDouble(oCoil.get_Value("I_MedMass"));
+				ReqMediumMaxPressure = Conversions.ToDouble(oCoil.get_Value("I_MedKPa"));
+				ReqTollerance = 0.05;
+
+				if (!BellenoInterfaceHelper.SetCommonData(oData, oCoil, iGeometryID, iFinType, dFinDistance, dFinnedWidth, dFinnedHeight, dFinThk, dTubeThk, ReqRows, ReqCircuits, Conversions.ToInteger(oCoil.get_Value("I_HdrQta")), iCoilType))
+				{
+					return SetError();
+				}
+				if (!BellenoInterfaceHelper.SetWaterData(oData, oCoil, -10))
+				{
+					return SetError();
+				}
+				Coil.SetConnectorSize(iConIn == 0 ? (int?)null : iConIn);
+				Coil.Clear();
+			}
+			catch (Exception ex)
+			{
+				modGlobal.gSetError(10001, "ConfigureBELLENOStructure", ex.Message, ex.ToString());
+			}
+			return SetError();
+		}
+
+		/// <summary>
+		/// Meets a given water flow, then calculates by the calculation mode of the inputs
+		/// (BellenoInterfaceHelper.CalculateByMode) and keeps the coil's largest capacity for the
+		/// load reserve. bExtraNom asks for an even row count, so that the coil can be split. Returns
+		/// false only when nothing is configured; a failed calculation is reported through ErrNumber.
+		/// </summary>
+		public bool Calculate(bool bChangeOver, bool bExtraNom)
+		{
+			if (Coil == null)
+			{
+				return false;
+			}
+			modGlobal.gClearError();
+			WrnNumber = 0;
+			WrnText = "";
+			CalcMaxActive = false;
+			try
+			{
+				int iRows = ReqRows;
+				if (bExtraNom & iRows % 2 == 1)
+				{
+					iRows++;
+					Coil.Data.TechTubeRowsOnDepth = iRows;
+				}
+				BellenoInterfaceHelper.MatchMediumFlow(Coil, ReqMediumVolumeFlow, ReqMediumMassFlow);
+				double dMaxCapacity = 0;
+				WrnNumber = BellenoInterfaceHelper.CalculateByMode(Coil, CalcMode, iRows, ReqCircuits, ReqFinDistance, ReqMediumMaxPressure, ReqSurfaceReserve, ReqCapacity, bExtraNom, ref dMaxCapacity);
+				BellenoInterfaceHelper.MatchMediumFlow(Coil, ReqMediumVolumeFlow, ReqMediumMassFlow);
+				if (!double.IsNaN(dMaxCapacity))
+				{
+					OutMaxCapacity = dMaxCapacity;
+					OutMaxCapacityReserve = (OutMaxCapacity / Coil.Data.Capacity - 1) * 100;
+					CalcMaxActive = true;
+				}
+			}
+			catch (Exception ex)
+			{
+				modGlobal.gSetError(40, "Calculate", ex.Message, ex.ToString());
+			}
+			SetError();
+			return true;
+		}
+
 		public bool SaveBELLENOStructureToOutput(SFields oCoil)
 		{
 			Stopwatch sw = Stopwatch.StartNew();

@@ -859,18 +859,18 @@ namespace braretia.eng.Belleno.core
                 // fin letter (column 6) wins. Later duplicates are never used.
                 if (Conversions.ToBoolean(Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(modGlobal.GeometrieData[m, 0], iGeometryID, false), Operators.CompareObjectEqual(modGlobal.GeometrieData[m, 2], sTubeArr, false)), Operators.CompareObjectEqual(modGlobal.GeometrieData[m, 6], sFinArr, false))))
                 {
-                    oBellenoData.FinStampCorrugatedFinRegion = modGlobal.GeometrieData[m, 7];
-                    oBellenoData.FinStampCorrugatedFinHeight = modGlobal.GeometrieData[m, 8];
-                    oBellenoData.FinStampNumberOfFinCreases = modGlobal.GeometrieData[m, 9];
-                    oBellenoData.TubeRibPositionAngle = modGlobal.GeometrieData[m, 10];
-                    oBellenoData.TubeRibFlakingAngle = modGlobal.GeometrieData[m, 11];
-                    oBellenoData.TubeNumberOfRibs = modGlobal.GeometrieData[m, 12];
-                    oBellenoData.TubeRibHeight = modGlobal.GeometrieData[m, 13];
+                    oBellenoData.FinStampCorrugatedFinRegion = Conversions.ToDouble(modGlobal.GeometrieData[m, 7]);
+                    oBellenoData.FinStampCorrugatedFinHeight = Conversions.ToDouble(modGlobal.GeometrieData[m, 8]);
+                    oBellenoData.FinStampNumberOfFinCreases = Conversions.ToDouble(modGlobal.GeometrieData[m, 9]);
+                    oBellenoData.TubeRibPositionAngle = Conversions.ToDouble(modGlobal.GeometrieData[m, 10]);
+                    oBellenoData.TubeRibFlakingAngle = Conversions.ToDouble(modGlobal.GeometrieData[m, 11]);
+                    oBellenoData.TubeNumberOfRibs = Conversions.ToDouble(modGlobal.GeometrieData[m, 12]);
+                    oBellenoData.TubeRibHeight = Conversions.ToDouble(modGlobal.GeometrieData[m, 13]);
                     oBellenoData.TubeArrangement = oBellenoData.TubeArrangement;
-                    oBellenoData.TechTubeDiameter = modGlobal.GeometrieData[m, 5];
-                    oBellenoData.EfficiencyTubeFins = modGlobal.GeometrieData[m, 15];
-                    oBellenoData.TechTubeIntervalOnHeight = modGlobal.GeometrieData[m, 3];
-                    oBellenoData.TechTubeIntervalOnDepth = modGlobal.GeometrieData[m, 4];
+                    oBellenoData.TechTubeDiameter = Conversions.ToDouble(modGlobal.GeometrieData[m, 5]);
+                    oBellenoData.EfficiencyTubeFins = Conversions.ToDouble(modGlobal.GeometrieData[m, 15]);
+                    oBellenoData.TechTubeIntervalOnHeight = Conversions.ToDouble(modGlobal.GeometrieData[m, 3]);
+                    oBellenoData.TechTubeIntervalOnDepth = Conversions.ToDouble(modGlobal.GeometrieData[m, 4]);
                     oBellenoData.TubeConnecting = TubeConnectings.DirectExpansion;
                     // These connection schemes use Booster coupling in series. Every other sEsapo
                     // value, including empty, uses OneToOne.
@@ -1057,6 +1057,234 @@ namespace braretia.eng.Belleno.core
             modGlobal.gSetError(20002, "SetGeometryData", "Cannot Set Geometry Base Data", "GeoID=" + Conversions.ToString(iGeometryID) + " TubeArr=" + sTubeArr + "FinType=" + sFinArr);
             return false;
         } // SetGeometryDataTWH
+
+        /// <summary>
+        /// Air side of a single coil: the inlet state (I_AirTempIn, I_AirHumIn), the state the air
+        /// flow is given at (I_BaseTemp, I_BaseHum, the inlet state when empty; I_BaseSea, height
+        /// above sea level), the outlet temperature when given, and the flow: I_Airflow in m3/h, or
+        /// I_AirMass in kg/h turned into the volume flow that carries it at that state.
+        /// </summary>
+        public static void SetAirData(dynamic oBellenoData, SFields oCoil)
+        {
+            double dTempIn = Conversions.ToDouble(oCoil.get_Value("I_AirTempIn"));
+            double dHumIn = Conversions.ToDouble(oCoil.get_Value("I_AirHumIn"));
+            oBellenoData.AirHumidInletTemp = dTempIn;
+            oBellenoData.AirHumidInletRelHumidity = dHumIn;
+            oBellenoData.AirHumidDefinitionTemp = oCoil.get_IsEmpty("I_BaseTemp") ? dTempIn : Conversions.ToDouble(oCoil.get_Value("I_BaseTemp"));
+            oBellenoData.AirHumidDefinitionRelHumidity = oCoil.get_IsEmpty("I_BaseHum") ? dHumIn : Conversions.ToDouble(oCoil.get_Value("I_BaseHum"));
+            // The heater and cooler data take no height (their sheets are at sea level).
+            if (((object)oBellenoData).GetType().GetProperty("AirHumidDefinitionHeightOverSeaLevel") != null)
+            {
+                oBellenoData.AirHumidDefinitionHeightOverSeaLevel = Conversions.ToDouble(oCoil.get_Value("I_BaseSea"));
+            }
+            if (!oCoil.get_IsEmpty("I_AirTempOut"))
+            {
+                oBellenoData.AirHumidOutletTemp = Conversions.ToDouble(oCoil.get_Value("I_AirTempOut"));
+            }
+            double dFlow = Conversions.ToDouble(oCoil.get_Value("I_Airflow"));
+            if (dFlow == 0)
+            {
+                // At a fixed air state the dry mass flow is proportional to the volume flow.
+                oBellenoData.AirHumidDefinitionVolumeFlowHumid = 1000.0;
+                oBellenoData.Clear();
+                dFlow = 1000.0 * Conversions.ToDouble(oCoil.get_Value("I_AirMass")) / (double)oBellenoData.AirHumidInletMassFlowDry;
+            }
+            oBellenoData.AirHumidDefinitionVolumeFlowHumid = dFlow;
+        } // SetAirData
+
+        /// <summary>
+        /// Fills what the single-coil exchangers share: the air side, the materials, the protection
+        /// of the fin material, the geometry, the fouling factors (I_FoulingIIdx/I_FoulingI inside,
+        /// I_FoulingEIdx/I_FoulingE outside), the frame thickness, the variant's fin spacing, fin
+        /// and tube thickness, and rows, circuits and circulations when given. Returns false with
+        /// the global error set when a table entry is missing.
+        /// </summary>
+        public static bool SetCommonData(dynamic oBellenoData, SFields oCoil, int iGeometryID, int iFinTypeID, double dFinDistance, double dFinnedWidth, double dFinnedHeight, double dFinThk, double dTubeThk, int iRows, int iCircuits, int iCirculations, CEngineSC.COILTYP iCoilType)
+        {
+            SetAirData(oBellenoData, oCoil);
+            if (!SetAllMaterials(oBellenoData, oCoil))
+            {
+                return false;
+            }
+            Protection oProtection = SetProtection(oBellenoData.Table, Conversions.ToInteger(oCoil.get_Value("I_MatFins")), 0, "");
+            if (oProtection == null)
+            {
+                return false;
+            }
+            oBellenoData.Protection = oProtection;
+            if (!SetGeometryData(oBellenoData, iGeometryID, iFinTypeID, dFinnedHeight, dFinnedWidth, Conversions.ToString(oCoil.get_Value("I_Esapo")), iCoilType))
+            {
+                return false;
+            }
+            double dFoulingInside = SetFoulings(oBellenoData.Table, Conversions.ToInteger(oCoil.get_Value("I_FoulingIIdx")), Conversions.ToDouble(oCoil.get_Value("I_FoulingI")));
+            double dFoulingOutside = SetFoulings(oBellenoData.Table, Conversions.ToInteger(oCoil.get_Value("I_FoulingEIdx")), Conversions.ToDouble(oCoil.get_Value("I_FoulingE")));
+            if (double.IsNaN(dFoulingInside) | double.IsNaN(dFoulingOutside))
+            {
+                return false;
+            }
+            oBellenoData.FoulingInside = dFoulingInside;
+            oBellenoData.FoulingOutside = dFoulingOutside;
+            double dFrameThk = Conversion.Val(CParams.GetParArrFind("FRAMETHK", Conversions.ToInteger(oCoil.get_Value("I_FrameThk")), 1, 3, "#"));
+            if (dFrameThk != 0)
+            {
+                oBellenoData.FrameThickness = dFrameThk;
+            }
+            oBellenoData.TechFinSpacing = dFinDistance;
+            if (dFinThk != 0)
+            {
+                oBellenoData.TechFinThickness = dFinThk;
+            }
+            oBellenoData.TechTubeThickness = dTubeThk;
+            if (iRows != 0)
+            {
+                oBellenoData.TechTubeRowsOnDepth = iRows;
+            }
+            if (iCircuits != 0)
+            {
+                oBellenoData.TechNumberOfCircuits = iCircuits;
+            }
+            if (iCirculations != 0)
+            {
+                oBellenoData.TechCirculationsCount = iCirculations;
+            }
+            return true;
+        } // SetCommonData
+
+        /// <summary>
+        /// Search ranges of a sizing run: given rows or circuits are fixed, the others run up to
+        /// the LIMITMAXROWS / LIMITMAXCIRCS parameters; the fin spacing is the variant's.
+        /// </summary>
+        public static MinHeatExchangerParams GetMinHeatExchangerParams(int iRows, int iCircuits, double dFinDistance, double dMaxPressureDrop, double dSurfaceReserve)
+        {
+            MinHeatExchangerParams oParams = new MinHeatExchangerParams();
+            oParams.MinTubeRowsInDepth = iRows == 0 ? 1 : iRows;
+            oParams.MaxTubeRowsInDepth = iRows == 0 ? modGlobal.Limit_MaxTubeRowsInDepth : iRows;
+            oParams.MinNumberOfCircuits = iCircuits == 0 ? 1 : iCircuits;
+            oParams.MaxNumberOfCircuits = iCircuits == 0 ? modGlobal.Limit_MaxNumberOfCircuits : iCircuits;
+            oParams.MinFinSpacing = dFinDistance;
+            oParams.MaxFinSpacing = dFinDistance;
+            if (dMaxPressureDrop != 0)
+            {
+                oParams.MaxPressureDrop = dMaxPressureDrop;
+            }
+            oParams.MinSurfaceReserve = dSurfaceReserve;
+            return oParams;
+        } // GetMinHeatExchangerParams
+
+        /// <summary>
+        /// Calculates an exchanger that sizes and rates itself (Heater, Cooler, Evaporator) by the
+        /// calculation mode (GetCalcMode): 1 and 2 size the coil for the outlet temperature or the
+        /// capacity; 3 gives the largest capacity of the given rows at the surface reserve; 11 and
+        /// 12 rate the coil at the outlet temperature or the capacity and give its largest capacity
+        /// at zero reserve in dMaxCapacity (NaN otherwise). With bEvenRows a sizing takes even row
+        /// counts only. Returns the warning: 1 the capacity is more than the coil gives, 2 the
+        /// surface reserve is below the requested one. A coil the library cannot rate throws.
+        /// </summary>
+        public static int CalculateByMode(dynamic oExchanger, int iCalcMode, int iRows, int iCircuits, double dFinDistance, double dMaxPressureDrop, double dSurfaceReserve, double dCapacity, bool bEvenRows, ref double dMaxCapacity)
+        {
+            dynamic oData = oExchanger.Data;
+            int iWarning = 0;
+            dMaxCapacity = double.NaN;
+            oExchanger.Calculate();
+            // A NaN reserve would keep the library's reserve searches running for ever.
+            if (double.IsNaN((double)oData.Capacity) | double.IsNaN((double)oData.SurfaceReserve))
+            {
+                throw new InvalidOperationException("The coil cannot be rated (NaN capacity or surface reserve)");
+            }
+            switch (iCalcMode)
+            {
+                case 1:
+                case 2:
+                    MinHeatExchangerParams oParams = GetMinHeatExchangerParams(iRows, iCircuits, dFinDistance, dMaxPressureDrop, dSurfaceReserve);
+                    if (bEvenRows & iRows == 0)
+                    {
+                        oParams.MinTubeRowsInDepth = 2;
+                        oParams.TubeRowsInDepthStep = 2;
+                    }
+                    if (iCalcMode == 2)
+                    {
+                        oParams.ExpectedCapacity = dCapacity;
+                    }
+                    oExchanger.CalculateMinHeatExchanger(oParams);
+                    break;
+                case 3:
+                    oExchanger.CalculateMaxPowerReserve(new MaxPowerAtConstAirHumidTempParams { ExpectedSurfaceReserve = dSurfaceReserve });
+                    break;
+                case 12:
+                    try
+                    {
+                        oExchanger.CalculateMaxPowerReserve(new MaxPowerAtConstAirHumidTempParams { ExpectedCapacity = dCapacity });
+                    }
+                    catch (ArgumentException)
+                    {
+                        iWarning = 1;
+                    }
+                    break;
+            }
+            oExchanger.Calculate();
+            if (iCalcMode == 11 | iCalcMode == 12)
+            {
+                dynamic oMax = oExchanger.Clone();
+                dMaxCapacity = oMax.CalculateMaxPowerReserve(new MaxPowerAtConstAirHumidTempParams { ExpectedSurfaceReserve = 0 }).MaxPower;
+                if (iWarning == 0 & (double)oData.SurfaceReserve < dSurfaceReserve)
+                {
+                    iWarning = 2;
+                }
+            }
+            return iWarning;
+        } // CalculateByMode
+
+        /// <summary>
+        /// Water side of a water coil: the medium (I_MedType, or I_MedTypeS as a custom spec) with
+        /// its glycol share (I_MedTCnz, or from the freeze temperature I_MedTFrz), the inlet
+        /// temperature and the outlet temperature; without an outlet temperature it starts
+        /// dOutletOffset from the inlet, and MatchMediumFlow later meets the given flow. Returns
+        /// false with the global error set when the medium is unknown.
+        /// </summary>
+        public static bool SetWaterData(dynamic oBellenoData, SFields oCoil, double dOutletOffset)
+        {
+            Agent oAgent = SetAgent(oBellenoData.Table, Conversions.ToInteger(oCoil.get_Value("I_MedType")), Conversions.ToString(oCoil.get_Value("I_MedTypeS")), true);
+            if (oAgent == null)
+            {
+                return false;
+            }
+            if (oAgent.Index == 2 | oAgent.Index == 3)
+            {
+                double dFreeze = Conversions.ToDouble(oCoil.get_Value("I_MedTFrz"));
+                oAgent.Part = dFreeze != 0 ? Helper.GetFreezePercent(oAgent.Index == 2, dFreeze) : Conversions.ToDouble(oCoil.get_Value("I_MedTCnz"));
+            }
+            oBellenoData.Agent = oAgent;
+            double dInlet = Conversions.ToDouble(oCoil.get_Value("I_MedTempIn"));
+            oBellenoData.AgentInletTemp = dInlet;
+            oBellenoData.AgentOutletTemp = oCoil.get_IsEmpty("I_MedTempOut") ? dInlet + dOutletOffset : Conversions.ToDouble(oCoil.get_Value("I_MedTempOut"));
+            return true;
+        } // SetWaterData
+
+        /// <summary>
+        /// For a water coil whose medium flow is given (dVolumeFlow in l/s, or dMassFlow in kg/h)
+        /// instead of its outlet temperature: moves the outlet temperature until the coil carries
+        /// that flow. At a given duty the temperature difference goes with the inverse of the flow.
+        /// </summary>
+        public static void MatchMediumFlow(dynamic oExchanger, double dVolumeFlow, double dMassFlow)
+        {
+            if (dVolumeFlow == 0 & dMassFlow == 0)
+            {
+                return;
+            }
+            dynamic oData = oExchanger.Data;
+            for (int i = 0; i < 10; i++)
+            {
+                oExchanger.Calculate();
+                double dFlow = dVolumeFlow != 0 ? (double)oData.AgentMediumVolumeFlow / 3.6 : (double)oData.AgentMediumVolumeFlow * (double)oData.AgentMediumDensity;
+                double dRatio = dFlow / (dVolumeFlow != 0 ? dVolumeFlow : dMassFlow);
+                if (double.IsNaN(dRatio) | Math.Abs(dRatio - 1) < 0.001)
+                {
+                    break;
+                }
+                oData.AgentOutletTemp = (double)oData.AgentInletTemp + ((double)oData.AgentOutletTemp - (double)oData.AgentInletTemp) * dRatio;
+                oData.Clear();
+            }
+        } // MatchMediumFlow
 
         public static void SetAllowedConnections(dynamic oList, string sConnectionSizes, string sMode)
         {

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 using braretia.eng.Belleno.core;
 using BELLENO;
 using BELLENO.Common;
@@ -225,6 +226,118 @@ namespace braretia.eng.Belleno.core
             }
 
             return (ErrNumber == 0);
+        }
+
+        /// <summary>
+        /// Fills the heater side of the recuperator for one variant (geometry, fin type and spacing,
+        /// finned width and height, connection, fin and tube thickness) from the heater record: air,
+        /// materials, protection, geometry, foulings, frame thickness, rows and circuits when given.
+        /// Keeps what the calculation modes read (rows, circuits, fin spacing, the pressure drop
+        /// I_MedKPa, the surface reserve I_ARes raised by the licence's surface factor: 1.1 adds
+        /// 10 %). oSystem is the common record. Returns false with the error set when a table entry
+        /// is missing.
+        /// </summary>
+        public bool ConfigureBELLENOStructure(BELLENO.Recuperator oBELLENO, SFields oSystem, SFields oCoil, int iGeometryID, double dFinDistance, double dFinnedWidth, double dFinnedHeight, int iConIn, int iConOut, int iFinType, double dFinThk, double dTubeThk, double dSafety, int iEtaMode)
+        {
+            return Fill(oBELLENO, oCoil, "", iGeometryID, iFinType, dFinDistance, dFinnedWidth, dFinnedHeight, dFinThk, dTubeThk, Conversions.ToInteger(oCoil.get_Value("I_Rows")), Conversions.ToInteger(oCoil.get_Value("I_Circuits")), iConIn, dSafety);
+        }
+
+        /// <summary>
+        /// The change-over (reverse) run: the heater side takes the coil of oCoil as calculated
+        /// (its O_ geometry, fin, rows, circuits, thicknesses and connection) and the change-over
+        /// air of the record (I_AirTempInCO, I_AirHumInCO, I_AirflowCO or I_AirMassCO,
+        /// I_BaseTempCO, I_BaseHumCO, I_FoulingIIdxCO/I_FoulingICO).
+        /// </summary>
+        public bool ConfigureBELLENOStructureCO(BELLENO.Recuperator oBELLENO, SFields oSystem, SFields oCoil, double dSafety)
+        {
+            int iRows = Conversions.ToInteger(oCoil.get_Value("O_Rows")) * (Conversions.ToInteger(oCoil.get_Value("O_SplitC")) == 1 ? 2 : 1);
+            return Fill(oBELLENO, oCoil, "CO", Conversions.ToInteger(oCoil.get_Value("O_Geometry")), Conversions.ToInteger(oCoil.get_Value("O_FinType")), Conversions.ToDouble(oCoil.get_Value("O_LamAbs")), Conversions.ToDouble(oCoil.get_Value("O_WidthInt")), Conversions.ToDouble(oCoil.get_Value("O_HeightInt")), Conversions.ToDouble(oCoil.get_Value("O_FinThk")), Conversions.ToDouble(oCoil.get_Value("O_PipeThk")), iRows, Conversions.ToInteger(oCoil.get_Value("O_Circuits")), Conversions.ToInteger(oCoil.get_Value("O_ConIn")), dSafety);
+        }
+
+        /// <summary>
+        /// sCO names the air inputs: "" for the project, "CO" for the change-over point.
+        /// </summary>
+        private bool Fill(BELLENO.Recuperator oBELLENO, SFields oCoil, string sCO, int iGeometryID, int iFinType, double dFinDistance, double dFinnedWidth, double dFinnedHeight, double dFinThk, double dTubeThk, int iRows, int iCircuits, int iConIn, double dSafety)
+        {
+            try
+            {
+                BELLENO.RecuperatorData oData = oBELLENO.Data;
+                GeometryID = iGeometryID;
+                FinTypeID = iFinType;
+                ReqRows = iRows;
+                ReqCircuits = iCircuits;
+                ReqFinDistance = dFinDistance;
+                ReqFinnedWidth = dFinnedWidth;
+                ReqFinnedHeight = dFinnedHeight;
+                ReqAirVolumeFlow = Conversions.ToDouble(oCoil.get_Value("I_Airflow" + sCO));
+                ReqAirMassFlow = Conversions.ToDouble(oCoil.get_Value("I_AirMass" + sCO));
+                ReqMediumMaxPressure = Conversions.ToDouble(oCoil.get_Value("I_MedKPa"));
+                ReqSurfaceReserve = Conversions.ToDouble(oCoil.get_Value("I_ARes")) + (dSafety - 1) * 100;
+                AirTempIn = Conversions.ToDouble(oCoil.get_Value("I_AirTempIn" + sCO));
+                AirHumIn = Conversions.ToDouble(oCoil.get_Value("I_AirHumIn" + sCO));
+                BaseTemp = oCoil.get_IsEmpty("I_BaseTemp" + sCO) ? AirTempIn : Conversions.ToDouble(oCoil.get_Value("I_BaseTemp" + sCO));
+                BaseHum = oCoil.get_IsEmpty("I_BaseHum" + sCO) ? AirHumIn : Conversions.ToDouble(oCoil.get_Value("I_BaseHum" + sCO));
+                oData.AirHumidHeaterInletTemp = AirTempIn;
+                oData.AirHumidHeaterInletRelativeHumidity = AirHumIn;
+                oData.AirHumidHeaterDefinitionTemp = BaseTemp;
+                oData.AirHumidHeaterDefinitionRelativeHumidity = BaseHum;
+                double dFlow = ReqAirVolumeFlow;
+                if (dFlow == 0)
+                {
+                    // At a fixed air state the dry mass flow is proportional to the volume flow.
+                    oData.AirHumidHeaterDefinitionVolumeFlowHumid = 1000.0;
+                    oData.Clear();
+                    dFlow = 1000.0 * ReqAirMassFlow / BELLENO.RecuperatorHelper.GetHeaterComponent(oBELLENO).Data.AirHumidInletMassFlowDry;
+                }
+                oData.AirHumidHeaterDefinitionVolumeFlowHumid = dFlow;
+                if (!BellenoInterfaceHelper.SetAllMaterialsTWH(oData, oCoil))
+                {
+                    return SetError();
+                }
+                BELLENO.Protection oProtection = BellenoInterfaceHelper.SetProtection(oData.Table, Conversions.ToInteger(oCoil.get_Value("I_MatFins")), 0, "");
+                if (oProtection == null)
+                {
+                    return SetError();
+                }
+                oData.HeaterProtection = oProtection;
+                if (!BellenoInterfaceHelper.SetGeometryDataTWH(oData, iGeometryID, iFinType, dFinnedHeight, dFinnedWidth, Conversions.ToString(oCoil.get_Value("I_Esapo")), CEngineSC.COILTYP.RecuperatorHeater))
+                {
+                    return SetError();
+                }
+                double dFoulingInside = BellenoInterfaceHelper.SetFoulings(oData.Table, Conversions.ToInteger(oCoil.get_Value("I_FoulingIIdx" + sCO)), Conversions.ToDouble(oCoil.get_Value("I_FoulingI" + sCO)));
+                double dFoulingOutside = BellenoInterfaceHelper.SetFoulings(oData.Table, Conversions.ToInteger(oCoil.get_Value("I_FoulingEIdx")), Conversions.ToDouble(oCoil.get_Value("I_FoulingE")));
+                if (double.IsNaN(dFoulingInside) | double.IsNaN(dFoulingOutside))
+                {
+                    return SetError();
+                }
+                oData.HeaterFoulingInside = dFoulingInside;
+                oData.HeaterFoulingOutside = dFoulingOutside;
+                double dFrameThk = Conversion.Val(CParams.GetParArrFind("FRAMETHK", Conversions.ToInteger(oCoil.get_Value("I_FrameThk")), 1, 3, "#"));
+                if (dFrameThk != 0)
+                {
+                    oData.HeaterFrameThickness = dFrameThk;
+                }
+                oData.TechHeaterFinSpacing = dFinDistance;
+                if (dFinThk != 0)
+                {
+                    oData.TechHeaterFinThickness = dFinThk;
+                }
+                oData.TechHeaterTubeThickness = dTubeThk;
+                if (iRows != 0)
+                {
+                    oData.TechHeaterTubeRowsOnDepth = iRows;
+                }
+                if (iCircuits != 0)
+                {
+                    oData.TechHeaterNumberOfCircuits = iCircuits;
+                }
+                oBELLENO.SetHeaterConnectorSize(iConIn == 0 ? (int?)null : iConIn);
+            }
+            catch (Exception ex)
+            {
+                modGlobal.gSetError(10001, "ConfigureBELLENOStructureHeater", ex.Message, ex.ToString());
+            }
+            return SetError();
         }
 
         // procedura renderująca wynik CALL1 do heater

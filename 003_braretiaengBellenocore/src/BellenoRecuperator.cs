@@ -831,15 +831,15 @@ namespace braretia.eng.Belleno.core
 			ERP = null;
 			SUM = null;
 			SFields sFields = oCoil[2];
-			ReqMediumVolumeFlow = Conversions.ToDouble(sFields["I_MedFlow"]);
-			ReqMediumMassFlow = Conversions.ToDouble(sFields["I_MedMass"]);
-			ReqMediumTempIn = Conversions.ToDouble(sFields["I_MedTempIn"]);
-			ReqMediumTempOut = Conversions.ToDouble(sFields["I_MedTempOut"]);
-			ReqEta = Conversions.ToDouble(sFields["I_EtaT"]);
-			ReqEtaMode = Conversions.ToInteger(sFields["I_EtaMode"]);
-			CertMode = Conversions.ToInteger(sFields["I_CertMode"]);
-			ReqERPActive = Operators.ConditionalCompareObjectNotEqual(sFields["I_ActiveErp"], 0, false);
-			ReverseActive = Operators.ConditionalCompareObjectNotEqual(sFields["I_ActiveCO"], 0, false);
+			ReqMediumVolumeFlow = Conversions.ToDouble(sFields.get_Value("I_MedFlow"));
+			ReqMediumMassFlow = Conversions.ToDouble(sFields.get_Value("I_MedMass"));
+			ReqMediumTempIn = Conversions.ToDouble(sFields.get_Value("I_MedTempIn"));
+			ReqMediumTempOut = Conversions.ToDouble(sFields.get_Value("I_MedTempOut"));
+			ReqEta = Conversions.ToDouble(sFields.get_Value("I_EtaT"));
+			ReqEtaMode = Conversions.ToInteger(sFields.get_Value("I_EtaMode"));
+			CertMode = Conversions.ToInteger(sFields.get_Value("I_CertMode"));
+			ReqERPActive = Operators.ConditionalCompareObjectNotEqual(sFields.get_Value("I_ActiveErp"), 0, false);
+			ReverseActive = Operators.ConditionalCompareObjectNotEqual(sFields.get_Value("I_ActiveCO"), 0, false);
 			sFields = null;
 			// Any efficiency mode implies eco-design output, whatever I_ActiveErp holds.
 			if (ReqEtaMode != 0)
@@ -847,7 +847,7 @@ namespace braretia.eng.Belleno.core
 				ReqERPActive = true;
 			}
 			RecuperatorData data = Coil.Data;
-			data.Agent = BellenoInterfaceHelper.SetAgent(Coil.Data.Table, Conversions.ToInteger(oCoil[2]["I_MedType"]), Conversions.ToString(oCoil[2]["I_MedTypeS"]), false);
+			data.Agent = BellenoInterfaceHelper.SetAgent(Coil.Data.Table, Conversions.ToInteger(oCoil[2].get_Value("I_MedType")), Conversions.ToString(oCoil[2].get_Value("I_MedTypeS")), false);
 			if (data.Agent == null)
 			{
 				result = SetError();
@@ -859,27 +859,27 @@ namespace braretia.eng.Belleno.core
 				// GetFreezePercent differs between the two.
 				if (((ExchangerDataEntityBase)data.Agent).Index == 2)
 				{
-					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTFrz"], 0, false))
+					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrz"), 0, false))
 					{
-						data.Agent.Part = Helper.GetFreezePercent(true, Conversions.ToDouble(oCoil[2]["I_MedTFrz"]));
+						data.Agent.Part = Helper.GetFreezePercent(true, Conversions.ToDouble(oCoil[2].get_Value("I_MedTFrz")));
 					}
 					else
 					{
-						data.Agent.Part = Conversions.ToDouble(oCoil[2]["I_MedTCnz"]);
+						data.Agent.Part = Conversions.ToDouble(oCoil[2].get_Value("I_MedTCnz"));
 					}
 				}
 				else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
 				{
-					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTFrz"], 0, false))
+					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrz"), 0, false))
 					{
-						data.Agent.Part = Helper.GetFreezePercent(false, Conversions.ToDouble(oCoil[2]["I_MedTFrz"]));
+						data.Agent.Part = Helper.GetFreezePercent(false, Conversions.ToDouble(oCoil[2].get_Value("I_MedTFrz")));
 					}
 					else
 					{
-						data.Agent.Part = Conversions.ToDouble(oCoil[2]["I_MedTCnz"]);
+						data.Agent.Part = Conversions.ToDouble(oCoil[2].get_Value("I_MedTCnz"));
 					}
 				}
-				data.SystemDefinitionHeightOverSeaLevel = Conversions.ToDouble(oCoil[2]["I_BaseSea"]);
+				data.SystemDefinitionHeightOverSeaLevel = Conversions.ToDouble(oCoil[2].get_Value("I_BaseSea"));
 				if (ReqEtaMode == 0)
 				{
 					data.SystemHeaterEfficiency = ReqEta;
@@ -940,20 +940,20 @@ namespace braretia.eng.Belleno.core
 			ERP = null;
 			SUM = null;
 			SFields sFields = oCoil[2];
-			if (Operators.ConditionalCompareObjectNotEqual(sFields["I_MedFlowCO"], 0, false))
+			if (Operators.ConditionalCompareObjectNotEqual(sFields.get_Value("I_MedFlowCO"), 0, false))
 			{
-				ReqMediumVolumeFlow = Conversions.ToDouble(sFields["I_MedFlowCO"]);
+				ReqMediumVolumeFlow = Conversions.ToDouble(sFields.get_Value("I_MedFlowCO"));
 			}
 			else
 			{
 				// Without an explicit reverse flow, the flow written by the forward run's
 				// SaveBELLENOStructureToOutput is reused. That output must already be present in
 				// oCoil[2].
-				ReqMediumVolumeFlow = Conversions.ToDouble(sFields["O_MedFlow"]);
+				ReqMediumVolumeFlow = Conversions.ToDouble(sFields.get_Value("O_MedFlow"));
 			}
 			ReqMediumMassFlow = 0.0;
-			ReqMediumTempIn = Conversions.ToDouble(sFields["I_MedTempInCO"]);
-			ReqMediumTempOut = Conversions.ToDouble(sFields["I_MedTempOutCO"]);
+			ReqMediumTempIn = Conversions.ToDouble(sFields.get_Value("I_MedTempInCO"));
+			ReqMediumTempOut = Conversions.ToDouble(sFields.get_Value("I_MedTempOutCO"));
 			// ReqEta is forced to 0 here, so Calculate can only pick mode 1. The reverse run
 			// therefore needs both row counts set and a non-zero fluid flow, or it ends in error
 			// 46.
@@ -966,13 +966,13 @@ namespace braretia.eng.Belleno.core
 			RecuperatorData data = Coil.Data;
 			// The reverse medium type and its freeze or concentration fields are used only when
 			// I_MedTypeCO is non-zero. Otherwise the forward medium fields apply.
-			if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTypeCO"], 0, false))
+			if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTypeCO"), 0, false))
 			{
-				data.Agent = BellenoInterfaceHelper.SetAgent(Coil.Data.Table, Conversions.ToInteger(oCoil[2]["I_MedTypeCO"]), Conversions.ToString(oCoil[2]["I_MedTypeSCO"]), false);
+				data.Agent = BellenoInterfaceHelper.SetAgent(Coil.Data.Table, Conversions.ToInteger(oCoil[2].get_Value("I_MedTypeCO")), Conversions.ToString(oCoil[2].get_Value("I_MedTypeSCO")), false);
 			}
 			else
 			{
-				data.Agent = BellenoInterfaceHelper.SetAgent(Coil.Data.Table, Conversions.ToInteger(oCoil[2]["I_MedType"]), Conversions.ToString(oCoil[2]["I_MedTypeS"]), false);
+				data.Agent = BellenoInterfaceHelper.SetAgent(Coil.Data.Table, Conversions.ToInteger(oCoil[2].get_Value("I_MedType")), Conversions.ToString(oCoil[2].get_Value("I_MedTypeS")), false);
 			}
 			bool result;
 			if (data.Agent == null)
@@ -981,54 +981,54 @@ namespace braretia.eng.Belleno.core
 			}
 			else
 			{
-				if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTypeCO"], 0, false))
+				if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTypeCO"), 0, false))
 				{
 					if (((ExchangerDataEntityBase)data.Agent).Index == 2)
 					{
-						if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTFrzCO"], 0, false))
+						if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrzCO"), 0, false))
 						{
-							data.Agent.Part = Helper.GetFreezePercent(true, Conversions.ToDouble(oCoil[2]["I_MedTFrzCO"]));
+							data.Agent.Part = Helper.GetFreezePercent(true, Conversions.ToDouble(oCoil[2].get_Value("I_MedTFrzCO")));
 						}
 						else
 						{
-							data.Agent.Part = Conversions.ToDouble(oCoil[2]["I_MedTCnzCO"]);
+							data.Agent.Part = Conversions.ToDouble(oCoil[2].get_Value("I_MedTCnzCO"));
 						}
 					}
 					else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
 					{
-						if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTFrzCO"], 0, false))
+						if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrzCO"), 0, false))
 						{
-							data.Agent.Part = Helper.GetFreezePercent(false, Conversions.ToDouble(oCoil[2]["I_MedTFrzCO"]));
+							data.Agent.Part = Helper.GetFreezePercent(false, Conversions.ToDouble(oCoil[2].get_Value("I_MedTFrzCO")));
 						}
 						else
 						{
-							data.Agent.Part = Conversions.ToDouble(oCoil[2]["I_MedTCnzCO"]);
+							data.Agent.Part = Conversions.ToDouble(oCoil[2].get_Value("I_MedTCnzCO"));
 						}
 					}
 				}
 				else if (((ExchangerDataEntityBase)data.Agent).Index == 2)
 				{
-					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTFrz"], 0, false))
+					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrz"), 0, false))
 					{
-						data.Agent.Part = Helper.GetFreezePercent(true, Conversions.ToDouble(oCoil[2]["I_MedTFrz"]));
+						data.Agent.Part = Helper.GetFreezePercent(true, Conversions.ToDouble(oCoil[2].get_Value("I_MedTFrz")));
 					}
 					else
 					{
-						data.Agent.Part = Conversions.ToDouble(oCoil[2]["I_MedTCnz"]);
+						data.Agent.Part = Conversions.ToDouble(oCoil[2].get_Value("I_MedTCnz"));
 					}
 				}
 				else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
 				{
-					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTFrz"], 0, false))
+					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrz"), 0, false))
 					{
-						data.Agent.Part = Helper.GetFreezePercent(false, Conversions.ToDouble(oCoil[2]["I_MedTFrz"]));
+						data.Agent.Part = Helper.GetFreezePercent(false, Conversions.ToDouble(oCoil[2].get_Value("I_MedTFrz")));
 					}
 					else
 					{
-						data.Agent.Part = Conversions.ToDouble(oCoil[2]["I_MedTCnz"]);
+						data.Agent.Part = Conversions.ToDouble(oCoil[2].get_Value("I_MedTCnz"));
 					}
 				}
-				data.SystemDefinitionHeightOverSeaLevel = Conversions.ToDouble(oCoil[2]["I_BaseSea"]);
+				data.SystemDefinitionHeightOverSeaLevel = Conversions.ToDouble(oCoil[2].get_Value("I_BaseSea"));
 				data.SystemHeaterEfficiency = 50.000000;
 				data.SystemCoolerEfficiency = 50.000000;
 				data.Mode = RecuperatorMode.Adjustment;
@@ -1060,16 +1060,16 @@ namespace braretia.eng.Belleno.core
 			if (bSetToEmpty)
 			{
 				RecuperatorData data = Coil.Data;
-				oCoil[0]["O_DpNom"] =(0);
-				oCoil[1]["O_DpNom"] =(0);
-				oCoil[2]["O_EnCoe"] =(0);
-				oCoil[2]["O_EnEff18"] =(0);
-				oCoil[2]["O_EnEta"] =(0);
-				oCoil[2]["O_EnEtaNB"] =(0);
-				oCoil[2]["O_Bonus18"] =(0);
-				oCoil[2]["O_EnHClass"] =(0);
-				oCoil[2]["O_EnPel18"] =(0);
-				oCoil[2]["O_ErP"] =(0);
+				oCoil[0].set_Value("O_DpNom", (0));
+				oCoil[1].set_Value("O_DpNom", (0));
+				oCoil[2].set_Value("O_EnCoe", (0));
+				oCoil[2].set_Value("O_EnEff18", (0));
+				oCoil[2].set_Value("O_EnEta", (0));
+				oCoil[2].set_Value("O_EnEtaNB", (0));
+				oCoil[2].set_Value("O_Bonus18", (0));
+				oCoil[2].set_Value("O_EnHClass", (0));
+				oCoil[2].set_Value("O_EnPel18", (0));
+				oCoil[2].set_Value("O_ErP", (0));
 				HW.SaveBELLENOStructureToOutputERPEmpty(Coil, oCoil[0]);
 				CW.SaveBELLENOStructureToOutputERPEmpty(Coil, oCoil[1]);
 				result = true;
@@ -1123,18 +1123,18 @@ namespace braretia.eng.Belleno.core
 						break;
 					}
 				}
-				oCoil[0]["O_DpNom"] =(heaterAirPressureDrop);
-				oCoil[1]["O_DpNom"] =(coolerAirPressureDrop);
-				oCoil[2]["O_EnEta"] =(efficiency);
-				oCoil[2]["O_EnEtaNB"] =(Math.Round(data.SystemHeaterEfficiency, 1));
-				oCoil[2]["O_EnCoe"] =(coefficient);
-				oCoil[2]["O_EnEff18"] =(efficiency18);
-				oCoil[2]["O_Bonus18"] =(bonus);
-				oCoil[2]["O_EnHClass"] =(heatClass);
-				oCoil[2]["O_EnPel18"] =(pumpPower + fanPower);
+				oCoil[0].set_Value("O_DpNom", (heaterAirPressureDrop));
+				oCoil[1].set_Value("O_DpNom", (coolerAirPressureDrop));
+				oCoil[2].set_Value("O_EnEta", (efficiency));
+				oCoil[2].set_Value("O_EnEtaNB", (Math.Round(data.SystemHeaterEfficiency, 1)));
+				oCoil[2].set_Value("O_EnCoe", (coefficient));
+				oCoil[2].set_Value("O_EnEff18", (efficiency18));
+				oCoil[2].set_Value("O_Bonus18", (bonus));
+				oCoil[2].set_Value("O_EnHClass", (heatClass));
+				oCoil[2].set_Value("O_EnPel18", (pumpPower + fanPower));
 				// The efficiency reported here is the balanced one, not the raw value written to
 				// O_EnEtaNB.
-				oCoil[2]["O_ErP"] =((RuntimeHelpers.GetObjectValue(Interaction.IIf(efficiency >= 68.000000, 2018, 0))));
+				oCoil[2].set_Value("O_ErP", ((RuntimeHelpers.GetObjectValue(Interaction.IIf(efficiency >= 68.000000, 2018, 0)))));
 				data = null;
 				HW.SaveBELLENOStructureToOutputERP(Coil, oCoil[0]);
 				CW.SaveBELLENOStructureToOutputERP(Coil, oCoil[1]);
@@ -1147,33 +1147,33 @@ namespace braretia.eng.Belleno.core
 		{
 			Stopwatch stopwatch = Stopwatch.StartNew();
 			RecuperatorData data = Coil.Data;
-			oCoil[2]["O_MedTGew"] =(Math.Round(data.Agent.Density, 2));
-			oCoil[2]["O_MedTLeit"] =(Math.Round(data.Agent.HeatCond, 3));
-			oCoil[2]["O_MedTWaer"] =(Math.Round(data.Agent.SpecHeat, 2));
-			oCoil[2]["O_MedTVisk"] =(Math.Round(data.Agent.Viscosity * 1000.000000, 3));
-			oCoil[2]["O_MedTFrz"] =(0);
-			oCoil[2]["O_MedTCnz"] =(Math.Round(data.Agent.Part, 0));
+			oCoil[2].set_Value("O_MedTGew", (Math.Round(data.Agent.Density, 2)));
+			oCoil[2].set_Value("O_MedTLeit", (Math.Round(data.Agent.HeatCond, 3)));
+			oCoil[2].set_Value("O_MedTWaer", (Math.Round(data.Agent.SpecHeat, 2)));
+			oCoil[2].set_Value("O_MedTVisk", (Math.Round(data.Agent.Viscosity * 1000.000000, 3)));
+			oCoil[2].set_Value("O_MedTFrz", (0));
+			oCoil[2].set_Value("O_MedTCnz", (Math.Round(data.Agent.Part, 0)));
 			// An input freeze temperature is echoed back unchanged. Otherwise it is derived from
 			// the rounded concentration for agent indexes 2 and 3, and for other agents it stays
 			// 0.
-			if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTFrz"], 0, false))
+			if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrz"), 0, false))
 			{
-				oCoil[2]["O_MedTFrz"] =((RuntimeHelpers.GetObjectValue(oCoil[2]["I_MedTFrz"])));
+				oCoil[2].set_Value("O_MedTFrz", ((RuntimeHelpers.GetObjectValue(oCoil[2].get_Value("I_MedTFrz")))));
 			}
 			else if (((ExchangerDataEntityBase)data.Agent).Index == 2)
 			{
-				oCoil[2]["O_MedTFrz"] =(Helper.GetFreezeTemp(true, Math.Round(data.Agent.Part, 0)));
+				oCoil[2].set_Value("O_MedTFrz", (Helper.GetFreezeTemp(true, Math.Round(data.Agent.Part, 0))));
 			}
 			else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
 			{
-				oCoil[2]["O_MedTFrz"] =(Helper.GetFreezeTemp(false, Math.Round(data.Agent.Part, 0)));
+				oCoil[2].set_Value("O_MedTFrz", (Helper.GetFreezeTemp(false, Math.Round(data.Agent.Part, 0))));
 			}
-			oCoil[2]["O_MedTName"] =(data.Agent.Name);
+			oCoil[2].set_Value("O_MedTName", (data.Agent.Name));
 			// Flow is written as the inverse of the 3.6 scaling used on input, and mass as volume
 			// flow times density without that factor.
-			oCoil[2]["O_MedFlow"] =(Math.Round(data.AgentHeaterVolumeFlow / 3.600000, 4));
-			oCoil[2]["O_MedMass"] =(Math.Round(data.AgentHeaterVolumeFlow * data.Agent.Density, 0));
-			oCoil[2]["O_MedKpa"] =(Math.Round(data.AgentCoolerPressureDrop + data.AgentHeaterPressureDrop, 2));
+			oCoil[2].set_Value("O_MedFlow", (Math.Round(data.AgentHeaterVolumeFlow / 3.600000, 4)));
+			oCoil[2].set_Value("O_MedMass", (Math.Round(data.AgentHeaterVolumeFlow * data.Agent.Density, 0)));
+			oCoil[2].set_Value("O_MedKpa", (Math.Round(data.AgentCoolerPressureDrop + data.AgentHeaterPressureDrop, 2)));
 			double heaterInletTemp = data.AirHumidHeaterInletTemp;
 			double heaterOutletTemp = data.AirHumidHeaterOutletTemp;
 			double coolerInletTemp = data.AirHumidCoolerInletTemp;
@@ -1201,12 +1201,12 @@ namespace braretia.eng.Belleno.core
 			{
 				balancedEfficiency = Math.Round(balancedEfficiency * (1.000000 + heaterMassFlowDry / coolerMassFlowDry) / 2.000000, 2);
 			}
-			oCoil[2]["O_EtaT"] =(Math.Round(data.SystemHeaterEfficiency, 1));
-			oCoil[2]["O_EtaTB"] =(Math.Round(balancedEfficiency, 1));
-			oCoil[2]["O_EtaF"] =(Math.Round(humidityEfficiency, 1));
-			oCoil[2]["O_Calc"] =(1);
-			oCoil[2]["O_ErrArg1"] = "";
-			oCoil[2]["O_ErrArg2"] = "";
+			oCoil[2].set_Value("O_EtaT", (Math.Round(data.SystemHeaterEfficiency, 1)));
+			oCoil[2].set_Value("O_EtaTB", (Math.Round(balancedEfficiency, 1)));
+			oCoil[2].set_Value("O_EtaF", (Math.Round(humidityEfficiency, 1)));
+			oCoil[2].set_Value("O_Calc", (1));
+			oCoil[2].set_Value("O_ErrArg1", "");
+			oCoil[2].set_Value("O_ErrArg2", "");
 			data = null;
 			// HLPRES is null after modes 1 and 4 and after the project and ERP point runs. The
 			// component save routines receive it as it is.
@@ -1220,30 +1220,30 @@ namespace braretia.eng.Belleno.core
 		{
 			Stopwatch stopwatch = Stopwatch.StartNew();
 			RecuperatorData data = Coil.Data;
-			oCoil[2]["O_MedTGewCO"] =(Math.Round(data.Agent.Density, 2));
-			oCoil[2]["O_MedTLeitCO"] =(Math.Round(data.Agent.HeatCond, 3));
-			oCoil[2]["O_MedTWaerCO"] =(Math.Round(data.Agent.SpecHeat, 2));
-			oCoil[2]["O_MedTViskCO"] =(Math.Round(data.Agent.Viscosity * 1000.000000, 3));
-			oCoil[2]["O_MedTFrzCO"] =(0);
-			oCoil[2]["O_MedTCnzCO"] =(Math.Round(data.Agent.Part, 0));
-			if (Operators.ConditionalCompareObjectNotEqual(oCoil[2]["I_MedTFrzCO"], 0, false))
+			oCoil[2].set_Value("O_MedTGewCO", (Math.Round(data.Agent.Density, 2)));
+			oCoil[2].set_Value("O_MedTLeitCO", (Math.Round(data.Agent.HeatCond, 3)));
+			oCoil[2].set_Value("O_MedTWaerCO", (Math.Round(data.Agent.SpecHeat, 2)));
+			oCoil[2].set_Value("O_MedTViskCO", (Math.Round(data.Agent.Viscosity * 1000.000000, 3)));
+			oCoil[2].set_Value("O_MedTFrzCO", (0));
+			oCoil[2].set_Value("O_MedTCnzCO", (Math.Round(data.Agent.Part, 0)));
+			if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrzCO"), 0, false))
 			{
-				oCoil[2]["O_MedTFrzCO"] =((RuntimeHelpers.GetObjectValue(oCoil[2]["I_MedTFrzCO"])));
+				oCoil[2].set_Value("O_MedTFrzCO", ((RuntimeHelpers.GetObjectValue(oCoil[2].get_Value("I_MedTFrzCO")))));
 			}
 			else if (((ExchangerDataEntityBase)data.Agent).Index == 2)
 			{
-				oCoil[2]["O_MedTFrzCO"] =(Helper.GetFreezeTemp(true, Math.Round(data.Agent.Part, 0)));
+				oCoil[2].set_Value("O_MedTFrzCO", (Helper.GetFreezeTemp(true, Math.Round(data.Agent.Part, 0))));
 			}
 			else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
 			{
-				oCoil[2]["O_MedTFrzCO"] =(Helper.GetFreezeTemp(false, Math.Round(data.Agent.Part, 0)));
+				oCoil[2].set_Value("O_MedTFrzCO", (Helper.GetFreezeTemp(false, Math.Round(data.Agent.Part, 0))));
 			}
-			oCoil[2]["O_MedTNameCO"] =(data.Agent.Name);
-			oCoil[2]["O_MedFlowCO"] =(Math.Round(data.AgentHeaterVolumeFlow / 3.600000, 4));
-			oCoil[2]["O_MedMassCO"] =(Math.Round(data.AgentHeaterVolumeFlow * data.Agent.Density, 0));
-			oCoil[2]["O_MedKpaCO"] =(Math.Round(data.AgentCoolerPressureDrop + data.AgentHeaterPressureDrop, 2));
-			oCoil[2]["O_EtaTCO"] =(Math.Round(Coil.Data.SystemHeaterEfficiency, 1));
-			oCoil[2]["O_EtaFCO"] =(Math.Round(Coil.Data.SystemCoolerEfficiency, 1));
+			oCoil[2].set_Value("O_MedTNameCO", (data.Agent.Name));
+			oCoil[2].set_Value("O_MedFlowCO", (Math.Round(data.AgentHeaterVolumeFlow / 3.600000, 4)));
+			oCoil[2].set_Value("O_MedMassCO", (Math.Round(data.AgentHeaterVolumeFlow * data.Agent.Density, 0)));
+			oCoil[2].set_Value("O_MedKpaCO", (Math.Round(data.AgentCoolerPressureDrop + data.AgentHeaterPressureDrop, 2)));
+			oCoil[2].set_Value("O_EtaTCO", (Math.Round(Coil.Data.SystemHeaterEfficiency, 1)));
+			oCoil[2].set_Value("O_EtaFCO", (Math.Round(Coil.Data.SystemCoolerEfficiency, 1)));
 			double heaterInletTemp = data.AirHumidHeaterInletTemp;
 			double heaterOutletTemp = data.AirHumidHeaterOutletTemp;
 			double coolerInletTemp = data.AirHumidCoolerInletTemp;
@@ -1272,12 +1272,12 @@ namespace braretia.eng.Belleno.core
 			{
 				balancedEfficiency = Math.Round(balancedEfficiency * (1.000000 + coolerMassFlowDry / heaterMassFlowDry) / 2.000000, 2);
 			}
-			oCoil[2]["O_EtaTCO"] =(Math.Round(data.SystemHeaterEfficiency, 1));
-			oCoil[2]["O_EtaTBCO"] =(Math.Round(balancedEfficiency, 1));
-			oCoil[2]["O_EtaFCO"] =(Math.Round(humidityEfficiency, 1));
-			oCoil[2]["O_CalcCO"] =(1);
-			oCoil[2]["O_ErrArg1CO"] = "";
-			oCoil[2]["O_ErrArg2CO"] = "";
+			oCoil[2].set_Value("O_EtaTCO", (Math.Round(data.SystemHeaterEfficiency, 1)));
+			oCoil[2].set_Value("O_EtaTBCO", (Math.Round(balancedEfficiency, 1)));
+			oCoil[2].set_Value("O_EtaFCO", (Math.Round(humidityEfficiency, 1)));
+			oCoil[2].set_Value("O_CalcCO", (1));
+			oCoil[2].set_Value("O_ErrArg1CO", "");
+			oCoil[2].set_Value("O_ErrArg2CO", "");
 			data = null;
 			// The heater writes to oCoil[1] and the cooler to oCoil[0], matching the swap in
 			// ConfigureBELLENOStructureCO.

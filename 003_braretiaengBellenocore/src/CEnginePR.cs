@@ -209,7 +209,7 @@ namespace braretia.eng.Belleno.core
                     return GetPriceRet;
                 }
 
-                // Trimmed so that appending "\bellenoPR.xlsx" yields exactly one separator.
+                // A trailing backslash is trimmed before the folder check.
                 if (sStandardDataPath.EndsWith(@"\"))
                     sStandardDataPath = sStandardDataPath.Substring(0, sStandardDataPath.Length - 1);
 
@@ -230,7 +230,7 @@ namespace braretia.eng.Belleno.core
 
                 var oPriceMgr = new CoilPriceBuilder();
                 // When opening fails, CloseWorkBook is not called.
-                if (!oPriceMgr.OpenWorkBook(CoilKey, sStandardDataPath + @"\" + "bellenoPR.xlsx", AddPriceFactor3, ""))
+                if (!oPriceMgr.OpenWorkBook(CoilKey, Path.Combine(sStandardDataPath, "bellenoPR.xlsx"), AddPriceFactor3, ""))
                     GetPriceRet = oPriceMgr.LastErrorNumber;
                 else
                 {

@@ -22,6 +22,33 @@ namespace braretia.eng.Belleno.core {
 			RecuperatorHeater = 7,
 			RecuperatorCooler = 8
 		}
+		// Geometry IDs as in I_Geometry: 1 tube 16 6030, 2 tube 12 3329, 3 tube 12 3333.
+		public enum GEOTYP {
+			tGeoA = 1,
+			tGeoB = 2,
+			tGeoC = 3
+		}
+		// Fin type 4 (I_FinType "N"): bare tubes.
+		public enum FINTYP {
+			tFinWire = 4
+		}
+		// Frame types as in I_FrameTp (SFields.get_CboBox "FRAMETP"); these have top and bottom frames,
+		// except tSlimHFoxIn (only lateral).
+		public enum FRMTYP {
+			tFxOut = 0,
+			tFxIn = 1,
+			tSlimHFoxIn = 2,
+			tFxSDI = 4,
+			tFoxOut = 5,
+			tFoxIn = 6
+		}
+		// Material ID of key "XX": no material.
+		public enum MATRIAL {
+			tMatXX = 0
+		}
+		// Indexes of the lower and upper limit in the ECC_* parameter pairs.
+		public const int VALMIN = 0;
+		public const int VALMAX = 1;
 
 
 		private int miResults;
@@ -122,7 +149,7 @@ namespace braretia.eng.Belleno.core {
 				}
 			}
 			// A bare backslash or an empty path is rejected before the directory check. A trailing
-			// backslash is stripped because the workbook path is built as path + "\\file".
+			// backslash is stripped.
 			if (msDataPath == @"\" | msDataPath.Length == 0) {
 				i64Ret = 9007L;
 			} else {
@@ -160,7 +187,7 @@ namespace braretia.eng.Belleno.core {
 		internal DataSet MakeBomList(string sCode, int iCoilID, string sNotes) {
 			CoilPriceBuilder oCoilPriceLib = new CoilPriceBuilder();
 			mbChangeOverMode = false;
-			if (!oCoilPriceLib.OpenWorkBook(sCode, msDataPath + @"\bellenoPR.xlsx", msSecurity, sNotes)) {
+			if (!oCoilPriceLib.OpenWorkBook(sCode, System.IO.Path.Combine(msDataPath, "bellenoPR.xlsx"), msSecurity, sNotes)) {
 				return null;
 			}
 			int iCoilTyp = 0;
@@ -702,7 +729,7 @@ namespace braretia.eng.Belleno.core {
 				ResultData = oCoilE.get_DataString(bReturnAllFields ? 1 : 0);
 				RetVal = 0;
 			} else {
-				RetVal = 103;
+				RetVal = 102;
 			}
 			return RetVal;
 		}
@@ -1127,7 +1154,7 @@ namespace braretia.eng.Belleno.core {
 					// allowance is smaller, the current connections and width are used. Otherwise
 					// it falls back to the width and frames of the previous probe.
 					if (iLoop == 3) {
-						if (dLenDifNew - retCalcArr[3] < dLenDif - dFrameR_RetVal) {
+						if (dLenDifNew - retCalcArr[2] < dLenDif - dFrameR_RetVal) {
 							iConIn = Conversions.ToInteger(oCoilGold.get_Value("O_ConIN"));
 							iConOut = Conversions.ToInteger(oCoilGold.get_Value("O_ConOUT"));
 							dWidthInt = dWidthExt - dLenDifNew;
@@ -1696,7 +1723,7 @@ namespace braretia.eng.Belleno.core {
 			oCoilE.set_Value("O_Code", sCoilString);
 			CoilPriceBuilder oCoilPriceLib = new CoilPriceBuilder();
 
-			if (!oCoilPriceLib.OpenWorkBook(sCoilString, msDataPath + @"\bellenoPR.xlsx", msSecurity, Conversions.ToString(oCoilE.get_Value("I_Notes")))) {
+			if (!oCoilPriceLib.OpenWorkBook(sCoilString, System.IO.Path.Combine(msDataPath, "bellenoPR.xlsx"), msSecurity, Conversions.ToString(oCoilE.get_Value("I_Notes")))) {
 				oCoilE.set_Value("O_Warning", oCoilPriceLib.LastErrorNumber);
 				// Price library error numbers below 9100 come from the message store. Higher
 				// numbers use the library's own description.
@@ -1839,7 +1866,7 @@ namespace braretia.eng.Belleno.core {
 				lRetVal = TestInput.Frame(Conversions.ToInteger(oCoilE.get_Value("I_MatFrame")),
 					Conversions.ToInteger(oCoilE.get_Value("I_FrameThk")), 
 					Conversions.ToInteger(oCoilE.get_Value("I_FrameTp")),
-					(COILTYP)iGeo,(int)miCoilTyp, Conversions.ToInteger(oCoilE.get_Value("I_MatRows")));
+					miCoilTyp, iGeo, Conversions.ToInteger(oCoilE.get_Value("I_MatRows")));
 			}
 			if (lRetVal == 0)
 			{

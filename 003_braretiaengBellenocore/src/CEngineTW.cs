@@ -139,8 +139,7 @@ namespace braretia.eng.Belleno.core
 			}
 			else
 			{
-				// The trailing backslash is removed because file names are later built as path +
-				// "\\name". Keeping it would give a double separator.
+				// The trailing backslash is removed.
 				if (msDataPath.EndsWith(@"\"))
 				{
 					msDataPath = msDataPath.Substring(0, msDataPath.Length - 1);
@@ -1134,7 +1133,7 @@ namespace braretia.eng.Belleno.core
 						{
 							oCoilES[2].set_Value("O_Error",oCalc.ErrNumber);
 							oCoilES[2].set_Value("O_ErrText",MessageHandler.MessageStore(oCalc.ErrNumber));
-							if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value(""), "Unknown error", false))
+							if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value("O_ErrText"), "Unknown error", false))
 							{
 								oCoilES[2].set_Value("O_ErrText",oCalc.ErrText);
 							}
@@ -1151,7 +1150,7 @@ namespace braretia.eng.Belleno.core
 						{
 							oCoilES[2].set_Value("O_Error",oCalc.ErrNumber);
 							oCoilES[2].set_Value("O_ErrText",MessageHandler.MessageStore(oCalc.ErrNumber));
-							if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value(""), "Unknown error", false))
+							if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value("O_ErrText"), "Unknown error", false))
 							{
 								oCoilES[2].set_Value("O_ErrText",oCalc.ErrText);
 							}
@@ -1167,7 +1166,7 @@ namespace braretia.eng.Belleno.core
 								{
 									oCoilES[2].set_Value("O_Error",oCalc.ErrNumber);
 									oCoilES[2].set_Value("O_ErrText",MessageHandler.MessageStore(oCalc.ErrNumber));
-									if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value(""), "Unknown error", false))
+									if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value("O_ErrText"), "Unknown error", false))
 									{
 										oCoilES[2].set_Value("O_ErrText",oCalc.ErrText);
 									}
@@ -1189,7 +1188,7 @@ namespace braretia.eng.Belleno.core
 						{
 							oCoilES[2].set_Value("O_Error",oCalc.ErrNumber);
 							oCoilES[2].set_Value("O_ErrText",MessageHandler.MessageStore(oCalc.ErrNumber));
-							if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value(""), "Unknown error", false))
+							if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value("O_ErrText"), "Unknown error", false))
 							{
 								oCoilES[2].set_Value("O_ErrText",oCalc.ErrText);
 							}
@@ -1205,7 +1204,7 @@ namespace braretia.eng.Belleno.core
 								{
 									oCoilES[2].set_Value("O_Error",oCalc.ErrNumber);
 									oCoilES[2].set_Value("O_ErrText",MessageHandler.MessageStore(oCalc.ErrNumber));
-									if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value(""), "Unknown error", false))
+									if (Operators.ConditionalCompareObjectEqual(oCoilES[2].get_Value("O_ErrText"), "Unknown error", false))
 									{
 										oCoilES[2].set_Value("O_ErrText",oCalc.ErrText);
 									}
@@ -1324,7 +1323,7 @@ namespace braretia.eng.Belleno.core
 			}
 			else
 			{
-				argo = 0x67;
+				argo = 0x66;
 			}
 			return argo;
 		}
@@ -1367,7 +1366,7 @@ namespace braretia.eng.Belleno.core
 			oCoilE.set_Value("O_Code",sCode);
 
 			var oPrices = new CoilPriceBuilder();
-			if (!oPrices.OpenWorkBook(sCode, msDataPath + @"\bellenoPR.xlsx", msSecurity, Conversions.ToString(oCoilE.get_Value("I_Notes"))))
+			if (!oPrices.OpenWorkBook(sCode, System.IO.Path.Combine(msDataPath, "bellenoPR.xlsx"), msSecurity, Conversions.ToString(oCoilE.get_Value("I_Notes"))))
 			{
 				// open price list nok
 				oCoilE.set_Value("O_Warning",oPrices.LastErrorNumber);
@@ -1583,7 +1582,7 @@ namespace braretia.eng.Belleno.core
 		{
 			System.Data.DataSet argoBomList;
 			var oPrices = new CoilPriceBuilder();
-			if (!oPrices.OpenWorkBook(sCode, msDataPath + @"\bellenoPR.xlsx", msSecurity, sNotes))
+			if (!oPrices.OpenWorkBook(sCode, System.IO.Path.Combine(msDataPath, "bellenoPR.xlsx"), msSecurity, sNotes))
 			{
 				argoBomList = null;
 			}

@@ -111,7 +111,8 @@ namespace braretia.eng.Belleno.core
                 }
                 while (i != 0);
             }
-            else if (Operators.CompareString(sAction, "D", false) == 0)
+            // A source shorter than its two-digit seed decodes to "" (no licence).
+            else if (Operators.CompareString(sAction, "D", false) == 0 && Strings.Len(sSrc) >= 2)
             {
                 do
                 {

@@ -368,7 +368,7 @@ namespace braretia.eng.Belleno.core
     {
       int[] parArr = (int[]) CParams.GetParArr("MEDTYP", 1, "%");
       object oCmp = parArr;
-      return TestInput.Arr((object) iVal, ref oCmp) == 0 ? 31 : (!(iVal == 2 | iVal == 3 | iGlycol == 0) ? 32 : (iVal != 0 && (iVal < 0 | iVal > 100) ? 32 : 0));
+      return TestInput.Arr((object) iVal, ref oCmp) == 0 ? 31 : (!(iVal == 2 | iVal == 3 | iGlycol == 0) ? 32 : (iGlycol != 0 && (iGlycol < 0 | iGlycol > 100) ? 32 : 0));
     }
 
     public static int RefTyp(int iVal)
