@@ -1936,12 +1936,13 @@ namespace BELLENO
         }
 
         /// <summary>
-        /// The connector size chosen for the heater coil (SA_He); null or an index outside the
-        /// table gives the sheet's own choice.
+        /// The connector size of the heater coil (SA_He): the one chosen, or else the sheet's own
+        /// choice; null when that index is not in the connector table. Setting null or an index
+        /// outside the table leaves the choice to the sheet.
         /// </summary>
         public int? HeaterConnectorSizeIndex
         {
-            get { return this.Workbook.SA_He.SelectedUnifiedConnectorSizeIndex; }
+            get { return this.Workbook.SA_He.SelectedUnifiedConnectorSize != null ? this.Workbook.SA_He.SelectedUnifiedConnectorSizeIndex : (int?)null; }
             set { this.Workbook.SA_He.SelectedUnifiedConnectorSizeIndex = value ?? 0; }
         }
 
