@@ -868,7 +868,7 @@ namespace BELLENO
             }
         }
         //C120 properties.
-        private BELLENO.Data.Variable _C120;
+        private BELLENO.Data.Variable _C120 = 1;
         public BELLENO.Data.Variable C120
         {
             get
@@ -1200,7 +1200,7 @@ namespace BELLENO
             }
         }
         //C121 properties.
-        private BELLENO.Data.Variable _C121;
+        private BELLENO.Data.Variable _C121 = 2;
         public BELLENO.Data.Variable C121
         {
             get

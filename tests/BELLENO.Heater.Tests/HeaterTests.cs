@@ -14,8 +14,7 @@ namespace BELLENO.HeaterTests
         /// <summary>
         /// Water near 70 °C as a custom medium (row 136). The sheet works the inlet and outlet values out of three
         /// points in P122:T124 (temperature, density, specific heat, heat conductivity, viscosity); the medium's own
-        /// values go to the mean-temperature columns. C120 is the key of the agent table's first row, which no copy of
-        /// the sheet holds and which Approx checks.
+        /// values go to the mean-temperature columns.
         /// </summary>
         static Heater NewHeater()
         {
@@ -27,7 +26,6 @@ namespace BELLENO.HeaterTests
             d.AgentInletTemp = 80; d.AgentOutletTemp = 60;
             d.Agent = new Agent { Name = "Water", Density = 977.8, SpecHeat = 4190, HeatCond = 0.663, Viscosity = 0.000404, Prandtl = 2.55, MinTemp = 0, MaxTemp = 100 };
             var w = d.FastWorksheet;
-            w.C120 = 1;
             w.P122 = 85; w.P123 = 70; w.P124 = 55;
             w.Q122 = w.Q123 = w.Q124 = 977.8;
             w.R122 = w.R123 = w.R124 = 4190;
