@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using braretia.eng.Belleno.core;
 using Xunit;
 
@@ -62,6 +63,32 @@ namespace braretia.Engine.Tests
         }
 
         [Fact]
+        public void CalculateRecuperatorGivesBothCoils()
+        {
+            Messenger engine = Engine.Started();
+            // supply air -14 °C heated, return air 20 °C cooled, 9000 m3/h each, glycol between 12 and -6 °C,
+            // 12 rows and 9 circuits on both coils, 50 % efficiency
+            string coil = Coil.Replace("I_WidthInt=1000;I_HeightInt=600", "I_WidthInt=1400;I_HeightInt=800") + ";I_Rows=12;I_Circuits=9;I_Airflow=9000";
+            string common = "I_MedType=2;I_MedTypeS=1040:0.47:3680:2.34:-15:120:Glycol;I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6";
+
+            Assert.Equal("0", engine.Message("CALCULATETW§" + common + "§" + coil + ";I_Type=1;I_AirTempIn=-14;I_AirHumIn=90§" + coil + ";I_Type=4;I_AirTempIn=20;I_AirHumIn=25"));
+            Assert.Equal("1", engine.Message("NUMBEROFRESULTS"));
+            string[] reply = engine.Message("GETRESULTTW§1").Split('§');
+            Assert.Equal(new[] { "0" }, reply.Take(1));
+            var main = Engine.Fields(reply[1]);
+            var heater = Engine.Fields(reply[2]);
+            var cooler = Engine.Fields(reply[3]);
+            Assert.Equal(50, Engine.Num(main, "O_EtaT"));
+            // 50 % of the 34 K between the air inlets
+            Assert.Equal(3, Engine.Num(heater, "O_AirTempOut"), 1);
+            double capacity = Engine.Num(heater, "O_TotCap");
+            Assert.InRange(Engine.Num(cooler, "O_TotCap"), capacity * 0.97, capacity * 1.03);
+            Assert.True(Engine.Num(heater, "O_PriceT") > 0);
+            Assert.StartsWith("HW 12 3329S2.5 24T1400 12R 9C", heater["O_Code"]);
+            Assert.StartsWith("CW 12 3329S2.5 24T1400 12R 9C", cooler["O_Code"]);
+        }
+
+        [Fact]
         public void AnInputThatTestInputRejectsIsAnsweredWithItsCode()
         {
             Messenger engine = Engine.Started();
@@ -70,6 +97,10 @@ namespace braretia.Engine.Tests
             // copper-nickel fins are no fin material of the rules (7), geometry 9 does not exist (14)
             Assert.Equal("7", engine.Message("CALCULATESC§" + dx + ";I_MatFins=7"));
             Assert.Equal("14", engine.Message("CALCULATESC§" + dx + ";I_Geometry=9"));
+            // a glycol share beyond 100 % (32); a share with plain water is refused as well
+            string hw = Coil + ";" + (string)Coils[0][1];
+            Assert.Equal("32", engine.Message("CALCULATESC§" + hw + ";I_MedType=2;I_MedTCnz=150"));
+            Assert.Equal("32", engine.Message("CALCULATESC§" + hw + ";I_MedTCnz=30"));
             Assert.Equal("0", engine.Message("NUMBEROFRESULTS"));
             Assert.Equal("102", engine.Message("GETRESULTSC§1"));
         }

@@ -37,6 +37,8 @@ namespace braretia.Engine.Tests
             Set(engine, "msSecurity", "");
             Set(engine, "msCustomerID", "");
             Set(engine, "moBELLENORules", rules);
+            if (engine is CEngineTW)
+                Set(engine, "moInfTW", new BellenoRecuperator());
             return engine;
         }
 
