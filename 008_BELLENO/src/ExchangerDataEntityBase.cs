@@ -16,6 +16,8 @@ namespace BELLENO
 			set { if (mIndex != value) { mIndex = value; OnPropertyChanged("Index"); } }
 		}
 
+		public static explicit operator int(ExchangerDataEntityBase entity) { return entity.Index; }
+
 		public event PropertyChangedEventHandler PropertyChanged;
 		protected virtual void OnPropertyChanged(string name)
 		{

@@ -14,7 +14,7 @@ namespace BELLENO
 	/// attribute names its cell; the constructor uses that mapping to turn cell changes into property
 	/// notifications.
 	/// </summary>
-	public class HeaterData : IExchangerData, ICommonDataset, INotifyPropertyChanged
+	public class HeaterData : IExchangerData, ICommonDataset, IConnectorSize, INotifyPropertyChanged
 	{
 		public HeaterData()
 		{
@@ -351,6 +351,32 @@ namespace BELLENO
 			}
 		}
 
+		/// <summary>
+		/// The twelve rows of the copper connector table (1541-1552) and of the other one (1556-1567), read when
+		/// enumerated: IsEnabled is the row's fit flag (M), IsAllowed its override (M..U, null counts as allowed),
+		/// written to both sheets when changed.
+		/// </summary>
+		public IEnumerable<ConnectorSize> CopperConnectorSizes => ConnectorSizes(1541);
+
+		public IEnumerable<ConnectorSize> OtherConnectorSizes => ConnectorSizes(1556);
+
+		private IEnumerable<ConnectorSize> ConnectorSizes(int firstRow)
+		{
+			for (int row = firstRow; row < firstRow + 12; row++)
+			{
+				var allowed = typeof(FastHeaterWorksheet).GetProperty("M" + row + "U");
+				var slowAllowed = typeof(HeaterWorksheet).GetProperty("M" + row + "U");
+				yield return new ConnectorSize()
+				{
+					Index = row - firstRow + 1,
+					Name = (string)this.Worksheet.Get("L" + row),
+					IsEnabled = (double)typeof(FastHeaterWorksheet).GetProperty("M" + row).GetValue(this.fw, null) == 1d,
+					IsAllowed = (bool?)allowed.GetValue(this.fw, null) != false,
+					OnIsAllowedChanged = v => { allowed.SetValue(this.fw, v, null); slowAllowed.SetValue(this.worksheet, v, null); }
+				};
+			}
+		}
+
 		[Input, Excel("B107"), DataTableProperty]
 		public AirFlowDirections AirFlowDirection
 		{
@@ -636,7 +662,9 @@ namespace BELLENO
 		/// Agents 1 to 16 select their own row of the table C120:M136, whose properties the sheet
 		/// works out from the temperatures (and for rows 121 and 122 from the part in E121 or
 		/// E122). Any other agent, such as a new Agent() with its index 17, is copied into the
-		/// custom row 136 and selects it.
+		/// custom row 136 and selects it, and its properties, at its minimum, middle and maximum
+		/// temperature, into the three points P122:T124 the custom row's inlet and outlet values
+		/// are fitted from.
 		/// </summary>
 		private Agent mAgent;
 		public Agent Agent
@@ -663,6 +691,13 @@ namespace BELLENO
 					this.FastWorksheet.J136 = a.Prandtl;
 					this.Worksheet.K136 = (this.FastWorksheet.K136 = a.MinTemp);
 					this.Worksheet.L136 = (this.FastWorksheet.L136 = a.MaxTemp);
+					this.Worksheet.P122 = (this.FastWorksheet.P122 = a.MinTemp);
+					this.Worksheet.P123 = (this.FastWorksheet.P123 = (a.MinTemp + a.MaxTemp) / 2);
+					this.Worksheet.P124 = (this.FastWorksheet.P124 = a.MaxTemp);
+					this.Worksheet.Q122 = this.Worksheet.Q123 = this.Worksheet.Q124 = (this.FastWorksheet.Q122 = this.FastWorksheet.Q123 = this.FastWorksheet.Q124 = a.Density);
+					this.Worksheet.R122 = this.Worksheet.R123 = this.Worksheet.R124 = (this.FastWorksheet.R122 = this.FastWorksheet.R123 = this.FastWorksheet.R124 = a.SpecHeat);
+					this.Worksheet.S122 = this.Worksheet.S123 = this.Worksheet.S124 = (this.FastWorksheet.S122 = this.FastWorksheet.S123 = this.FastWorksheet.S124 = a.HeatCond);
+					this.Worksheet.T122 = this.Worksheet.T123 = this.Worksheet.T124 = (this.FastWorksheet.T122 = this.FastWorksheet.T123 = this.FastWorksheet.T124 = a.Viscosity);
 				});
 			}
 		}

@@ -32,6 +32,9 @@ namespace BELLENO
             this.Workbook = new CCSBWorkbook();
             this.AgentVolumeFlow = double.NaN;
             this.CoolerConnectorSizeIndex = null;
+            // The fouling getters read the custom rows (D81, D90): select them with the clean value the sheets'
+            // own default row holds, as the coils' data classes and Compatible.RecuperatorData.Defaults start.
+            this.HeaterFoulingInside = this.HeaterFoulingOutside = this.CoolerFoulingInside = this.CoolerFoulingOutside = 0d;
             // A changed cell (such as "E12") notifies every property whose Excel attribute names it.
             PropertyChangedEventHandler forward = (sender, e) =>
                 {

@@ -12,9 +12,9 @@ namespace BELLENO.HeaterTests
     public class HeaterTests
     {
         /// <summary>
-        /// Water near 70 °C as a custom medium (row 136). The sheet works the inlet and outlet values out of three
-        /// points in P122:T124 (temperature, density, specific heat, heat conductivity, viscosity); the medium's own
-        /// values go to the mean-temperature columns.
+        /// Water near 70 °C as a custom medium (row 136), set as the program's callers set it: through Agent alone. The
+        /// sheet works the inlet and outlet values out of three points in P122:T124, which the setter fills with the
+        /// medium's values at its minimum, middle and maximum temperature.
         /// </summary>
         static Heater NewHeater()
         {
@@ -24,13 +24,7 @@ namespace BELLENO.HeaterTests
             d.AdiabaticCooling = AdiabaticCooling.Without;
             d.AirHumidInletTemp = 5; d.AirHumidInletRelHumidity = 80; d.AirHumidOutletTemp = 30;
             d.AgentInletTemp = 80; d.AgentOutletTemp = 60;
-            d.Agent = new Agent { Name = "Water", Density = 977.8, SpecHeat = 4190, HeatCond = 0.663, Viscosity = 0.000404, Prandtl = 2.55, MinTemp = 0, MaxTemp = 100 };
-            var w = d.FastWorksheet;
-            w.P122 = 85; w.P123 = 70; w.P124 = 55;
-            w.Q122 = w.Q123 = w.Q124 = 977.8;
-            w.R122 = w.R123 = w.R124 = 4190;
-            w.S122 = w.S123 = w.S124 = 0.663;
-            w.T122 = w.T123 = w.T124 = 0.000404;
+            d.Agent = new Agent { Name = "Water", Density = 977.8, SpecHeat = 4190, HeatCond = 0.663, Viscosity = 0.000404, Prandtl = 2.55, MinTemp = 10, MaxTemp = 100 };
             d.TechTubeRowsOnDepth = 4; d.TechTubeRowsOnHeight = 20; d.TechNumberOfCircuits = 10; d.TechCirculationsCount = 1;
             d.TechFinnedWidth = 1000; d.TechFrameOnTop = 25; d.TechFrameOnBottom = 25; d.TechFrameInFront = 25; d.TechFrameOnBack = 25;
             d.TechFinSpacing = 2.5; d.TechFinThickness = 0.12; d.TechTubeDiameter = 12; d.TechTubeThickness = 0.4;
@@ -197,7 +191,7 @@ namespace BELLENO.HeaterTests
             Assert.Equal(0.00005, imported.FoulingInside);
             Assert.True(double.IsNaN(imported.MinRequiredEfficiency));
             Assert.Equal("Hall 3", (string)imported.Worksheet.G19);
-            Assert.Equal(85, (double)imported.Worksheet.P122);
+            Assert.Equal(10, (double)imported.Worksheet.P122);
             Assert.Equal(heh, target.ExportHeh());
         }
 
@@ -230,6 +224,14 @@ namespace BELLENO.HeaterTests
 
             var first = data.ConnectorSizeIndex.Value;
             Assert.InRange(data.TechConnectionsVelocity, 0, data.CollectorVelocity);
+
+            // A size the user does not allow is passed over for the next one wide enough.
+            var sizes = (data.FastWorksheet.IsCopperCollectorMaterial ? data.CopperConnectorSizes : data.OtherConnectorSizes).ToList();
+            sizes[first - 1].IsAllowed = false;
+            heater.Calculate();
+            Assert.Equal(first + 1, data.ConnectorSizeIndex);
+            sizes[first - 1].IsAllowed = true;
+            heater.Calculate();
 
             heater.SetConnectorSize(first - 1);
             Assert.Equal(first - 1, data.ConnectorSizeIndex);

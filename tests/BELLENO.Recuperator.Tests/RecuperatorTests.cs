@@ -200,6 +200,9 @@ namespace BELLENO.RecuperatorTests
             var data = recuperator.Data;
             data.HeaterFin = data.Table.Materials.Find(m => m.Index == 5);
             data.CoolerTubeRibHeight = 0.3;
+            // the glycol as a medium of its own: the heater sheet holds no data for its built-in media
+            var glycol = data.Agent;
+            data.Agent = new Agent { Index = 17, Name = glycol.Name, Density = glycol.Density, SpecHeat = glycol.SpecHeat, HeatCond = glycol.HeatCond, Viscosity = glycol.Viscosity, Prandtl = glycol.Prandtl, MinTemp = glycol.MinTemp, MaxTemp = glycol.MaxTemp };
 
             var heater = RecuperatorHelper.GetHeaterComponent(recuperator);
             var cooler = RecuperatorHelper.GetCoolerComponent(recuperator);
@@ -212,10 +215,11 @@ namespace BELLENO.RecuperatorTests
             Assert.Equal(data.AirHumidCoolerInletTemp, cooler.Data.AirHumidInletTemp);
             Assert.Equal(data.AgentHeaterOutletTemp, cooler.Data.AgentInletTemp);
             Assert.Equal(0.3, cooler.Data.TubeRibHeight);
-            // The heater component rates the same coil: same air duty, same surface.
+            // The heater component rates the same coil: same air duty, same surface, same reserve.
             heater.Calculate();
             Assert.Equal(data.SystemHeaterCapacity, heater.Data.Capacity, 1);
             Assert.Equal(data.SystemHeaterPresentSurface, heater.Data.PresentSurface, 1);
+            Assert.Equal(data.SystemHeaterSurfaceReserve, heater.Data.SurfaceReserve, 1);
 
             heater.Data.TechTubeRowsOnDepth = 6;
             heater.Data.FoulingInside = 0.0002;
