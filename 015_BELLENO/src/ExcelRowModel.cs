@@ -526,18 +526,18 @@ namespace BELLENO
         /// Each argument becomes the Value of one cell, A to H in order, and omitted arguments give
         /// cells with a null value. Every slot holds a cell after construction.
         /// </summary>
-        public ExcelRowModel(string a = null, string b = null, string c = null,
-            string d = null, string e = null, string f = null, string g = null,
-            string h = null)
+        public ExcelRowModel(string caption = null, string symbol = null, string unit = null,
+            string definition = null, string secondaryDefinition = null, string tertiaryDefinition = null, string quaternaryDefinition = null,
+            string quinaryDefinition = null)
         {
-            A = new ExcelCellValue(a);
-            B = new ExcelCellValue(b);
-            C = new ExcelCellValue(c);
-            D = new ExcelCellValue(d);
-            E = new ExcelCellValue(e);
-            F = new ExcelCellValue(f);
-            G = new ExcelCellValue(g);
-            H = new ExcelCellValue(h);
+            A = new ExcelCellValue(caption);
+            B = new ExcelCellValue(symbol);
+            C = new ExcelCellValue(unit);
+            D = new ExcelCellValue(definition);
+            E = new ExcelCellValue(secondaryDefinition);
+            F = new ExcelCellValue(tertiaryDefinition);
+            G = new ExcelCellValue(quaternaryDefinition);
+            H = new ExcelCellValue(quinaryDefinition);
         }
         #endregion
 

@@ -1,6 +1,5 @@
 using System.Dynamic;
 using System.Windows;
-using BELLENO.DataModels;
 
 namespace BELLENO
 {

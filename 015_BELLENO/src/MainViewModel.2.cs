@@ -497,5 +497,14 @@ namespace BELLENO
 		/// selected. A new list is built on every read.
 		/// </summary>
 		public List<Velocity> CondensateVelocities => Condenser.Data.CondensateVelocityTable.ToList ();
+
+		/// <summary>
+		/// The four lists again under names of their own. When one of these names is announced,
+		/// CommonDatasetView reloads the list and puts the combo box's selection back.
+		/// </summary>
+		public List<Velocity> SteamVelocities_Workaround => SteamVelocities;
+		public List<Velocity> CondensateVelocities_Workaround => CondensateVelocities;
+		public List<CondenserAgent> CondenserAgents_Workaround => CondenserAgents;
+		public List<EvaporatorAgent> EvaporatorAgents_Workaround => EvaporatorAgents;
 	}
 }

@@ -6,19 +6,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Controls;
-using BELLENO.Dataset;
-using BELLENO.Common;
-using BELLENO.Common.Interface;
-using BELLENO.Recuperator.Core;
-using BELLENO.Heater;
-using BELLENO.Heater.Core;
-using BELLENO.Cooler;
-using BELLENO.Cooler.Core;
-using BELLENO.Condenser;
-using BELLENO.Condenser.Core;
-using BELLENO.Evaporator;
-using BELLENO.Evaporator.Core;
-using BELLENO.Recuperator;
 
 namespace BELLENO
 {

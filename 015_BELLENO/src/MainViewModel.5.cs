@@ -2,25 +2,13 @@ namespace BELLENO
 {
     using System;
     using System.ComponentModel;
-    using System.ComponentModel.DataAnnotations;
     using System.Linq;
     using System.Windows.Controls;
     using System.Windows.Threading;
 
-    using BELLENO.Recuperator;
-    using BELLENO.Recuperator.Core.Heaters;
 
-    using Core.Coolers;
     using Properties;
-    using BELLENO.Heater.Gui.ViewModel;
-    using BELLENO.Recuperator.Core;
-    using BELLENO.BELLENO_Common;
-    using BELLENO.BELLENO_Common.AbstractRecuperator;
-    using BELLENO.BELLENO_Common.Coolers;
-    using BELLENO.BELLENO_Evaporator;
-    using BELLENO.BELLENO_Recuperator.Gui.ViewModel;
 
-    using TvpstPlaty;
 
 
     public partial class MainViewModel : INotifyPropertyChanged

@@ -5,20 +5,6 @@ using System.Windows.Media;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System.Windows;
-using BELLENO.Common.Interop;
-using BELLENO.Common;
-using BELLENO.Common.ViewModels;
-using BELLENO.Dataset;
-using BELLENO.Heater;
-using BELLENO.Heater.Core;
-using BELLENO.Cooler;
-using BELLENO.Cooler.Core;
-using BELLENO.Condenser;
-using BELLENO.Condenser.Core;
-using BELLENO.Evaporator;
-using BELLENO.Evaporator.Core;
-using BELLENO.Recuperator;
-using BELLENO.Recuperator.Core;
 
 namespace BELLENO
 {

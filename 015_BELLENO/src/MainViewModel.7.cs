@@ -9,10 +9,6 @@ namespace BELLENO
     using System.Windows;
     using System.Windows.Controls;
 
-    using BELLENO.Common.ViewModel;
-    using BELLENO.Domain;
-    using BELLENO.Exchanger.Core.Text;
-    using BELLENO.Exchanger.Core.ViewModel;
 
     public partial class MainViewModel : INotifyPropertyChanged
     {

@@ -10,16 +10,7 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using BELLENO_CMD;
-using BELLENO.Common;
-using BELLENO.Common.Interfaces;
 using BELLENO.Data;
-using BELLENO.Dataset;
-using BELLENO.Heater;
-using BELLENO.Condenser;
-using BELLENO.Cooler;
-using BELLENO.Evaporator;
-using BELLENO.Recuperator;
 
 namespace BELLENO
 {
@@ -141,9 +132,11 @@ namespace BELLENO
                     this.Rows = this.GetEvaporatorRows();
                     break;
                 case ExchangerLibrary.Recuperator:
-                    this.Rows = this.GetRecuperatorRows(RecuperatorMode.Winter);
+                    // Rows goes last: its change makes every TableView rebind, the summer and
+                    // second-point views to the collections set here.
                     this.RowsRecuperatorSummer = this.GetRecuperatorRows(RecuperatorMode.Summer);
                     this.RowsRecuperator2ndPoint = this.GetRecuperatorRows(RecuperatorMode.SecondPoint);
+                    this.Rows = this.GetRecuperatorRows(RecuperatorMode.Winter);
                     break;
                 default:
                     // Any library not listed here fails loudly rather than leaving Rows unset.

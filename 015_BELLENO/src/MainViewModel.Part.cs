@@ -2,12 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Reflection;
-using BELLENO.Cooler;
-using BELLENO.Common;
-using BELLENO.Condenser;
-using BELLENO.Evaporator;
-using BELLENO.Heater;
-using BELLENO.Recuperator;
 
 namespace BELLENO
 {
@@ -156,8 +150,8 @@ namespace BELLENO
 
             // The agent is replaced by the list entry whose Index matches. When nothing matches, a
             // new agent is used so later reads such as Agent.Name do not hit null.
-            Condenser.Data.Agent = CondenserAgents.FirstOrDefault(x => x.Index == Condenser.Data.Agent) ?? new CondenserAgent();
-            Evaporator.Data.Agent = EvaporatorAgents.FirstOrDefault(x => x.Index == Evaporator.Data.Agent) ?? new EvaporatorAgent();
+            Condenser.Data.Agent = CondenserAgents.FirstOrDefault(x => x.Index == Condenser.Data.AgentIndex) ?? new CondenserAgent();
+            Evaporator.Data.Agent = EvaporatorAgents.FirstOrDefault(x => x.Index == Evaporator.Data.AgentIndex) ?? new EvaporatorAgent();
 
             SetRecuperatorDefaults(this.recuperator);
 

@@ -5,18 +5,6 @@ namespace BELLENO {
 	using System.ComponentModel;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Windows;
-	using BELLENO.AuxLib.Misc;
-	using BELLENO.Common;
-	using BELLENO.Common.Data;
-	using BELLENO.Condenser;
-	using BELLENO.Cooler;
-	using BELLENO.Dataset;
-	using BELLENO.Dataset.Model.Worksheet;
-	using BELLENO.Evaporator;
-	using BELLENO.Exceptions;
-	using BELLENO.Heater;
-	using BELLENO.Recuperator;
-	using BELLENO.UI;
 
 	public partial class MainViewModel : INotifyPropertyChanged {
 		#region Variables

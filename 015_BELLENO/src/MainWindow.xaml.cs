@@ -214,9 +214,9 @@ namespace BELLENO
                 txtFocus.Focus();
                 this.ViewModel.IsFixSizeEnabled = true;
 
-                // Runs with oneRun false. The complete callback turns the fix-size flag off again.
-                this.ViewModel.Refresh(false, oneRun: false,
-                       complete: () => this.ViewModel.IsFixSizeEnabled = false 
+                // The callback turns the fix-size flag off again.
+                this.ViewModel.Refresh(false,
+                       callback: () => this.ViewModel.IsFixSizeEnabled = false 
                 );
             }
             catch (Exception ex)

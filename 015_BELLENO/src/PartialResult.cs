@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System;
-using BELLENO.Shared.LinearProgramming;
-using BELLENO.Shared.Genetics;
 
 namespace BELLENO {
 

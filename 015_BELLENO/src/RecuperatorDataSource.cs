@@ -1,4 +1,3 @@
-using BELLENO.DataModels;
 
 namespace BELLENO
 {

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using BELLENO.ViewModels;
 
 namespace BELLENO.Views
 {

@@ -5,11 +5,12 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
-using BELLENO.Controls.Chart;
-using BELLENO.Views.Models;
 
 namespace BELLENO.Views
 {
+    // Imported inside the namespace, so ChartPoint is the chart's own and not BELLENO.ChartPoint.
+    using BELLENO.Controls.Chart;
+
     public partial class RecuperatorDebugView : UserControl
     {
         public RecuperatorDebugView()

@@ -13,12 +13,12 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
-using BELLENO.Common.Interpolation;
-using BELLENO.Controls.Chart;
-using BELLENO.Dataset;
 
 namespace BELLENO.Views
 {
+    // Imported inside the namespace, so ChartPoint is the chart's own and not BELLENO.ChartPoint.
+    using BELLENO.Controls.Chart;
+
     public partial class RecuperatorMaxPowerReserveView : UserControl
     {
         public MainViewModel ViewModel { get { return DataContext as MainViewModel; } }

@@ -6,7 +6,6 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
-using BELLENO.Reports.Controls.Chart;
 
 namespace BELLENO.Controls.Chart
 {
@@ -14,9 +13,10 @@ namespace BELLENO.Controls.Chart
     {
         public ChartView()
         {
+            // Each chart has its own view model; the axis ranges are set right after
+            // InitializeComponent.
+            DataContext = new ChartViewModel();
             InitializeComponent();
-            // The axis ranges are set right after InitializeComponent, so the DataContext must
-            // already be a ChartViewModel when the constructor runs, or this line throws.
             ViewModel.UpdateBounds(-6.0, 20.0, -14.0, 0.0);
 
             PlotAreaBorder.SizeChanged += (sender, e) =>
