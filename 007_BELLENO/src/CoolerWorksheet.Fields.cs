@@ -427,7 +427,7 @@ namespace BELLENO
 		private Variable _O44;
 		private Variable _AL44;
 		private Variable _AO44;
-		private Variable _G45;
+		private Variable _G45 = 1;
 		private Variable _M45;
 		private Variable _N45;
 		private Variable _O45;

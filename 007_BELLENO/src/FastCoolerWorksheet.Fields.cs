@@ -269,7 +269,7 @@ namespace BELLENO
 		public double BA39;
 		public double BB39;
 		public double BC39;
-		public double G45;
+		public double G45 = 1;
 		public double AO53 = 1;
 		public double D54;
 		public double D56;

@@ -29,7 +29,7 @@ namespace BELLENO
         public double AA28 = double.NaN;
         public double G39 = double.NaN;
         public double G43 = double.NaN;
-        public double G45 = double.NaN;
+        public double G45 = 1;
         public double D54 = double.NaN;
         public double D56 = double.NaN;
         public double D57 = double.NaN;

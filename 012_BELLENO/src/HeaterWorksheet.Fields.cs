@@ -72,7 +72,7 @@ namespace BELLENO
         Variable _N44;
         Variable _O44;
         Variable _AR44;
-        Variable _G45;
+        Variable _G45 = 1;
         Variable _M45;
         Variable _N45;
         Variable _O45;

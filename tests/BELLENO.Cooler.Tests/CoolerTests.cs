@@ -36,7 +36,6 @@ public class CoolerTests
         d.TechTubeThickness = 0.35;
         d.TechTubeIntervalOnHeight = 33;
         d.TechTubeIntervalOnDepth = 29;
-        d.TechCirculationsCount = 1;
         return cooler;
     }
 

@@ -25,7 +25,7 @@ namespace BELLENO.HeaterTests
             d.AirHumidInletTemp = 5; d.AirHumidInletRelHumidity = 80; d.AirHumidOutletTemp = 30;
             d.AgentInletTemp = 80; d.AgentOutletTemp = 60;
             d.Agent = new Agent { Name = "Water", Density = 977.8, SpecHeat = 4190, HeatCond = 0.663, Viscosity = 0.000404, Prandtl = 2.55, MinTemp = 10, MaxTemp = 100 };
-            d.TechTubeRowsOnDepth = 4; d.TechTubeRowsOnHeight = 20; d.TechNumberOfCircuits = 10; d.TechCirculationsCount = 1;
+            d.TechTubeRowsOnDepth = 4; d.TechTubeRowsOnHeight = 20; d.TechNumberOfCircuits = 10;
             d.TechFinnedWidth = 1000; d.TechFrameOnTop = 25; d.TechFrameOnBottom = 25; d.TechFrameInFront = 25; d.TechFrameOnBack = 25;
             d.TechFinSpacing = 2.5; d.TechFinThickness = 0.12; d.TechTubeDiameter = 12; d.TechTubeThickness = 0.4;
             d.TechTubeIntervalOnHeight = 30; d.TechTubeIntervalOnDepth = 26;
