@@ -1903,7 +1903,8 @@ namespace BELLENO
                     var update = new Action(
                         () =>
                         {
-                            var index = this.mAgent != null ? this.mAgent.Index : (int)Variable.Default;
+                            // Any index past 17 (003 marks a custom medium 31) selects row 127, where it is written below.
+                            var index = this.mAgent != null ? Math.Min(this.mAgent.Index, 17) : (int)Variable.Default;
                             this.FastWinterWorksheet.B111 = index;
                             if (this.mAgent != null)
                             {

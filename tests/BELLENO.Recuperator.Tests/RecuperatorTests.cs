@@ -200,9 +200,10 @@ namespace BELLENO.RecuperatorTests
             var data = recuperator.Data;
             data.HeaterFin = data.Table.Materials.Find(m => m.Index == 5);
             data.CoolerTubeRibHeight = 0.3;
-            // the glycol as a medium of its own: the heater sheet holds no data for its built-in media
+            // the glycol as a medium of its own, marked as the engine marks one (31): the heater sheet holds no data for
+            // its built-in media
             var glycol = data.Agent;
-            data.Agent = new Agent { Index = 17, Name = glycol.Name, Density = glycol.Density, SpecHeat = glycol.SpecHeat, HeatCond = glycol.HeatCond, Viscosity = glycol.Viscosity, Prandtl = glycol.Prandtl, MinTemp = glycol.MinTemp, MaxTemp = glycol.MaxTemp };
+            data.Agent = new Agent { Index = 31, Name = glycol.Name, Density = glycol.Density, SpecHeat = glycol.SpecHeat, HeatCond = glycol.HeatCond, Viscosity = glycol.Viscosity, Prandtl = glycol.Prandtl, MinTemp = glycol.MinTemp, MaxTemp = glycol.MaxTemp };
 
             var heater = RecuperatorHelper.GetHeaterComponent(recuperator);
             var cooler = RecuperatorHelper.GetCoolerComponent(recuperator);
