@@ -144,8 +144,9 @@ namespace braretia.Eng.Belleno
                 {
                     // Field 1 holds "price,weight" pairs joined by ';', one per part of the coil
                     // (A to E first); pair i goes into column i. Pairs beyond the array's columns
-                    // are left out. A pair without ',' throws on its second part.
-                    sRows = sFields[1].Split(';');
+                    // are left out. A pair without ',' throws on its second part. An error code
+                    // comes alone and leaves adResult as it is.
+                    sRows = sFields.Length > 1 ? sFields[1].Split(';') : new string[0];
                     for (int i = 0, loopTo = Math.Min(sRows.Length, adResult.GetLength(1)) - 1; i <= loopTo; i++)
                     {
                         string[] sPair = sRows[i].Split(',');

@@ -150,6 +150,9 @@ namespace braretia.Engine.Tests
             typeof(BellenoEngine).GetField("moPipe", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(engine, new Reply("0§100.4,10;20,2;0,0;5.5,1;0,0;0,0;0,0;0,0"));
 
             Assert.Equal(100 + 20 + 6, engine.GetPriceFromCode("", "", Key));
+            // an error code (here 100, bad licence) comes alone
+            typeof(BellenoEngine).GetField("moPipe", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(engine, new Reply("100"));
+            Assert.Equal(-1, engine.GetPriceFromCode("", "", Key));
         }
 
         public class Reply
