@@ -93,14 +93,15 @@ namespace braretia.eng.Belleno.core
 			sb.Append(new[] { "00", "10", "12", "16", "20", "25", "31", "35", "40", "50", "56", "63", "80" }[(int)Num(oCoil, "I_RCon")]);
 			sb.Append("-IGUORLNMB".Substring((int)Num(oCoil, "I_CDir"), 1));
 
-			// connection type and flange, connection material
+			// connection type and flange, connection material; type 6 (inner thread) has SFields' letter I,
+			// which DecodeCoilKey does not read (3018)
 			if (bRefrigerant)
 			{
 				sb.Append(" P");
 			}
 			else
 			{
-				sb.Append(" " + "NFTOVL".Substring((int)Num(oCoil, "I_ConType"), 1));
+				sb.Append(" " + "NFTOVLI".Substring((int)Num(oCoil, "I_ConType"), 1));
 				if (Num(oCoil, "I_ConFla") != 0)
 				{
 					sb.Append("-FTOVL".Substring((int)Num(oCoil, "I_ConFla"), 1));
