@@ -118,7 +118,7 @@ namespace Braretia.Controls.Base
         {
             BaseEdit editor;
             Type type = fi.ValueType;
-            if (!string.IsNullOrEmpty(fi.CBox)) editor = new FieldComboEdit(fi.CBox);
+            if (!string.IsNullOrEmpty(fi.CBox)) editor = new FieldComboEdit(fi.CBox, string.IsNullOrEmpty(fi.EMask) ? null : (Action)(() => OnEMask(key)));
             else if (type == typeof(bool)) editor = new FieldCheckEdit();
             else if (type == typeof(double) || type == typeof(int) || type == typeof(long) || !string.IsNullOrEmpty(fi.UnitID))
             {

@@ -22,7 +22,7 @@ namespace Braretia.Controls.Base
         internal BraretiaUnitEdit OwnerEdit;
 
         /// <summary>The unit shown, "dimension.symbol"; empty shows the value as it is.</summary>
-        public string UnitID { get => _unitID; set { _unitID = value ?? ""; OnPropertiesChanged(); } }
+        public string UnitID { get => _unitID; set { if (_unitID == (value ?? "")) return; _unitID = value ?? ""; OnPropertiesChanged(); } }
         /// <summary>The unit's text shown after the value when ShowUnitAlways.</summary>
         public string UnitLabel { get => _unitLabel; set { _unitLabel = value ?? ""; OnPropertiesChanged(); } }
         /// <summary>The symbols a value may be typed with, separated by ';'.</summary>

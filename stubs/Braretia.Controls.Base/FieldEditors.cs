@@ -31,16 +31,18 @@ namespace Braretia.Controls.Base
         }
     }
 
-    /// <summary>A drop-down list of the field's choices, given as "kind:value;caption|value;caption|..."; EditValue is the value.</summary>
+    /// <summary>A drop-down list of the field's choices, given as "kind:value;caption|value;caption|..."; EditValue is the value.
+    /// onEMask given: a "..." button beside it calls it.</summary>
     internal class FieldComboEdit : BaseEdit
     {
         private readonly ComboBox _box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly List<string> _values = new List<string>();
         private bool _showing;
 
-        public FieldComboEdit(string choices)
+        public FieldComboEdit(string choices, Action onEMask = null)
         {
             Controls.Add(_box);
+            if (onEMask != null) { var b = new Button { Text = "...", Dock = DockStyle.Right, Width = 24, TabStop = false }; b.Click += (s, e) => onEMask(); Controls.Add(b); }
             Size = new Size(100, 21);
             string list = choices.Contains(":") ? choices.Substring(choices.IndexOf(':') + 1) : choices;
             foreach (string entry in list.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))

@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors.Mask
     public class MaskProperties
     {
         public MaskType MaskType { get; set; } = MaskType.None;
-        public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
     }
 }

@@ -59,7 +59,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
         public bool UseFont { get; set; }
-        public bool UseTextOptions { get; set; }
     }
 
     public class TextOptions

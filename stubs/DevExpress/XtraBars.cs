@@ -84,10 +84,11 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>A titled group of commands on a ribbon page.</summary>
     public class RibbonPageGroup : Component
     {
-        internal readonly GroupBox Box = new GroupBox { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Margin = new Padding(3) };
+        internal readonly GroupBox Box = new GroupBox { Margin = new Padding(3) };
         internal readonly FlowLayoutPanel Items = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Dock = DockStyle.Fill, WrapContents = false };
 
-        public RibbonPageGroup() { Box.Controls.Add(Items); ItemLinks = new RibbonPageGroupItemLinks(this); }
+        // the box takes the size its buttons need (a GroupBox's AutoSize does not, under Mono, for a Fill-docked panel)
+        public RibbonPageGroup() { Box.Controls.Add(Items); ItemLinks = new RibbonPageGroupItemLinks(this); Items.Layout += (s, e) => Box.Size = Items.PreferredSize + (Box.Size - Box.DisplayRectangle.Size); }
         public RibbonPageGroup(string text) : this() { Text = text; }
 
         public string Name { get => Box.Name; set => Box.Name = value; }

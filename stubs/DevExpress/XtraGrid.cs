@@ -530,10 +530,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         protected override void InsertItem(int index, GridBand item) { base.InsertItem(index, item); item.View = _view; }
     }
 
-    public class BandHeaderCustomDrawEventArgs : EventArgs
-    {
-        public GridBand Band { get; set; }
-    }
+    public class BandHeaderCustomDrawEventArgs : EventArgs { }
 
     /// <summary>A grid whose columns are grouped under bands; the columns are shown band after band.</summary>
     public class BandedGridView : GridView

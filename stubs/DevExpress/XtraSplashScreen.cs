@@ -30,7 +30,6 @@ namespace DevExpress.XtraWaitForm
 
         public virtual void SetCaption(string caption) { _caption.Text = caption; }
         public virtual void SetDescription(string description) { _description.Text = description; }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 }
 
