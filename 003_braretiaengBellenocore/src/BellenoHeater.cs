@@ -510,6 +510,7 @@ namespace braretia.eng.Belleno.core
 				{
 					return SetError();
 				}
+				BellenoInterfaceHelper.SetAllowedConnections(oData.CopperConnectorSizes, "", "HW");
 				Coil.SetConnectorSize(iConIn == 0 ? (int?)null : iConIn);
 				Coil.Clear();
 			}
