@@ -60,6 +60,9 @@ namespace braretia.Engine.Tests
             Assert.Equal("2", fields["I_Geometry"]);
             Assert.Equal(result["O_Rows"], fields["I_Rows"]);
             Assert.Equal(result["O_Circuits"], fields["I_Circuits"]);
+            Assert.Equal(result["O_ConIN"], fields["I_ConIn"]);
+            foreach (string key in new[] { "I_MatRows", "I_MatFins", "I_MatHdr", "I_MatCon", "I_MatFrame" })
+                Assert.Equal(Engine.Fields(Coil)[key], fields[key]);
         }
 
         [Fact]
