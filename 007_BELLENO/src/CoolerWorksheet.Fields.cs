@@ -66,7 +66,7 @@ namespace BELLENO
 		private Variable _C8;
 		private Variable _E8;
 		private Variable _G8;
-		private Variable _J8;
+		private Variable _J8 = 1;
 		private Variable _P8;
 		private Variable _AI8;
 		private Variable _AJ8;

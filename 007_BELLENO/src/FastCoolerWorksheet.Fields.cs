@@ -23,7 +23,7 @@ namespace BELLENO
 		public double Q5;
 		public double V5 = double.NaN;
 		public double Q7;
-		public double J8;
+		public double J8 = 1;
 		public double D14;
 		public double E14;
 		public double F14;

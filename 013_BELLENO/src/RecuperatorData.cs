@@ -1835,11 +1835,15 @@ namespace BELLENO
         }
 
         /// <summary>
-        /// The required agent volume flow. No recuperator sheet takes it as an input: it is kept
-        /// here and copied with the data set.
+        /// The required agent volume flow: the second-point sheet's I30, which its agent flow D734 takes when positive
+        /// (otherwise the heater's own flow).
         /// </summary>
         [Meta(Unit = "m3/h")]
-        public double AgentVolumeFlow { get; set; }
+        public double AgentVolumeFlow
+        {
+            get { return this.Fast2ndPointWorksheet.I30; }
+            set { this.Fast2ndPointWorksheet.I30 = value; }
+        }
 
         /// <summary>
         /// The lowest and highest temperature of the selected agent (columns L and K of the

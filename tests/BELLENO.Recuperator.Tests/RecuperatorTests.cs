@@ -143,9 +143,11 @@ namespace BELLENO.RecuperatorTests
         }
 
         [Fact]
-        public void SecondPoint_Calc3BalancesACopyAtTheGivenHumidifierFlow()
+        public void SecondPoint_Calc3BalancesACopyAtTheGivenHumidifierAndAgentFlow()
         {
             var recuperator = new Recuperator();
+            // half as much agent again as the winter point carries (003's mode 1 and 015 give the flow this way)
+            recuperator.Data.AgentVolumeFlow = 1.5 * recuperator.Data.AgentHeaterVolumeFlow;
             var parameters = new RecuperatorMaxPowerReserveParams
             {
                 Mode = RecuperatorMode.Standard, SearchAlgorithm = RecuperatorAlgorithm.Macro,
@@ -157,6 +159,7 @@ namespace BELLENO.RecuperatorTests
             var point = (RecuperatorData)result.Data;
             Assert.Equal(RecuperatorMode.Standard, point.Mode);
             Assert.Equal(8000, point.AirHumidCoolerDefinitionVolumeFlowHumid);
+            Assert.Equal(recuperator.Data.AgentVolumeFlow, point.AgentHeaterVolumeFlow, 6);
             // Calc3 stops with the heater reserve in [0, 0.01] %, the cooler's in [0, 0.5] % and J6 in ±0.0005.
             Assert.InRange(point.SystemHeaterSurfaceReserve, 0, 0.01);
             Assert.InRange(point.SystemCoolerSurfaceReserve, 0, 0.5);
@@ -199,7 +202,7 @@ namespace BELLENO.RecuperatorTests
             var recuperator = new Recuperator();
             var data = recuperator.Data;
             data.HeaterFin = data.Table.Materials.Find(m => m.Index == 5);
-            data.CoolerTubeRibHeight = 0.3;
+            data.CoolerFoulingOutside = 0.0001;
             // the glycol as a medium of its own, marked as the engine marks one (31): the heater sheet holds no data for
             // its built-in media
             var glycol = data.Agent;
@@ -215,12 +218,15 @@ namespace BELLENO.RecuperatorTests
             Assert.Equal(5, heater.Data.Fin.Index);
             Assert.Equal(data.AirHumidCoolerInletTemp, cooler.Data.AirHumidInletTemp);
             Assert.Equal(data.AgentHeaterOutletTemp, cooler.Data.AgentInletTemp);
-            Assert.Equal(0.3, cooler.Data.TubeRibHeight);
+            Assert.Equal(0.0001, cooler.Data.FoulingOutside);
             // The heater component rates the same coil: same air duty, same surface, same reserve.
             heater.Calculate();
             Assert.Equal(data.SystemHeaterCapacity, heater.Data.Capacity, 1);
             Assert.Equal(data.SystemHeaterPresentSurface, heater.Data.PresentSurface, 1);
             Assert.Equal(data.SystemHeaterSurfaceReserve, heater.Data.SurfaceReserve, 1);
+            // The cooler component, sized by Calc1 on its own, comes within a point of the recuperator's cooler reserve.
+            cooler.Calculate();
+            Assert.InRange(cooler.Data.SurfaceReserve, data.SystemCoolerSurfaceReserve - 1, data.SystemCoolerSurfaceReserve + 1);
 
             heater.Data.TechTubeRowsOnDepth = 6;
             heater.Data.FoulingInside = 0.0002;
