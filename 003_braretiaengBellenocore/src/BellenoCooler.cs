@@ -342,7 +342,7 @@ namespace braretia.eng.Belleno.core
 
 		/// <summary>
 		/// Meets a given water flow, then calculates by the calculation mode of the inputs
-		/// (BellenoInterfaceHelper.CalculateByMode) and keeps the coil's largest capacity for the
+		/// (BellenoInterfaceHelper.CalculateCoil) and keeps the coil's largest capacity for the
 		/// load reserve. bExtraNom asks for an even row count, so that the coil can be split. Returns
 		/// false only when nothing is configured; a failed calculation is reported through ErrNumber.
 		/// </summary>
@@ -352,32 +352,13 @@ namespace braretia.eng.Belleno.core
 			{
 				return false;
 			}
-			modGlobal.gClearError();
-			WrnNumber = 0;
 			WrnText = "";
-			CalcMaxActive = false;
-			try
+			WrnNumber = BellenoInterfaceHelper.CalculateCoil(Coil, CalcMode, ReqRows, ReqCircuits, ReqFinDistance, ReqMediumMaxPressure, ReqSurfaceReserve, ReqCapacity, ReqMediumVolumeFlow, ReqMediumMassFlow, bExtraNom, out double dMaxCapacity, out double dMaxReserve);
+			CalcMaxActive = !double.IsNaN(dMaxCapacity);
+			if (CalcMaxActive)
 			{
-				int iRows = ReqRows;
-				if (bExtraNom & iRows % 2 == 1)
-				{
-					iRows++;
-					Coil.Data.TechTubeRowsOnDepth = iRows;
-				}
-				BellenoInterfaceHelper.MatchMediumFlow(Coil, ReqMediumVolumeFlow, ReqMediumMassFlow);
-				double dMaxCapacity = 0;
-				WrnNumber = BellenoInterfaceHelper.CalculateByMode(Coil, CalcMode, iRows, ReqCircuits, ReqFinDistance, ReqMediumMaxPressure, ReqSurfaceReserve, ReqCapacity, bExtraNom, ref dMaxCapacity);
-				BellenoInterfaceHelper.MatchMediumFlow(Coil, ReqMediumVolumeFlow, ReqMediumMassFlow);
-				if (!double.IsNaN(dMaxCapacity))
-				{
-					OutMaxCapacity = dMaxCapacity;
-					OutMaxCapacityReserve = (OutMaxCapacity / Coil.Data.Capacity - 1) * 100;
-					CalcMaxActive = true;
-				}
-			}
-			catch (Exception ex)
-			{
-				modGlobal.gSetError(40, "Calculate", ex.Message, ex.ToString());
+				OutMaxCapacity = dMaxCapacity;
+				OutMaxCapacityReserve = dMaxReserve;
 			}
 			SetError();
 			return true;

@@ -210,7 +210,7 @@ namespace braretia.eng.Belleno.core
         }
 
         /// <summary>
-        /// Calculates by the calculation mode of the inputs (BellenoInterfaceHelper.CalculateByMode)
+        /// Calculates by the calculation mode of the inputs (BellenoInterfaceHelper.CalculateCoil)
         /// and keeps the coil's largest capacity for the load reserve. Returns false only when
         /// nothing is configured; a failed calculation is reported through ErrNumber.
         /// </summary>
@@ -220,24 +220,13 @@ namespace braretia.eng.Belleno.core
             {
                 return false;
             }
-            modGlobal.gClearError();
-            WrnNumber = 0;
             WrnText = "";
-            CalcMaxActive = false;
-            try
+            WrnNumber = BellenoInterfaceHelper.CalculateCoil(Coil, CalcMode, ReqRows, ReqCircuits, ReqFinDistance, ReqMediumMaxPressure, ReqSurfaceReserve, ReqCapacity, 0, 0, false, out double dMaxCapacity, out double dMaxReserve);
+            CalcMaxActive = !double.IsNaN(dMaxCapacity);
+            if (CalcMaxActive)
             {
-                double dMaxCapacity = 0;
-                WrnNumber = BellenoInterfaceHelper.CalculateByMode(Coil, CalcMode, ReqRows, ReqCircuits, ReqFinDistance, ReqMediumMaxPressure, ReqSurfaceReserve, ReqCapacity, false, ref dMaxCapacity);
-                if (!double.IsNaN(dMaxCapacity))
-                {
-                    OutMaxCapacity = dMaxCapacity;
-                    OutMaxCapacityReserve = (OutMaxCapacity / Coil.Data.Capacity - 1) * 100;
-                    CalcMaxActive = true;
-                }
-            }
-            catch (Exception ex)
-            {
-                modGlobal.gSetError(40, "Calculate", ex.Message, ex.ToString());
+                OutMaxCapacity = dMaxCapacity;
+                OutMaxCapacityReserve = dMaxReserve;
             }
             SetError();
             return true;

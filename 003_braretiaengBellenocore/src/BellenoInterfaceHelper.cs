@@ -1235,6 +1235,44 @@ namespace braretia.eng.Belleno.core
         } // CalculateByMode
 
         /// <summary>
+        /// The calculation of the coils that size and rate through CalculateByMode (BellenoHeater, BellenoCooler,
+        /// BellenoEvaporator): bExtraNom asks for an even row count, so that the coil can be split; a given medium
+        /// flow (l/s or kg/h, water coils) is met before and after. Clears the error record and sets 40 when the
+        /// calculation fails. Returns the warning; dMaxCapacity is the coil's largest capacity and dMaxReserve its
+        /// reserve over the rated capacity in %, both NaN when the mode gives none.
+        /// </summary>
+        public static int CalculateCoil(IExchanger oExchanger, int iCalcMode, int iRows, int iCircuits, double dFinDistance, double dMaxPressureDrop, double dSurfaceReserve, double dCapacity, double dMediumVolumeFlow, double dMediumMassFlow, bool bExtraNom, out double dMaxCapacity, out double dMaxReserve)
+        {
+            modGlobal.gClearError();
+            dynamic oData = ((dynamic)oExchanger).Data;
+            int iWarning = 0;
+            dMaxCapacity = double.NaN;
+            dMaxReserve = double.NaN;
+            try
+            {
+                if (bExtraNom & iRows % 2 == 1)
+                {
+                    iRows++;
+                    oData.TechTubeRowsOnDepth = iRows;
+                }
+                MatchMediumFlow(oExchanger, dMediumVolumeFlow, dMediumMassFlow);
+                double dMax = 0;
+                iWarning = CalculateByMode(oExchanger, iCalcMode, iRows, iCircuits, dFinDistance, dMaxPressureDrop, dSurfaceReserve, dCapacity, bExtraNom, ref dMax);
+                MatchMediumFlow(oExchanger, dMediumVolumeFlow, dMediumMassFlow);
+                if (!double.IsNaN(dMax))
+                {
+                    dMaxReserve = (dMax / (double)oData.Capacity - 1) * 100;
+                    dMaxCapacity = dMax;
+                }
+            }
+            catch (Exception ex)
+            {
+                modGlobal.gSetError(40, "Calculate", ex.Message, ex.ToString());
+            }
+            return iWarning;
+        } // CalculateCoil
+
+        /// <summary>
         /// Water side of a water coil: the medium (I_MedType, or I_MedTypeS as a custom spec) with
         /// its glycol share (I_MedTCnz, or from the freeze temperature I_MedTFrz), the inlet
         /// temperature and the outlet temperature; without an outlet temperature it starts
