@@ -13,22 +13,24 @@ namespace braretia.Engine.Tests
         // copper header and connections, galvanized frame, 1000 x 600 mm finned.
         const string Coil = "I_Geometry=2;I_FinType=2;I_LamAbsFix=2.5;I_MatFins=3;I_FinThk=1;I_MatRows=5;I_PipeThk=2;I_MatHdr=5;I_MatCon=5;I_MatFrame=2;I_FrameThk=2;I_FrameTp=0;I_Esapo=V1;I_WidthInt=1000;I_HeightInt=600;I_AirHumIn=40";
 
-        // Refrigerants in the sheets' own units (the agent tables' refrigerants have no such data):
-        // evaporator R407C at 0 °C, condenser R134a at 40 °C, and water steam at 3 bar.
+        // Own agents in the sheets' units: water steam at 3 bar (the agent table has none), and R407C at
+        // 0 °C for the evaporator's own-refrigerant branch (the other refrigerant coils take the table's).
         const string R407C = "0:0:1246:20.6:200000:250000:4.4:6.4:15000:0.0986:0.0114:213000:15.4:4.45:950:0.0107:0.215:0.0108:R407C";
-        const string R134a = "0:0:1147:50.1:28700:0.0748:0.0154:1140:163000:1.017:1500:613:0:0.1615:0.0124:R134a";
         const string Steam = "0:0:932:1.65:8500:0.686:0.0287:2200:2163000:0.3:4270:5160:0:0.205:0.0137:Steam";
         // Water at 10 °C and at 60 °C as own media (the sheets' built-in media have no data).
         const string Water = "999.7:0.58:4192:1.307:0:100:Water";
         const string HotWater = "983.2:0.654:4185:0.467:0:100:Water";
 
+        const string Dx = "I_Type=5;I_MatConD=5;I_RefT=11;I_DxT=5;I_OverHT=5;I_CoT=45;I_SubCT=3;I_AirTempIn=30;I_AirTempOut=18;I_Airflow=3000;I_Rows=4;I_Circuits=10";
+
         public static readonly object[][] Coils =
         {
             new object[] { "HW", "I_Type=1;I_MedType=1;I_MedTypeS=" + HotWater + ";I_MedTempIn=70;I_MedTempOut=50;I_AirTempIn=0;I_AirTempOut=30;I_Airflow=5000;I_Rows=2;I_Circuits=10", true },
             new object[] { "CW", "I_Type=4;I_MedType=1;I_MedTypeS=" + Water + ";I_MedTempIn=6;I_MedTempOut=12;I_AirTempIn=28;I_AirHumIn=50;I_AirTempOut=16;I_Airflow=4000;I_Rows=6;I_Circuits=12", false },
-            new object[] { "CX", "I_Type=2;I_RefT=5;I_RefTS=" + R134a + ";I_CoT=45;I_HotGasT=70;I_SubCT=5;I_AirTempIn=25;I_AirTempOut=35;I_Airflow=5000", true },
+            new object[] { "CX", "I_Type=2;I_RefT=5;I_CoT=45;I_HotGasT=70;I_SubCT=5;I_AirTempIn=25;I_AirTempOut=35;I_Airflow=5000", true },
             new object[] { "ST", "I_Type=3;I_PipeThk=3;I_StmBar=3;I_RefTS=" + Steam + ";I_SubCT=2;I_AirTempIn=5;I_AirTempOut=35;I_Airflow=4000", true },
-            new object[] { "DX", "I_Type=5;I_MatConD=5;I_RefT=11;I_RefTS=" + R407C + ";I_DxT=5;I_OverHT=5;I_CoT=45;I_SubCT=3;I_AirTempIn=30;I_AirTempOut=18;I_Airflow=3000;I_Rows=4;I_Circuits=10", false },
+            new object[] { "DX", Dx, false },
+            new object[] { "DX", Dx + ";I_RefTS=" + R407C, false },
         };
 
         [Theory]
