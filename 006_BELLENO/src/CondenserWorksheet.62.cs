@@ -150,7 +150,7 @@ namespace BELLENO {
 		public Variable C960 { get { OnPropertyRead("C960"); if (cache.ContainsKey("C960")) return cache["C960"]; cache["C960"] = _C960; OnPropertyCached("C960"); return _C960; } set { OnPropertyWrite("C960"); if (_C960 != value) { cache["C960"] = value; OnPropertyCached("C960"); _C960 = value; OnPropertyChanged("C960"); } } }
 		/// <summary>
 		/// The divisor D945 − D944 is zero when the two inputs are equal. Example: D942 = 10, D943
-		/// = 4, D945 = 32 and D944 = 25 give 6/7 ≈ 0.857, which D961 truncates to 0.
+		/// = 4, D945 = 32 and D944 = 25 give 6/7 ≈ 0.857, which D961 takes as it is.
 		/// </summary>
 		public Variable D960 { get { OnPropertyRead("D960"); if (cache.ContainsKey("D960")) return cache["D960"]; cache["D960"] = (D942 - D943) / (D945 - D944); OnPropertyCached("D960"); return cache["D960"]; } }
 		public Variable A961 { get { OnPropertyRead("A961"); if (cache.ContainsKey("A961")) return cache["A961"]; cache["A961"] = _A961; OnPropertyCached("A961"); return _A961; } set { OnPropertyWrite("A961"); if (_A961 != value) { cache["A961"] = value; OnPropertyCached("A961"); _A961 = value; OnPropertyChanged("A961"); } } }

@@ -8,11 +8,13 @@ namespace BELLENO
         // Cells that the condenser sheet flags but does not define, transcribed from the same cells of
         // FastEvaporatorRefrigerantsWorksheet, which has the same layout. The M cells of each block follow this sheet's own
         // blocks: offset 0 reads D10, 1 reads D7, 2 reads D9, and 33 and 35 are empty (compare O974, O377 and Q1097).
+        // D7, D9 and D10, the temperatures the fits are taken at, stay NaN: the evaporator reads its own evaporation
+        // temperatures there, and the condenser's wiring is held by no file.
         public double D4 { get { if (!bD4) { bD4 = true; try { vD4 = EvaluationWorksheet.B120; } catch { } } return vD4; } }
         public double D5 { get { return B30; } }
-        public double D7 { get { if (!bD7) { bD7 = true; try { vD7 = EvaluationWorksheet.F28; } catch { } } return vD7; } }
+        public double D7 { get { if (!bD7) { bD7 = true; try { vD7 = double.NaN; } catch { } } return vD7; } }
         public double D8 { get { if (!bD8) { bD8 = true; try { vD8 = D9-T30; } catch { } } return vD8; } }
-        public double D9 { get { if (!bD9) { bD9 = true; try { vD9 = EvaluationWorksheet.D28; } catch { } } return vD9; } }
+        public double D9 { get { if (!bD9) { bD9 = true; try { vD9 = double.NaN; } catch { } } return vD9; } }
         public double D10 { get { if (!bD10) { bD10 = true; try { vD10 = double.NaN; } catch { } } return vD10; } }
         public double A30 { get { return D4; } }
         public double B30 { get { if (!bB30) { bB30 = true; try { vB30 = ExcelDouble.If (A30<=24 ? 1 : 0, Vlookup_Range_A36_T59(A30, 2, 0), 25); } catch { } } return vB30; } }

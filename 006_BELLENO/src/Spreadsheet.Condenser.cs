@@ -70,8 +70,8 @@ namespace BELLENO
         }
 
         /// <summary>
-        /// D452 reads this cell through an (int) cast, so any fractional part does not enter its
-        /// exponent. Writing here does not refresh a D452 value that is already cached.
+        /// D452 takes this cell into its exponent. Writing here does not refresh a D452 value that is
+        /// already cached.
         /// </summary>
         Variable _D447 = 28.96;
         public Variable D447

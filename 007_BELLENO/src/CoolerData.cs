@@ -89,7 +89,7 @@ namespace BELLENO
 		/// <summary>
 		/// Air pressure drop of the dry coil (D1359, the value the sheet prints in its "dry" label).
 		/// </summary>
-		[Meta(Unit = "Pa"), Output]
+		[Meta(Unit = "Pa"), Output, Excel("D1359")]
 		public double AirHumidPressureDropDry => FastWorksheet.D1359;
 
 		[Meta(Unit = "°C"), Input, Excel("F14")]

@@ -337,8 +337,7 @@ namespace BELLENO
 		}
 		
 		/// <summary>
-		/// D1170 is a plain input, but D1175 uses it only after truncating it to an integer.
-		/// Fractional input here has no effect on the pressure.
+		/// D1170 is a plain input that D1175 uses.
 		/// </summary>
 		public BELLENO.Data.Variable D1170 {
 			get {

@@ -626,8 +626,7 @@ namespace BELLENO
 			get
 			{
 				OnPropertyRead("D1350"); if(cache.ContainsKey("D1350")){return cache["D1350"];}
-				// D1335 and D1334 must differ. A ratio whose whole part is zero makes D1351 reach
-				// its upper value of 1.5.
+				// D1335 and D1334 must differ. A ratio of 0 makes D1351 reach its upper value of 1.5.
 				cache["D1350"]=(D1332 - D1333) /(D1335 - D1334);
 				OnPropertyCached("D1350"); return cache["D1350"];
 			}

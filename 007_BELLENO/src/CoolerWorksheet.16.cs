@@ -6,8 +6,8 @@ namespace BELLENO
     {
         /// <summary>
         /// Row 54 maps each row-53 value onto a 1-to-15 scale starting at zero: (x − 1) / 14. An x
-        /// of 1 gives 0, an x of 15 gives 1, and an x of 8 gives 0.5. Row 55 truncates this result
-        /// to int before using it as the exponent, so any value between 0 and 1 becomes 0.
+        /// of 1 gives 0, an x of 15 gives 1, and an x of 8 gives 0.5. Row 55 uses this result as its
+        /// exponent.
         /// </summary>
         public Variable AW54 { get { OnPropertyRead("AW54"); if (cache.ContainsKey("AW54")) return cache["AW54"]; cache["AW54"] = (((AW53 - new Variable(1)) / new Variable(14))); OnPropertyCached("AW54"); return cache["AW54"]; } }
         public Variable AX54 { get { OnPropertyRead("AX54"); if (cache.ContainsKey("AX54")) return cache["AX54"]; cache["AX54"] = (((AX53 - new Variable(1)) / new Variable(14))); OnPropertyCached("AX54"); return cache["AX54"]; } }

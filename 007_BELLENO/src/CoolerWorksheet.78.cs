@@ -1856,7 +1856,7 @@ namespace BELLENO
                 }
 
                 // Quadratic in Q700 with coefficients Q706, Q707 and Q708. Evaluating it pulls in
-                // Q700, which in turn reads AH700 and R700.
+                // Q700, which in turn reads P700 and R700.
                 cache["Q701"] = Q706 * Q700 * Q700 + Q707 * Q700 + Q708;
                 OnPropertyCached("Q701");
                 return cache["Q701"];

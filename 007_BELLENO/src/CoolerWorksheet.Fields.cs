@@ -5,7 +5,7 @@ namespace BELLENO
 	/// <summary>
 	/// Backing fields of input cells that no other piece declares. A constant is the one the recuperator cooler sheets
 	/// (SACo, RACo) hold for the same cell, or the key the fast sheet's Vlookup_Range gives a key-column row; every
-	/// other cell starts empty.
+	/// other cell starts empty. G45 and J8 start at 1 as in the fast sheet (see FastCoolerWorksheet.Fields.cs).
 	/// </summary>
 	public partial class CoolerWorksheet : Spreadsheet
 	{

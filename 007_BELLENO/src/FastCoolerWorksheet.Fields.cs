@@ -6,7 +6,10 @@ namespace BELLENO
 	/// Input cells and value fields that the formulas read and no other piece declares. A constant is the one the
 	/// recuperator cooler sheets (SACo, RACo) hold for the same cell, or the key that this sheet's own Vlookup_Range
 	/// gives a key-column row; lookup-table and coefficient cells that no copy holds are NaN, and the other inputs are
-	/// bare like the sheet's existing input fields.
+	/// bare like the sheet's existing input fields. Two inputs take the value the recuperator copies compute with: the
+	/// circulation count G45 is 1 (SACo/RACo hold the cell that reads it, D839 = 1, where this sheet has D1279 = G45;
+	/// the condenser and evaporator sheets hold G45 = 1), and the pass-count threshold J8 is 1 (RACo's J8 reads
+	/// VELRANEX_Wi J18 = 1).
 	/// </summary>
 	public partial class FastCoolerWorksheet : FastSpreadsheet, IUnifiedConnectorSizeWorksheet
 	{

@@ -10,7 +10,9 @@ namespace BELLENO
 		With = 1,
 		Without = 2,
 		// 015's names: its combo lists the values from -Dry2 up to Wetted + Dry2 as "just two usable values",
-		// Dry1 at position 0 and Wetted at 1, which fixes them at -1, 0 and 1 (0 and 1 are Unknown and With)
+		// Dry1 at position 0 and Wetted at 1, which fixes them at -1, 0 and 1 (0 and 1 are Unknown and With);
+		// they are the sheets' states 0, 1 (adiabatic cooling, I13 = 1) and 2 shifted by one, so HeaterData
+		// writes Wetted as With
 		Dry1 = -1, Wetted = 0, Dry2 = 1,
 	}
 	public enum AirFlowDirections

@@ -1441,11 +1441,10 @@ namespace BELLENO
 				if (cache.ContainsKey("D516")) return cache["D516"];
 
                 // 101325 Pa is standard sea-level pressure. With D508 = 0 the exponent is 0, so
-                // D516 equals 101325, and it falls exponentially as D508 grows. The leading minus
-                // negates the converted D511, and that sign carries through the rest of the
-                // product and quotients. Example: if (int)D511 * D514 * D508 / D515 / D510 comes
-                // to 0.1, then D516 = 101325 * e^-0.1, about 91,683.
-                cache["D516"] = 101325 * Data.Excel.Exp(-(int)D511 * D514 * D508 / D515 / D510);
+                // D516 equals 101325, and it falls exponentially as D508 grows. Example: if
+                // D511 * D514 * D508 / D515 / D510 comes to 0.1, then D516 = 101325 * e^-0.1,
+                // about 91,683.
+                cache["D516"] = 101325 * Data.Excel.Exp(-(double)D511 * D514 * D508 / D515 / D510);
                 OnPropertyCached("D516");
 
                 // Returns the cached result. Later reads return this value until the entry is

@@ -684,11 +684,9 @@ public Variable AA16
         }
         // Column AA's factor in the decay row. When AA9 equals 1 the cell is forced to 1 and the
         // exponential is skipped, so AA10 and AA15 are not read. Otherwise the result is AA9 *
-        // exp(-(int)AA15 / AA10). The int cast binds tighter than the minus and the division, so
-        // AA15 goes through Variable's int conversion first. Example: AA9 = 2, AA10 = 1, AA15 = 1
-        // gives 2 * e^-1 ≈ 0.736.
+        // exp(-AA15 / AA10). Example: AA9 = 2, AA10 = 1, AA15 = 1 gives 2 * e^-1 ≈ 0.736.
         cache["AA16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AA15 / AA10);
+                                                                           -(double) AA15 / AA10);
         OnPropertyCached("AA16");
         return cache["AA16"];
     }
@@ -705,7 +703,7 @@ public Variable AB16
         // Same formula as AA16, using AB15. AA9 and AA10 are fixed to column AA for every column,
         // so all columns share one amplitude and one scale.
         cache["AB16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AB15 / AA10);
+                                                                           -(double) AB15 / AA10);
         OnPropertyCached("AB16");
         return cache["AB16"];
     }
@@ -720,7 +718,7 @@ public Variable AC16
             return cache["AC16"];
         }
         cache["AC16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AC15 / AA10);
+                                                                           -(double) AC15 / AA10);
         OnPropertyCached("AC16");
         return cache["AC16"];
     }
@@ -735,7 +733,7 @@ public Variable AD16
             return cache["AD16"];
         }
         cache["AD16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AD15 / AA10);
+                                                                           -(double) AD15 / AA10);
         OnPropertyCached("AD16");
         return cache["AD16"];
     }
@@ -750,7 +748,7 @@ public Variable AE16
             return cache["AE16"];
         }
         cache["AE16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AE15 / AA10);
+                                                                           -(double) AE15 / AA10);
         OnPropertyCached("AE16");
         return cache["AE16"];
     }
@@ -765,7 +763,7 @@ public Variable AF16
             return cache["AF16"];
         }
         cache["AF16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AF15 / AA10);
+                                                                           -(double) AF15 / AA10);
         OnPropertyCached("AF16");
         return cache["AF16"];
     }
@@ -780,7 +778,7 @@ public Variable AG16
             return cache["AG16"];
         }
         cache["AG16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AG15 / AA10);
+                                                                           -(double) AG15 / AA10);
         OnPropertyCached("AG16");
         return cache["AG16"];
     }
@@ -795,7 +793,7 @@ public Variable AH16
             return cache["AH16"];
         }
         cache["AH16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AH15 / AA10);
+                                                                           -(double) AH15 / AA10);
         OnPropertyCached("AH16");
         return cache["AH16"];
     }
@@ -810,7 +808,7 @@ public Variable AI16
             return cache["AI16"];
         }
         cache["AI16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AI15 / AA10);
+                                                                           -(double) AI15 / AA10);
         OnPropertyCached("AI16");
         return cache["AI16"];
     }
@@ -825,7 +823,7 @@ public Variable AJ16
             return cache["AJ16"];
         }
         cache["AJ16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AJ15 / AA10);
+                                                                           -(double) AJ15 / AA10);
         OnPropertyCached("AJ16");
         return cache["AJ16"];
     }
@@ -840,7 +838,7 @@ public Variable AK16
             return cache["AK16"];
         }
         cache["AK16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AK15 / AA10);
+                                                                           -(double) AK15 / AA10);
         OnPropertyCached("AK16");
         return cache["AK16"];
     }
@@ -855,7 +853,7 @@ public Variable AL16
             return cache["AL16"];
         }
         cache["AL16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AL15 / AA10);
+                                                                           -(double) AL15 / AA10);
         OnPropertyCached("AL16");
         return cache["AL16"];
     }
@@ -870,7 +868,7 @@ public Variable AM16
             return cache["AM16"];
         }
         cache["AM16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AM15 / AA10);
+                                                                           -(double) AM15 / AA10);
         OnPropertyCached("AM16");
         return cache["AM16"];
     }
@@ -885,7 +883,7 @@ public Variable AN16
             return cache["AN16"];
         }
         cache["AN16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AN15 / AA10);
+                                                                           -(double) AN15 / AA10);
         OnPropertyCached("AN16");
         return cache["AN16"];
     }
@@ -902,7 +900,7 @@ public Variable AO16
         // Last column of the row. It still reads AA9 and AA10, not column AO's own row 9 and 10
         // cells.
         cache["AO16"] = AA9 == (Variable)1 ? (Variable)1 : AA9 * Excel.Exp(
-                                                                           -(int) AO15 / AA10);
+                                                                           -(double) AO15 / AA10);
         OnPropertyCached("AO16");
         return cache["AO16"];
     }

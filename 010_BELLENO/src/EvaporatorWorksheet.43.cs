@@ -60,16 +60,15 @@ namespace BELLENO
         public Variable B714 { get { OnPropertyRead("B714"); if (cache.ContainsKey("B714")) { return cache["B714"]; } cache["B714"] = _B714; OnPropertyCached("B714"); return _B714; } set { OnPropertyWrite("B714"); if (_B714 != value) { cache["B714"] = value; OnPropertyCached("B714"); _B714 = value; OnPropertyChanged("B714"); } } }
         public Variable C714 { get { OnPropertyRead("C714"); if (cache.ContainsKey("C714")) { return cache["C714"]; } cache["C714"] = _C714; OnPropertyCached("C714"); return _C714; } set { OnPropertyWrite("C714"); if (_C714 != value) { cache["C714"] = value; OnPropertyCached("C714"); _C714 = value; OnPropertyChanged("C714"); } } }
         /// <summary>
-        /// The (int) cast truncates before the minus is applied, so the factor moves in whole
-        /// steps. D708 below 1000 gives Exp(0) = 1, so E714 equals D712. D708 = 5000 gives
-        /// 6000/2000 = 3 and a factor of 1 - e^-3, about 0.950.
+        /// The factor is 1 - e^-((D708 + 1000) / 2000): D708 = 5000 gives 6000/2000 = 3 and a
+        /// factor of 1 - e^-3, about 0.950.
         /// </summary>
-        public Variable E714 { get { OnPropertyRead("E714"); if (cache.ContainsKey("E714")) { return cache["E714"]; } cache["E714"] = D712+E713*(1-Excel.Exp(-(int)((D708+1000)/2000))); OnPropertyCached("E714"); return cache["E714"]; } }
+        public Variable E714 { get { OnPropertyRead("E714"); if (cache.ContainsKey("E714")) { return cache["E714"]; } cache["E714"] = D712+E713*(1-Excel.Exp(-(double)((D708+1000)/2000))); OnPropertyCached("E714"); return cache["E714"]; } }
         /// <summary>
-        /// Same stepping as E714, with steps every 1000 starting at 800. D708 below 800 leaves F714
-        /// equal to D712. D708 = 5000 gives int(5.2) = 5 and a factor of 1 - e^-5, about 0.9933.
+        /// Same form as E714 with (D708 + 200) / 1000: D708 = 5000 gives 5.2 and a factor of
+        /// 1 - e^-5.2, about 0.9945.
         /// </summary>
-        public Variable F714 { get { OnPropertyRead("F714"); if (cache.ContainsKey("F714")) { return cache["F714"]; } cache["F714"] = D712+F713*(1-Excel.Exp(-(int)((D708+200)/1000))); OnPropertyCached("F714"); return cache["F714"]; } }
+        public Variable F714 { get { OnPropertyRead("F714"); if (cache.ContainsKey("F714")) { return cache["F714"]; } cache["F714"] = D712+F713*(1-Excel.Exp(-(double)((D708+200)/1000))); OnPropertyCached("F714"); return cache["F714"]; } }
         public Variable A715 { get { OnPropertyRead("A715"); if (cache.ContainsKey("A715")) { return cache["A715"]; } cache["A715"] = _A715; OnPropertyCached("A715"); return _A715; } set { OnPropertyWrite("A715"); if (_A715 != value) { cache["A715"] = value; OnPropertyCached("A715"); _A715 = value; OnPropertyChanged("A715"); } } }
         public Variable B715 { get { OnPropertyRead("B715"); if (cache.ContainsKey("B715")) { return cache["B715"]; } cache["B715"] = _B715; OnPropertyCached("B715"); return _B715; } set { OnPropertyWrite("B715"); if (_B715 != value) { cache["B715"] = value; OnPropertyCached("B715"); _B715 = value; OnPropertyChanged("B715"); } } }
         public Variable C715 { get { OnPropertyRead("C715"); if (cache.ContainsKey("C715")) { return cache["C715"]; } cache["C715"] = _C715; OnPropertyCached("C715"); return _C715; } set { OnPropertyWrite("C715"); if (_C715 != value) { cache["C715"] = value; OnPropertyCached("C715"); _C715 = value; OnPropertyChanged("C715"); } } }
@@ -106,11 +105,10 @@ namespace BELLENO
         public Variable B719 { get { OnPropertyRead("B719"); if (cache.ContainsKey("B719")) { return cache["B719"]; } cache["B719"] = _B719; OnPropertyCached("B719"); return _B719; } set { OnPropertyWrite("B719"); if (_B719 != value) { cache["B719"] = value; OnPropertyCached("B719"); _B719 = value; OnPropertyChanged("B719"); } } }
         public Variable C719 { get { OnPropertyRead("C719"); if (cache.ContainsKey("C719")) { return cache["C719"]; } cache["C719"] = _C719; OnPropertyCached("C719"); return _C719; } set { OnPropertyWrite("C719"); if (_C719 != value) { cache["C719"] = value; OnPropertyCached("C719"); _C719 = value; OnPropertyChanged("C719"); } } }
         /// <summary>
-        /// The cast binds tighter than the division, so D718 is truncated toward zero before being
-        /// divided by 0.33. Any D718 between -1 and 1 gives Exp(0), so D719 is 1.5. D718 = 1.7
-        /// truncates to 1 and gives 0.84 + 0.66*e^-3.03, about 0.872.
+        /// D718 = 0 gives Exp(0), so D719 is 1.5. D718 = 1.7 gives 0.84 + 0.66*e^-5.15, about
+        /// 0.844.
         /// </summary>
-        public Variable D719 { get { OnPropertyRead("D719"); if (cache.ContainsKey("D719")) { return cache["D719"]; } cache["D719"] = 0.84+0.66*Excel.Exp(-(int)D718/0.33); OnPropertyCached("D719"); return cache["D719"]; } }
+        public Variable D719 { get { OnPropertyRead("D719"); if (cache.ContainsKey("D719")) { return cache["D719"]; } cache["D719"] = 0.84+0.66*Excel.Exp(-(double)D718/0.33); OnPropertyCached("D719"); return cache["D719"]; } }
         public Variable A720 { get { OnPropertyRead("A720"); if (cache.ContainsKey("A720")) { return cache["A720"]; } cache["A720"] = _A720; OnPropertyCached("A720"); return _A720; } set { OnPropertyWrite("A720"); if (_A720 != value) { cache["A720"] = value; OnPropertyCached("A720"); _A720 = value; OnPropertyChanged("A720"); } } }
         public Variable B720 { get { OnPropertyRead("B720"); if (cache.ContainsKey("B720")) { return cache["B720"]; } cache["B720"] = _B720; OnPropertyCached("B720"); return _B720; } set { OnPropertyWrite("B720"); if (_B720 != value) { cache["B720"] = value; OnPropertyCached("B720"); _B720 = value; OnPropertyChanged("B720"); } } }
         public Variable C720 { get { OnPropertyRead("C720"); if (cache.ContainsKey("C720")) { return cache["C720"]; } cache["C720"] = _C720; OnPropertyCached("C720"); return _C720; } set { OnPropertyWrite("C720"); if (_C720 != value) { cache["C720"] = value; OnPropertyCached("C720"); _C720 = value; OnPropertyChanged("C720"); } } }

@@ -105,7 +105,11 @@ namespace BELLENO
 
 		[Input, Excel("I13")]
 		public AdiabaticCooling AdiabaticCooling
-		{ get { return (AdiabaticCooling)(int)this.FastWorksheet.I13; } set { this.FastWorksheet.I13 = (int)value; this.Worksheet.I13 = (int)value; } }
+		{
+			get { return (AdiabaticCooling)(int)this.FastWorksheet.I13; }
+			// 015's Wetted (0) is the sheet's adiabatic cooling, I13 = 1 (With); Dry1 (-1) and Without (2) are dry.
+			set { int i13 = (int)(value == AdiabaticCooling.Wetted ? AdiabaticCooling.With : value); this.FastWorksheet.I13 = i13; this.Worksheet.I13 = i13; }
+		}
 
 		[Meta(Unit = "°C"), Input, Excel("D27")]
 		public double AgentInletTemp

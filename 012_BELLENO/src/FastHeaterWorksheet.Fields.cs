@@ -7,7 +7,10 @@ namespace BELLENO
         /// <summary>
         /// Input cells. A value is the constant of the same cell in the slow sheet or in the recuperator heater
         /// sheets (their rows as in HeaterWorksheet.Fields.cs); the others stay NaN. A1, A22, G39 and G43 are text
-        /// cells of the slow sheet.
+        /// cells of the slow sheet. Two values come from elsewhere: the agent keys C120:C136 are 1-17, as 014's
+        /// FastCCSystem sheets hold the same table's keys (C111:C127) and this sheet's positional lookup reads them;
+        /// the circulation count G45 is 1, as the condenser and evaporator sheets hold it and 014's cooler copies hold
+        /// the cell that reads it (SACo/RACo D839 = 1, the cooler's D1279 = G45).
         /// </summary>
         public double A1 = double.NaN;
         public double J8 = double.NaN;

@@ -9,7 +9,8 @@ namespace BELLENO
         /// constant of the same cell in the recuperator heater sheets (SAHeWorksheet, RAHyWorksheet), which hold the
         /// heater's tables at lower rows: their row r stands in row r + 10 here for rows 71-104, r + 31 for 110-239,
         /// r + 766 for 312-492 and, from row 540, r + 796 (SAHe) or r + 789 / r + 787 (RAHy). The others start
-        /// empty, which reads as NaN.
+        /// empty, which reads as NaN. The agent keys C120:C136 (1-17) and the circulation count G45 (1) are the fast
+        /// sheet's (see FastHeaterWorksheet.Fields.cs).
         /// </summary>
         Variable _I18;
         Variable _C19;

@@ -2063,7 +2063,8 @@ namespace BELLENO
         }
 
         /// <summary>
-        /// Runs the summer sheet's Calc2 macro on this data set.
+        /// Runs the summer sheet's Calc2 macro on this data set. options.MaxIterations is not read: the macro's own cap
+        /// of 1001 passes per loop applies (a run can take more passes in all than the default 1000).
         /// </summary>
         public VELRANEXCalculationResult CalculateSummerMode(VELRANEXCalculationOptions options = null)
         {
@@ -2085,7 +2086,8 @@ namespace BELLENO
         }
 
         /// <summary>
-        /// Runs the second-point sheet's Calc3 macro on this data set.
+        /// Runs the second-point sheet's Calc3 macro on this data set. options.MaxIterations is not read: the macro's
+        /// own cap of 1001 passes per loop applies (a second point takes about 1300 passes in all, past the default 1000).
         /// </summary>
         public VELRANEXCalculationResult CalculateSecondPoint(VELRANEXCalculationOptions options = null)
         {

@@ -72,6 +72,9 @@ namespace BELLENO.CondenserTests
             condenser.Calculate();
 
             Assert.Equal(25, d.AgentIndex);
+            // row 144 holds the table's R134a, not the own one (liquid specific heat, saturation pressure gradient)
+            Assert.Equal(1469, d.FastWorksheet.J144);
+            Assert.Equal(27260, d.FastWorksheet.S144);
             Assert.Equal(own.Data.Capacity, d.Capacity, 6);
             Assert.InRange(d.SurfaceReserve, own.Data.SurfaceReserve - 5, own.Data.SurfaceReserve + 5);
             Assert.InRange(d.KCoefficient / own.Data.KCoefficient, 0.95, 1.05);

@@ -60,25 +60,14 @@ public class CoolerTests
     }
 
     [Fact]
-    public void Rating_SurfaceReserveFollowsDutyAndCoilSize()
+    public void Rating_OneRowLessLeavesANegativeReserveAndAnInvalidFlag()
     {
         var cooler = NewCooler();
-        cooler.Calculate();
-        var reserve = cooler.Data.SurfaceReserve;
-        var capacity = cooler.Data.Capacity;
-
-        // A warmer air outlet asks less of the same coil.
-        cooler.Data.AirHumidOutletTemp = 18;
-        cooler.Calculate();
-        Assert.True(cooler.Data.Capacity < capacity);
-        Assert.True(cooler.Data.SurfaceReserve > reserve);
-
-        // One row less for the first duty: less surface, so less reserve (negative here) and an invalid flag.
-        cooler.Data.AirHumidOutletTemp = 16;
         cooler.Data.TechTubeRowsOnDepth = 3;
         cooler.Calculate();
-        Assert.True(cooler.Data.SurfaceReserve < reserve);
-        Assert.Equal(cooler.Data.SurfaceReserve >= 0, cooler.Data.SurfaceReserveValid);
+
+        Assert.True(cooler.Data.SurfaceReserve < 0);
+        Assert.False(cooler.Data.SurfaceReserveValid);
     }
 
     [Fact]

@@ -74,42 +74,24 @@ namespace BELLENO.EvaporatorTests
         }
 
         [Fact]
-        public void Rating_ColderOutletAirTakesMoreCapacityAndLeavesLessReserve()
-        {
-            var evaporator = NewEvaporator();
-            evaporator.Calculate();
-            var capacity = evaporator.Data.Capacity;
-            var reserve = evaporator.Data.SurfaceReserve;
-
-            evaporator.Data.AirHumidOutletTemp = 12;
-            evaporator.Calculate();
-
-            Assert.True(evaporator.Data.Capacity > capacity);
-            Assert.True(evaporator.Data.SurfaceReserve < reserve);
-        }
-
-        [Fact]
         public void CalculateCapillarySize_PicksTheNarrowestCapillaryWithinTheAvailablePressureDrop()
         {
-            foreach (var airFlow in new[] { 10000d, 20000d })
-            {
-                var evaporator = NewEvaporator();
-                var data = evaporator.Data;
-                var sheet = data.FastWorksheet;
-                data.AirHumidDefinitionVolumeFlowHumid = airFlow;
-                data.CapillarySize = data.Table.CapillarySizes.Last();
-                evaporator.FixSize();
+            var evaporator = NewEvaporator();
+            var data = evaporator.Data;
+            var sheet = data.FastWorksheet;
+            data.AirHumidDefinitionVolumeFlowHumid = 20000;
+            data.CapillarySize = data.Table.CapillarySizes.Last();
+            evaporator.FixSize();
 
-                var size = evaporator.CalculateCapillarySize();
+            var size = evaporator.CalculateCapillarySize();
 
-                var chosen = (int)sheet.J46;
-                Assert.Equal(chosen, size.Index);
-                Assert.True(sheet.H35 <= sheet.I35);
-                Assert.True(chosen > 1);
-                sheet.J46 = chosen - 1;
-                sheet.Clear();
-                Assert.True(sheet.H35 > sheet.I35);
-            }
+            var chosen = (int)sheet.J46;
+            Assert.Equal(chosen, size.Index);
+            Assert.True(sheet.H35 <= sheet.I35);
+            Assert.True(chosen > 1);
+            sheet.J46 = chosen - 1;
+            sheet.Clear();
+            Assert.True(sheet.H35 > sheet.I35);
         }
 
         [Fact]

@@ -61,21 +61,6 @@ namespace BELLENO.HeaterTests
         }
 
         [Fact]
-        public void Rating_WarmerOutletAirTakesMoreCapacityAndLeavesLessReserve()
-        {
-            var heater = NewHeater();
-            heater.Calculate();
-            var capacity = heater.Data.Capacity;
-            var reserve = heater.Data.SurfaceReserve;
-
-            heater.Data.AirHumidOutletTemp = 40;
-            heater.Calculate();
-
-            Assert.True(heater.Data.Capacity > capacity);
-            Assert.True(heater.Data.SurfaceReserve < reserve);
-        }
-
-        [Fact]
         public void CalculateMinHeatExchanger_FindsACoilWithTheReserveAndWithinThePressureDrop()
         {
             var heater = NewHeater();

@@ -120,6 +120,7 @@ namespace BELLENO.RecuperatorTests
         public void SummerMode_Calc2BalancesACopyAndLeavesTheWinterData()
         {
             var recuperator = new Recuperator();
+            var winterEfficiency = recuperator.Data.SystemHeaterEfficiency;
             var passes = 0;
             var parameters = new RecuperatorMaxPowerReserveParams
             {
@@ -139,7 +140,7 @@ namespace BELLENO.RecuperatorTests
             Assert.Equal(passes, result.IterationsCount);
             Assert.True(passes > 0);
             Assert.Equal(RecuperatorMode.Winter, recuperator.Data.Mode);
-            Assert.Equal(59.5, recuperator.Data.SystemHeaterEfficiency);
+            Assert.Equal(winterEfficiency, recuperator.Data.SystemHeaterEfficiency);
         }
 
         [Fact]
