@@ -45,5 +45,114 @@ namespace braretia.App.Tests
             Assert.Equal(1.0, Convert.ToDouble(App.Row(o)[sCalc]));
             Assert.Same(o.tbSel, o.tabSel.SelectedTabPage);
         }
+
+        [Fact]
+        public void DatasheetShowsTheSelectedCoil()
+        {
+            OptCoil o = App.Opt(Calculated());
+            string sFile = Path.Combine(Path.GetTempPath(), "OPTIHW.txt");
+            File.Delete(sFile);
+            JobTests.Menu((frmMain)o.ParentForm, "iDatasheet");
+            string sText = File.ReadAllText(sFile);
+            Assert.Contains((string)App.Row(o)["OCode"], sText);
+            Assert.Contains("Price A: ", sText);
+        }
+
+        [Fact]
+        public void PrintTechnicalDatasheetOfASavedPosition()
+        {
+            OptCoil o = App.Opt(Calculated());
+            JobTests.Menu((frmMain)o.ParentForm, "iSaveP");
+            string sPos = (string)App.Get(o, "msPosRID"), sFile = Path.Combine(App.Temp, "td.txt"), sHidden = Path.Combine(App.Temp, "td2.txt");
+            Ui.Run(() =>
+            {
+                Assert.Equal(true, App.PlugIn.Message("", "PRINTBEGIN", "BELLENO", "PROLOCAL", ""));
+                Assert.Equal(true, App.PlugIn.Message("", "PRINTTD", sPos, "HW", "TXT", sFile, "en", false));
+                Assert.Equal(true, App.PlugIn.Message("", "PRINTTD", sPos, "HW", "TXT", sHidden, "en", true));
+                Assert.Equal(true, App.PlugIn.Message("", "PRINTEND"));
+            });
+            Assert.Contains((string)App.Row(o)["OCode"], File.ReadAllText(sFile));
+            Assert.Contains("Price A: " + Math.Round(Convert.ToDouble(App.Row(o)["OPriceA"])), File.ReadAllText(sFile));
+            Assert.DoesNotContain("Price A: ", File.ReadAllText(sHidden));
+        }
+
+        [Fact]
+        public void SaveToExcelWritesTheResultGrid()
+        {
+            OptCoil o = App.Opt(Calculated());
+            string sFile = Path.Combine(App.Temp, "results.xlsx");
+            Ui.OnFileDialog(sFile);
+            JobTests.Menu((frmMain)o.ParentForm, "iSaveToExcel");
+            var oBook = SpreadsheetGear.Factory.GetWorkbookSet().Workbooks.Open(sFile);
+            Assert.Equal((string)App.Row(o)["OCode"], Convert.ToString(oBook.Worksheets[0].Cells[1, 0].Value));
+        }
+
+        [Fact]
+        public void SaveAndNewPositionWriteTheProject()
+        {
+            OptCoil o = App.Opt(Calculated());
+            var f = (frmMain)o.ParentForm;
+            string sPos = (string)App.Get(o, "msPosRID");
+            JobTests.Menu(f, "iSaveP");
+            var oDB = (braretia.ProjectsDB.ProjectHelper)App.Get(o, "moProDB");
+            DataRow oRow = ((DataTable)oDB.Read(braretia.ProjectsDB.Projects.RecordType.Position, sPos, "").ResultData).Rows[0];
+            Assert.Equal(((string)App.Row(o)["OCode"]).Split('/')[0], oRow["PosCode"]);
+            Assert.False(oRow.IsNull("PosData"));
+            JobTests.Menu(f, "iNewP");
+            Assert.NotEqual(sPos, App.Get(o, "msPosRID"));
+            Assert.EndsWith(" / " + (Convert.ToInt32(oRow["PosNr"]) + 1), f.Text);
+        }
+
+        [Fact]
+        public void BomListShowsThePartsOfTheCoil()
+        {
+            OptCoil o = App.Opt(Calculated());
+            int iRows = -1;
+            Ui.OnDialog<frmBomList>(d => { iRows = ((DataTable)d.GridControl1.DataSource).Rows.Count; d.Close(); });
+            JobTests.Menu((frmMain)o.ParentForm, "iBom");
+            Assert.True(iRows > 0);
+        }
+
+        [Fact]
+        public void ManualPriceOpensOnTheCalculatedCoil()
+        {
+            OptCoil o = App.Opt(Calculated());
+            bool bOpened = false;
+            Ui.OnDialog<frmManPrice>(d => { bOpened = true; d.Hide(); });
+            JobTests.Menu((frmMain)o.ParentForm, "iManPrs");
+            Assert.True(bOpened);
+        }
+
+        [Fact]
+        public void FixedCoilTakesTheResultAndOptimisedClearsIt()
+        {
+            OptCoil o = App.Opt(Calculated());
+            var f = (frmMain)o.ParentForm;
+            DataRow r = App.Row(o);
+            JobTests.Menu(f, "iSetCoil");
+            Assert.Equal(Convert.ToInt32(r["ORows"]), r["IRows"]);
+            Assert.Equal(Convert.ToInt32(r["OCircuits"]), r["ICircuits"]);
+            Assert.False(o.tbSel.PageEnabled);
+            JobTests.Menu(f, "iOptCoil");
+            Assert.Equal(0, r["IRows"]);
+            Assert.Equal(0, r["IGeometry"]);
+        }
+
+        [Fact]
+        public void ProductKeyFillsTheInputAndItsPriceNeedsTheLicence()
+        {
+            OptCoil o = App.Opt(Calculated());
+            var f = (frmMain)o.ParentForm;
+            string sKey = (string)App.Row(o)["OCode"];
+            int iRows = Convert.ToInt32(App.Row(o)["ORows"]);
+            Ui.Run(() => App.Row(o)["IRows"] = 0);
+            Ui.OnDialog<frmEvaluateProductKey>(d => { d.txtProductKey.Text = sKey; d.cmdFillInput.PerformClick(); });
+            JobTests.Menu(f, "iProductKey");
+            Assert.Equal(iRows, App.Row(o)["IRows"]);
+            int n = braretia.pluginmanager.Messenger.SharedMessenger.Messages.Count;
+            Ui.OnDialog<frmEvaluateProductKey>(d => { d.txtProductKey.Text = sKey; d.cmdgetPrice.PerformClick(); });
+            JobTests.Menu(f, "iProductKey");
+            Assert.Contains("Error getting price and weight information", braretia.pluginmanager.Messenger.SharedMessenger.Messages.Skip(n));
+        }
     }
 }

@@ -64,6 +64,23 @@ namespace braretia.App.Tests
             }));
         }
 
+        /// <summary>Answers the next file dialog as a user does: the file name typed, then Save or Open.</summary>
+        public static void OnFileDialog(string sFile)
+        {
+            Run(() => moHandlers.Add(f =>
+            {
+                if (f.GetType().Name != "DialogForm" || !f.Visible) return false;
+                moInvoker.BeginInvoke((Action)(() =>
+                {
+                    All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = sFile;
+                    All(f).OfType<System.Windows.Forms.Button>().First(c => c.Text.Replace("&", "") == "Save" || c.Text.Replace("&", "") == "Open").PerformClick();
+                }));
+                return true;
+            }));
+        }
+
+        private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
         private static void Tick()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -144,10 +161,14 @@ namespace braretia.App.Tests
                 Assert.Equal(0, CParams.LoadParams(StartedClient()));
         }
 
-        /// <summary>A new main window (MAINFORM), shown; its OptCoil is started on the startup INI's product line.</summary>
+        /// <summary>A new main window (MAINFORM), shown; its OptCoil is started on the startup INI's product line and
+        /// position, which is first set back to the sample's new position (nothing saved, no positions added).</summary>
         public static frmMain Main()
         {
             Start();
+            var oDB = Singleton.GetInstance().DB;
+            oDB.Execute("DELETE FROM PosTbl WHERE PosNr > 1");
+            oDB.Execute("UPDATE PosTbl SET PosData = NULL");
             return Ui.Run(() =>
             {
                 moLast?.Close();
