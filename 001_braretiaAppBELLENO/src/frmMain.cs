@@ -27,7 +27,7 @@ namespace braretia.App.BELLENO
         // the items by key; the datasheet items follow the state of iDatasheet
         private readonly Dictionary<string, List<BarItem>> moItems = new Dictionary<string, List<BarItem>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, RibbonPageGroup> moGroups = new Dictionary<string, RibbonPageGroup>(StringComparer.OrdinalIgnoreCase);
-        private readonly BarCheckItem moSavePriceFile = new BarCheckItem { Name = "iSettings_savepricefile", Caption = "Prices" };
+        private readonly BarCheckItem moSavePriceFile = new BarCheckItem { Name = "iSettings_savepricefile", Caption = "Price file" };
         private OptCoil moOptCoil;
 
         public frmMain()
@@ -35,15 +35,15 @@ namespace braretia.App.BELLENO
             Text = "Coil selection";
             ClientSize = new Size(1180, 820);
             var oHome = new RibbonPage("Home") { Name = "ribHome" };
-            AddGroup(oHome, "migCalc", "Calculation", "iGo;Calculate", "iProductKey;Key");
-            AddGroup(oHome, "migCoil", "Coil", "iSetCoil;Fixed", "iOptCoil;Optimised");
+            AddGroup(oHome, "migCalc", "Calculation", "iGo;Calculate", "iProductKey;Product key");
+            AddGroup(oHome, "migCoil", "Coil", "iSetCoil;Fixed coil", "iOptCoil;Optimised coil");
             AddGroup(oHome, "migInfo", "Product", "iDescription;Description", "iCustomer;Customer");
             AddGroup(oHome, "migFile", "File", "iOpenF;Open", "iSaveF;Save");
-            AddGroup(oHome, "migProject", "Position", "iSaveP;Save", "iSavePclose;Close", "iNewP;New");
+            AddGroup(oHome, "migProject", "Position", "iSaveP;Save", "iSavePclose;Save and close", "iNewP;New");
             var oResults = new RibbonPage("Results") { Name = "ribResults" };
             AddGroup(oResults, "migSheet", "Datasheet", "iDatasheet;Show", "idatasheet_edit;Edit");
             AddGroup(oResults, "migLang", "Language", "idatasheet_en;English", "idatasheet_de;German");
-            AddGroup(oResults, "migPrint", "Coil", "iSaveToExcel;Excel", "iBom;BOM", "iManPrs;Price");
+            AddGroup(oResults, "migPrint", "Coil", "iSaveToExcel;Save to Excel", "iBom;BOM list", "iManPrs;Manual price");
             var oLines = new RibbonPage("Product line") { Name = "ribProducts" };
             AddGroup(oLines, "migWater", "Water", "iProd1;Heating", "iProd4;Cooling");
             AddGroup(oLines, "migRefrig", "Refrigerant", "iProd2;Heating", "iProd5;Cooling");
@@ -51,8 +51,8 @@ namespace braretia.App.BELLENO
             AddGroup(oLines, "migRecovery", "Recovery", "iProd6;Energy");
             var oSettings = new RibbonPage("Settings") { Name = "ribSettings" };
             AddGroup(oSettings, "migSettings", "Settings", "iSettings_options;Options", "iSettings_units;Units");
-            AddGroup(oSettings, "migDefaults", "Defaults", "iSettings_defaultvalues;Save", "iSettings_resetdefaultvalues;Reset");
-            AddGroup(oSettings, "migFiles", "Files", "iSettings_saveinpout;In/out");
+            AddGroup(oSettings, "migDefaults", "Defaults", "iSettings_defaultvalues;Save defaults", "iSettings_resetdefaultvalues;Reset defaults");
+            AddGroup(oSettings, "migFiles", "Files", "iSettings_saveinpout;Input/output");
             moGroups["migFiles"].ItemLinks.Add(moSavePriceFile);
             moSavePriceFile.ItemClick += ItemClick;
             moRibbon.Pages.AddRange(new[] { oHome, oResults, oLines, oSettings });

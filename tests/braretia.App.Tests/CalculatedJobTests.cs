@@ -63,6 +63,7 @@ namespace braretia.App.Tests
         {
             OptCoil o = App.Opt(Calculated());
             JobTests.Menu((frmMain)o.ParentForm, "iSaveP");
+            Singleton.GetInstance().DB.Execute("UPDATE PosTbl SET PosSct = 10");   // the position's rebate: prices print at 90 %
             string sPos = (string)App.Get(o, "msPosRID"), sFile = Path.Combine(App.Temp, "td.txt"), sHidden = Path.Combine(App.Temp, "td2.txt");
             Ui.Run(() =>
             {
@@ -72,7 +73,7 @@ namespace braretia.App.Tests
                 Assert.Equal(true, App.PlugIn.Message("", "PRINTEND"));
             });
             Assert.Contains((string)App.Row(o)["OCode"], File.ReadAllText(sFile));
-            Assert.Contains("Price A: " + Math.Round(Convert.ToDouble(App.Row(o)["OPriceA"])), File.ReadAllText(sFile));
+            Assert.Contains("Price A: " + Math.Round(Convert.ToDouble(App.Row(o)["OPriceA"]) * 0.9), File.ReadAllText(sFile));
             Assert.DoesNotContain("Price A: ", File.ReadAllText(sHidden));
         }
 

@@ -57,13 +57,15 @@ namespace braretia.App.Tests
             Assert.Equal(0, App.Row(o)["IGeometry"]);
         }
 
-        [Fact]
-        public void SelectPickerReturnsTheChosenValue()
+        [Theory]
+        [InlineData("IFinThk", 2, 2)]   // the parameters' fin thicknesses
+        [InlineData("IMatFins", 1, 5)]  // the fin materials the rules allow: aluminium, copper, ...
+        public void SelectPickerReturnsTheChosenValue(string sField, int iIndex, int iValue)
         {
             OptCoil o = App.Opt(App.Main());
-            Ui.OnDialog<frmSSelect>(d => { d.rgrpMain.SelectedIndex = 2; d.cmdOK.PerformClick(); });
-            Ui.Run(() => Ui.ClickField(o.lGridInp, "IFinThk"));
-            Assert.Equal(2, App.Row(o)["IFinThk"]);
+            Ui.OnDialog<frmSSelect>(d => { d.rgrpMain.SelectedIndex = iIndex; d.cmdOK.PerformClick(); });
+            Ui.Run(() => Ui.ClickField(o.lGridInp, sField));
+            Assert.Equal(iValue, App.Row(o)[sField]);
         }
 
         [Fact]

@@ -1,0 +1,96 @@
+// The rules and paths the jobs rest on, each where a mended fault would show again.
+using System;
+using System.Data;
+using System.Linq;
+using braretia.App.BELLENO;
+using braretia.Eng.Belleno;
+using braretia.pluginmanager.Messenger;
+using Xunit;
+
+namespace braretia.App.Tests
+{
+    public class RuleTests
+    {
+        [Fact]
+        public void CoilTypeOfTheModeIsSetWithoutAKey()
+        {
+            App.Start();
+            var oCalc = new CalculateSC();
+            oCalc.StartService("CW", new RebateHelper(), "", 0, 0, "");
+            Assert.Equal(BellenoEngine.COILTYP.CoolingWater, App.Get(oCalc, "miMode"));
+        }
+
+        [Fact]
+        public void UserUnitSetOfTheSettingsIsLoadedByTheNextWindow()
+        {
+            App.Start();
+            var oSettings = new System.Collections.Generic.Dictionary<string, object> { { "USERUNITSET", "LGM.in" } };
+            Braretia.Nengines.FormLayouts.SharedFormLayouts.SaveProperties(braretia.nengines.util.Serializer.SerializeToMemory(true, oSettings), braretia.Storage.Storage.StoragePlace.AppData, "SETTINGS");
+            try
+            {
+                App.Main();
+                Assert.Equal("LGM.in", SharedMessenger.UH.GetUnitSet("user").GetUnitID("LGM"));
+            }
+            finally
+            {
+                Braretia.Nengines.FormLayouts.SharedFormLayouts.SaveProperties(null, braretia.Storage.Storage.StoragePlace.AppData, "SETTINGS");
+                SharedMessenger.UH.LoadUnitSetFromString("user", "User unit set", "", true, false);
+            }
+        }
+
+        [Fact]
+        public void SpecialValueEditorGetsTheUnitOfItsDimension()
+        {
+            App.Start();
+            string sUnit = Ui.Run(() =>
+            {
+                var d = new frmSSelect();
+                d.SetEditor("LGM", "", "");
+                return d.iscuSpecial.Properties.UnitID;
+            });
+            Assert.Equal(UnitHelper.GetUnitLabelIDFromSet("LGM"), sUnit);
+            Assert.NotEqual("", sUnit);
+        }
+
+        [Theory]
+        [InlineData("HW", true)]
+        [InlineData("CX", false)]
+        public void InstallationButtonSixIsOffInEveryLineAndFiveInTheRefrigerantLines(string sMode, bool bFive)
+        {
+            App.Start();
+            Ui.Run(() =>
+            {
+                var d = new frmIsapo();
+                d.Startup(sMode);
+                Assert.False(d.cmdBt6.Enabled);
+                Assert.Equal(bFive, d.cmdBt5.Enabled);
+            });
+        }
+
+        [Fact]
+        public void RecuperatorResetOfDefaultsSwitchesTheSummerGroups()
+        {
+            frmMain f = App.Main();
+            JobTests.Menu(f, "iProd6");
+            OptCoil o = App.Opt(f);
+            Func<bool> Summer = () => Ui.Run(() => o.lGridInp.BaseLayoutControl.Items.OfType<Braretia.Controls.Base.BraretiaSummerGrpControl>().All(g => g.Enabled));
+            Assert.False(Summer());
+            Ui.Run(() => ((DevExpress.XtraEditors.BaseEdit)o.lGridInp.BaseLayoutControl.Controls["MIActiveCO"]).EditValue = "1");
+            Assert.True(Summer());
+            JobTests.Menu(f, "iSettings_resetdefaultvalues");
+            Assert.Equal(0, App.Row(o)["MIActiveCO"]);
+            Assert.False(Summer());
+        }
+
+        [Fact]
+        public void RecuperatorPriceOfAKeyIsAskedOfItsOwnEngine()
+        {
+            frmMain f = App.Main();
+            JobTests.Menu(f, "iProd6");
+            int n = SharedMessenger.Messages.Count;
+            Ui.OnDialog<frmEvaluateProductKey>(d => { d.txtProductKey.Text = "HW 12 3329S2.5 24T1400 12R 9C"; d.cmdgetPrice.PerformClick(); });
+            JobTests.Menu(f, "iProductKey");
+            Assert.Contains("Error getting price and weight information", SharedMessenger.Messages.Skip(n));
+        }
+    }
+}
