@@ -127,17 +127,20 @@ namespace braretia.pluginmanager.Messenger
     /// <summary>Conversions between the standard unit and the units of the active set (SharedMessenger.UHSET).</summary>
     public static class UnitHelper
     {
-        /// <summary>The unit ID the active set shows for the dimension, "" for an unknown dimension.</summary>
-        public static string GetUnitLabelIDFromSet(string sDim) => SharedMessenger.UHSET.GetUnitID(sDim);
+        /// <summary>The dimension given, or the one a unit ID names before its dot ("LGM" of "LGM.mm").</summary>
+        private static string Dimension(string sDimOrUnitID) => (sDimOrUnitID ?? "").Split('.')[0];
 
-        /// <summary>The symbols a value of this dimension may be typed with, separated by ';'.</summary>
+        /// <summary>The unit ID the active set shows for the dimension (or a unit ID's), "" for an unknown dimension.</summary>
+        public static string GetUnitLabelIDFromSet(string sDim) => SharedMessenger.UHSET.GetUnitID(Dimension(sDim));
+
+        /// <summary>The symbols a value of this dimension (or a unit ID's) may be typed with, separated by ';'.</summary>
         public static string GetSymbolSet(string sDim)
         {
             Unit[] aoUnits;
-            return UnitTable.Dims.TryGetValue(sDim ?? "", out aoUnits) ? string.Join(";", aoUnits.Select(u => u.Symbol)) : "";
+            return UnitTable.Dims.TryGetValue(Dimension(sDim), out aoUnits) ? string.Join(";", aoUnits.Select(u => u.Symbol)) : "";
         }
 
-        /// <summary>The symbol the active set shows for the dimension.</summary>
+        /// <summary>The symbol the active set shows for the dimension (or a unit ID's).</summary>
         public static string GetUnitLabelFromSet(string sDim, bool bTranslate = false, string sLanguage = "")
         {
             string sID = GetUnitLabelIDFromSet(sDim);
