@@ -29,6 +29,8 @@ namespace braretia.App.BELLENO
         private readonly Dictionary<string, RibbonPageGroup> moGroups = new Dictionary<string, RibbonPageGroup>(StringComparer.OrdinalIgnoreCase);
         private readonly BarCheckItem moSavePriceFile = new BarCheckItem { Name = "iSettings_savepricefile", Caption = "Price file" };
         private OptCoil moOptCoil;
+        // the startup-INI section of this window
+        private readonly braretia.nengines.inifilemanager.ini.IniSection moIni = StartupArguments.AINI.Sections[Convert.ToString(Singleton.GetInstance()["DBBase"])];
 
         public frmMain()
         {
@@ -58,8 +60,7 @@ namespace braretia.App.BELLENO
             moRibbon.Pages.AddRange(new[] { oHome, oResults, oLines, oSettings });
             Controls.Add(moRibbon);
 
-            var oIni = StartupArguments.AINI.Sections[Convert.ToString(Singleton.GetInstance()["DBBase"])];
-            StartOptCoil(oIni.GetValueDef("Mode", "HW"));
+            StartOptCoil(moIni.GetValueDef("Mode", "HW"));
         }
 
         private void AddGroup(RibbonPage oPage, string sName, string sText, params string[] asItems)
@@ -87,7 +88,6 @@ namespace braretia.App.BELLENO
                 Controls.Remove(moOptCoil);
                 moOptCoil.Dispose();
             }
-            var oIni = StartupArguments.AINI.Sections[Convert.ToString(Singleton.GetInstance()["DBBase"])];
             moOptCoil = new OptCoil(new RebateHelper()) { Dock = System.Windows.Forms.DockStyle.Fill };
             moOptCoil.SetMenuState += SetMenuState;
             moOptCoil.SetTitle += sTitle => Text = sTitle;
@@ -97,7 +97,7 @@ namespace braretia.App.BELLENO
             moOptCoil.BringToFront();
             string sStoreID = Utils1.NewRID();
             Messenger.SharedMessenger.HOST.Message(Singleton.GetInstance().APP.RID, "DataFields", "CREATESTORE", new object[] { sStoreID });
-            if (Equals(moOptCoil.Startup(Convert.ToString(Singleton.GetInstance()["DBBase"]), "", "", sMode, sStoreID, oIni.GetValueDef("PosRID", ""), oIni.GetValueDef("ProjectDB", "")), true))
+            if (Equals(moOptCoil.Startup(Convert.ToString(Singleton.GetInstance()["DBBase"]), "", "", sMode, sStoreID, moIni.GetValueDef("PosRID", ""), moIni.GetValueDef("ProjectDB", "")), true))
                 moOptCoil.Startup2("NEW");
             moOptCoil.MenuItemClick(moSavePriceFile.Name, moSavePriceFile.Checked);
         }

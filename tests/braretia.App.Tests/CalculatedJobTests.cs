@@ -63,7 +63,7 @@ namespace braretia.App.Tests
         {
             OptCoil o = App.Opt(Calculated());
             JobTests.Menu((frmMain)o.ParentForm, "iSaveP");
-            Singleton.GetInstance().DB.Execute("UPDATE PosTbl SET PosSct = 10");   // the position's rebate: prices print at 90 %
+            Singleton.GetInstance().DB.Execute("UPDATE PosTbl SET PosSct = @p0", 10);   // the position's rebate: prices print at 90 %
             string sPos = (string)App.Get(o, "msPosRID"), sFile = Path.Combine(App.Temp, "td.txt"), sHidden = Path.Combine(App.Temp, "td2.txt");
             Ui.Run(() =>
             {
@@ -115,13 +115,13 @@ namespace braretia.App.Tests
         }
 
         [Fact]
-        public void ManualPriceOpensOnTheCalculatedCoil()
+        public void ManualPriceShowsThePriceOfTheCalculatedCoil()
         {
             OptCoil o = App.Opt(Calculated());
-            bool bOpened = false;
-            Ui.OnDialog<frmManPrice>(d => { bOpened = true; d.Hide(); });
+            decimal dShown = -1;
+            Ui.OnDialog<frmManPrice>(d => { dShown = d.CalcEdit1.Value; d.Hide(); });
             JobTests.Menu((frmMain)o.ParentForm, "iManPrs");
-            Assert.True(bOpened);
+            Assert.Equal(Convert.ToDecimal(App.Row(o)["OPriceA"]), dShown);
         }
 
         [Fact]

@@ -167,7 +167,7 @@ namespace braretia.App.Tests
         {
             Start();
             var oDB = Singleton.GetInstance().DB;
-            oDB.Execute("DELETE FROM PosTbl WHERE PosNr > 1");
+            oDB.Execute("DELETE FROM PosTbl WHERE PosNr > @p0", 1);
             oDB.Execute("UPDATE PosTbl SET PosData = NULL");
             return Ui.Run(() =>
             {

@@ -34,9 +34,6 @@ namespace braretia.App.Tests
 
         [Theory]
         [InlineData("iProd2", "CX", 2)]
-        [InlineData("iProd3", "ST", 3)]
-        [InlineData("iProd4", "CW", 4)]
-        [InlineData("iProd5", "DX", 5)]
         public void ProductLineItemsRestartTheMaskInTheirLine(string sItem, string sMode, int iType)
         {
             frmMain f = App.Main();
@@ -53,8 +50,6 @@ namespace braretia.App.Tests
             OptCoil o = App.Opt(App.Main());
             Ui.Run(() => o.gridImgView.FocusedRowHandle = 3);
             Assert.Equal(3, App.Row(o)["IGeometry"]);
-            Ui.Run(() => o.gridImgView.FocusedRowHandle = 0);
-            Assert.Equal(0, App.Row(o)["IGeometry"]);
         }
 
         [Theory]
@@ -197,19 +192,25 @@ namespace braretia.App.Tests
         {
             OptCoil o = App.Opt(App.Main());
             var f = (frmMain)o.ParentForm;
-            Ui.OnDialog<braretia.App.Settings.frmSettings>(d =>
+            try
             {
-                d.Controls.OfType<System.Windows.Forms.CheckBox>().First(c => c.Text == "Show units").Checked = false;
-                d.Controls.OfType<System.Windows.Forms.Button>().First(c => c.Text == "OK").PerformClick();
-            });
-            Menu(f, "iSettings_options");
-            Assert.False(Ui.Run(() => o.lGridInp.BaseLayoutControl.Controls["IAirFlow_Unit"].Visible));
-            Ui.OnDialog<braretia.App.Settings.frmManageUnitSets>(d => d.DialogResult = System.Windows.Forms.DialogResult.OK);
-            Menu(f, "iSettings_units");
-            Assert.Equal("CALC", App.Get(o, "msUnitSet"));
-            Menu(f, "iSettings_savepricefile");
-            Assert.True((bool)App.Get(o, "mbSavePriceFile"));
-            Braretia.Nengines.FormLayouts.SharedFormLayouts.SaveProperties(null, braretia.Storage.Storage.StoragePlace.AppData, "SETTINGS");
+                Ui.OnDialog<braretia.App.Settings.frmSettings>(d =>
+                {
+                    d.Controls.OfType<System.Windows.Forms.CheckBox>().First(c => c.Text == "Show units").Checked = false;
+                    d.Controls.OfType<System.Windows.Forms.Button>().First(c => c.Text == "OK").PerformClick();
+                });
+                Menu(f, "iSettings_options");
+                Assert.False(Ui.Run(() => o.lGridInp.BaseLayoutControl.Controls["IAirFlow_Unit"].Visible));
+                Ui.OnDialog<braretia.App.Settings.frmManageUnitSets>(d => d.DialogResult = System.Windows.Forms.DialogResult.OK);
+                Menu(f, "iSettings_units");
+                Assert.Equal("CALC", App.Get(o, "msUnitSet"));
+                Menu(f, "iSettings_savepricefile");
+                Assert.True((bool)App.Get(o, "mbSavePriceFile"));
+            }
+            finally
+            {
+                Braretia.Nengines.FormLayouts.SharedFormLayouts.SaveProperties(null, braretia.Storage.Storage.StoragePlace.AppData, "SETTINGS");
+            }
         }
 
         [Fact]

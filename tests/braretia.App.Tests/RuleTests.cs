@@ -39,17 +39,31 @@ namespace braretia.App.Tests
         }
 
         [Fact]
-        public void SpecialValueEditorGetsTheUnitOfItsDimension()
+        public void ExpertPickerStoresTheSpecialValueInTheUnitOfItsField()
         {
-            App.Start();
-            string sUnit = Ui.Run(() =>
+            var oGranted = (System.Collections.Generic.HashSet<string>)App.Get(SharedMessenger.POL, "Granted");
+            oGranted.Add("S_ADMIN");
+            try
             {
-                var d = new frmSSelect();
-                d.SetEditor("LGM", "", "");
-                return d.iscuSpecial.Properties.UnitID;
-            });
-            Assert.Equal(UnitHelper.GetUnitLabelIDFromSet("LGM"), sUnit);
-            Assert.NotEqual("", sUnit);
+                OptCoil o = App.Opt(App.Main());
+                string sUnit = null;
+                Ui.OnDialog<frmSSelect>(d =>
+                {
+                    sUnit = d.iscuSpecial.Properties.UnitID;
+                    d.rgrpMain.SelectedIndex = 0;
+                    d.iscuSpecial.EditValue = "0.25";
+                    d.cmdOK.PerformClick();
+                });
+                Ui.Run(() => Ui.ClickField(o.lGridInp, "IFinThk"));
+                Assert.Equal(UnitHelper.GetUnitLabelIDFromSet("LGM"), sUnit);
+                Assert.NotEqual("", sUnit);
+                Assert.Equal(9, App.Row(o)["IFinThk"]);
+                Assert.Equal(0.25, App.Row(o)["IFinThkS"]);
+            }
+            finally
+            {
+                oGranted.Remove("S_ADMIN");
+            }
         }
 
         [Theory]
