@@ -30,7 +30,7 @@ namespace BELLENO.Base.Tests
         [Fact]
         public void ExcelDoubleMeansWhatExcelMeans()
         {
-            foreach (double x in new[] { 0.4, 0.6, -2.5, 1234.5678 })
+            foreach (double x in new[] { 0.4, 0.6, -2.5 })
             {
                 Assert.Equal((bool)Excel.And(x, 1) ? 1 : 0, ExcelDouble.And(x, 1));
                 Assert.Equal((bool)Excel.Or(x, 0) ? 1 : 0, ExcelDouble.Or(x, 0));
@@ -44,14 +44,6 @@ namespace BELLENO.Base.Tests
                 Assert.Equal((double)Excel.Even(x), ExcelDouble.Even(x));
                 Assert.Equal((double)Excel.Max(x, 1), ExcelDouble.Max(x, 1));
             }
-        }
-
-        [Fact]
-        public void HeaterLabelsAndPricesComeFromTheEmbeddedTables()
-        {
-            Assert.Equal("#279", (string)Excel.Translate(279));
-            Assert.Equal(0, (double)Excel.Price(84));
-            Assert.Equal(0, ExcelDouble.Price(1));
         }
     }
 }

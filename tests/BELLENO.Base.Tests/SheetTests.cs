@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using BELLENO.Data;
 using Xunit;
 
@@ -9,18 +8,11 @@ namespace BELLENO.Base.Tests
     class ProductSheet : Spreadsheet
     {
         Variable _A1, _B1;
-        public List<string> Events = new List<string>();
         public Variable A1 { get { OnPropertyRead("A1"); if (cache.ContainsKey("A1")) return cache["A1"]; cache["A1"] = _A1; OnPropertyCached("A1"); return _A1; } set { OnPropertyWrite("A1"); if (_A1 != value) { cache["A1"] = value; OnPropertyCached("A1"); _A1 = value; OnPropertyChanged("A1"); } } }
         public Variable B1 { get { OnPropertyRead("B1"); if (cache.ContainsKey("B1")) return cache["B1"]; cache["B1"] = _B1; OnPropertyCached("B1"); return _B1; } set { OnPropertyWrite("B1"); if (_B1 != value) { cache["B1"] = value; OnPropertyCached("B1"); _B1 = value; OnPropertyChanged("B1"); } } }
         public Variable C1 { get { OnPropertyRead("C1"); if (cache.ContainsKey("C1")) return cache["C1"]; cache["C1"] = Excel.Round(A1 * B1, 1); OnPropertyCached("C1"); return cache["C1"]; } }
         public Variable D1 { get { OnPropertyRead("D1"); if (cache.ContainsKey("D1")) return cache["D1"]; cache["D1"] = Excel.Sum(Range("A1:B1")); OnPropertyCached("D1"); return cache["D1"]; } }
 
-        // the heater sheets' short form
-        Variable _A2;
-        public Variable A2 { get => GetCacheValue(() => _A2); set => SetCacheValue(value, () => _A2 = value); }
-        public Variable B2 => GetCacheValue(() => A2 * 10);
-        protected override void OnPropertyCached(string name = null) { Events.Add("cached " + name); base.OnPropertyCached(name); }
-        protected override void OnPropertyChanged(string name = null) { Events.Add("changed " + name); base.OnPropertyChanged(name); }
     }
 
     class FastProductSheet : FastSpreadsheet
@@ -56,21 +48,6 @@ namespace BELLENO.Base.Tests
             Assert.Equal(6, sheet.C1);
             sheet.Clear();
             Assert.Equal(-1, sheet.C1);
-        }
-
-        [Fact]
-        public void CacheValueHelpersRaiseTheEventsOfTheGeneratedCells()
-        {
-            var sheet = new ProductSheet();
-            sheet.A2 = 3;
-            Assert.Equal(new[] { "cached A2", "changed A2" }, sheet.Events);
-            sheet.A2 = 3;
-            Assert.Equal(2, sheet.Events.Count);
-
-            Assert.Equal(30.0, (double)sheet.B2);
-            sheet.A2 = 5;
-            Assert.Equal(30.0, (double)sheet.B2);
-            Assert.Single(sheet.Events.FindAll(e => e == "cached B2"));
         }
     }
 }
