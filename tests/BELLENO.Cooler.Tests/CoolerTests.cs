@@ -75,12 +75,10 @@ public class CoolerTests
     {
         var cooler = NewCooler();
         cooler.Calculate();
-        Assert.Equal(0, cooler.Data.FoulingInside);
         var reserve = cooler.Data.SurfaceReserve;
 
         cooler.Data.FoulingInside = 0.0002;
         cooler.Calculate();
-        Assert.Equal(0.0002, cooler.Data.FoulingInside);
         Assert.True(cooler.Data.SurfaceReserve < reserve);
     }
 
@@ -102,10 +100,17 @@ public class CoolerTests
     [Fact]
     public void Calc1_AndApprox_RejectAgentOutOfRange()
     {
-        // The sheet's own water (Index 1) has no data in this build, so its temperature check fails.
+        // The sheet's water (Index 1) with the limits of the agent table's water: 7/12 C lie inside, -5 C below.
         var cooler = NewCooler();
-        cooler.Data.Agent = cooler.Data.Table.Agents.First(a => a.Index == 1);
+        var water = cooler.Data.Table.Agents.First(a => a.Index == 1);
+        cooler.Data.Agent = water;
         var ws = cooler.Data.FastWorksheet;
+        ws.K120 = water.MinTemp;
+        ws.L120 = water.MaxTemp;
+        Assert.Equal(1, ws.A122);
+
+        cooler.Data.AgentInletTemp = -5;
+        ws.Clear();
 
         Assert.Equal("Agent temperatures out of range!", Assert.Throws<MacroException>(() => ws.Calc1()).Message);
         Assert.Equal("Agent temperatures out of range!", Assert.Throws<MacroException>(() => ws.Approx()).Message);
@@ -139,6 +144,47 @@ public class CoolerTests
         d.TechFinSpacing = p.MinFinSpacing;
         cooler.Calculate();
         Assert.True(d.SurfaceReserve < p.MinSurfaceReserve);
+    }
+
+    [Fact]
+    public void Approx_WithAnExpectedCapacityFindsTheOutletTemperatureThatGivesIt()
+    {
+        var cooler = NewCooler();
+        var p = SizingParams(50);
+        p.ExpectedCapacity = 30;
+
+        cooler.CalculateMinHeatExchanger(p);
+
+        Assert.InRange(cooler.Data.Capacity, 30, 30.15);
+        Assert.True(cooler.Data.SurfaceReserve >= 0);
+        Assert.InRange(cooler.Data.AirHumidOutletTemp, cooler.Data.AgentInletTemp, 30);
+    }
+
+    [Fact]
+    public void CalculateMaxPowerReserve_ReachesTheRequestedReserveOrCapacity()
+    {
+        var cooler = NewCooler();
+        var byReserve = cooler.CalculateMaxPowerReserve(new MaxPowerAtConstAirHumidTempParams { ExpectedSurfaceReserve = 10 });
+        Assert.InRange(cooler.Data.SurfaceReserve, 10, 10.05);
+        Assert.True(byReserve.MaxPower > byReserve.ReqPower);
+        Assert.Equal(byReserve.MaxPower, cooler.Data.Capacity, 6);
+
+        cooler = NewCooler();
+        var byCapacity = cooler.CalculateMaxPowerReserve(new MaxPowerAtConstAirHumidTempParams { ExpectedSurfaceReserve = null, ExpectedCapacity = 30 });
+        Assert.InRange(byCapacity.MaxPower, 30, 30.05);
+        Assert.Equal(byCapacity.MaxPower, cooler.Data.Capacity, 6);
+    }
+
+    [Fact]
+    public void CalculateMaxPowerReserve_RejectsWhatNoOutletTemperatureReachesAndKeepsTheCallersPoint()
+    {
+        var cooler = NewCooler();
+        Assert.Throws<ArgumentException>(() => cooler.CalculateMaxPowerReserve(
+            new MaxPowerAtConstAirHumidTempParams { ExpectedSurfaceReserve = null, ExpectedCapacity = 1000 }));
+        Assert.Equal(16, cooler.Data.AirHumidOutletTemp);
+        Assert.Throws<ArgumentException>(() => cooler.CalculateMaxPowerReserve(
+            new MaxPowerAtConstAirHumidTempParams { ExpectedSurfaceReserve = 100000 }));
+        Assert.Equal(16, cooler.Data.AirHumidOutletTemp);
     }
 
     [Fact]

@@ -91,6 +91,16 @@ namespace braretia.Engine.Tests
             Assert.True(Engine.Num(heater, "O_PriceT") > 0);
             Assert.StartsWith("HW 12 3329S2.5 24T1400 12R 9C", heater["O_Code"]);
             Assert.StartsWith("CW 12 3329S2.5 24T1400 12R 9C", cooler["O_Code"]);
+
+            // Mode 1 (no efficiency, the agent flow given): the second point rates the same pair at the flow found
+            // above, which left both coils some reserve, so the efficiency reaches at least the 50 %.
+            common = common.Replace("I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6", "I_MedFlow=" + main["O_MedFlow"]);
+            Assert.Equal("0", engine.Message("CALCULATETW§" + common + "§" + coil + ";I_Type=1;I_AirTempIn=-14;I_AirHumIn=90§" + coil + ";I_Type=4;I_AirTempIn=20;I_AirHumIn=25"));
+            reply = engine.Message("GETRESULTTW§1").Split('§');
+            Assert.Equal(main["O_MedFlow"], Engine.Fields(reply[1])["O_MedFlow"]);
+            Assert.InRange(Engine.Num(Engine.Fields(reply[1]), "O_EtaT"), 50, 100);
+            capacity = Engine.Num(Engine.Fields(reply[2]), "O_TotCap");
+            Assert.InRange(Engine.Num(Engine.Fields(reply[3]), "O_TotCap"), capacity * 0.97, capacity * 1.03);
         }
 
         [Fact]

@@ -115,6 +115,10 @@ namespace braretia.Engine.Tests
             Assert.Contains("I_AirTempIn|", detail);
             Assert.Contains("|%|", detail);
             Assert.Equal(3, engine.Message("GETFIELDSTWDETAIL").Split('§').Length - 1);
+            // QUIT (002's ServiceEnd) drops both engines: their commands fail until the next STARTUP
+            engine.Message("QUIT");
+            Assert.StartsWith("ERROR§", engine.Message("GETFIELDSSC§1"));
+            Assert.StartsWith("ERROR§", engine.Message("GETFIELDSTW"));
         }
 
         [Fact]
