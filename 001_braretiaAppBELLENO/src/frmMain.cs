@@ -97,7 +97,7 @@ namespace braretia.App.BELLENO
             moOptCoil.BringToFront();
             string sStoreID = Utils1.NewRID();
             Messenger.SharedMessenger.HOST.Message(Singleton.GetInstance().APP.RID, "DataFields", "CREATESTORE", new object[] { sStoreID });
-            if (Equals(moOptCoil.Startup(Convert.ToString(Singleton.GetInstance()["DBBase"]), "", "", sMode, sStoreID, moIni.GetValueDef("PosRID", ""), moIni.GetValueDef("ProjectDB", "")), true))
+            if (Equals(moOptCoil.Startup(Convert.ToString(Singleton.GetInstance()["DBBase"]), "", moIni.GetValueDef("Options", ""), sMode, sStoreID, moIni.GetValueDef("PosRID", ""), moIni.GetValueDef("ProjectDB", "")), true))
                 moOptCoil.Startup2("NEW");
             moOptCoil.MenuItemClick(moSavePriceFile.Name, moSavePriceFile.Checked);
         }

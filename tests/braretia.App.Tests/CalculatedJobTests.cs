@@ -102,6 +102,10 @@ namespace braretia.App.Tests
             JobTests.Menu(f, "iNewP");
             Assert.NotEqual(sPos, App.Get(o, "msPosRID"));
             Assert.EndsWith(" / " + (Convert.ToInt32(oRow["PosNr"]) + 1), f.Text);
+            sPos = (string)App.Get(o, "msPosRID");
+            JobTests.Menu(f, "iSavePclose");
+            Assert.False(((DataTable)oDB.Read(braretia.ProjectsDB.Projects.RecordType.Position, sPos, "").ResultData).Rows[0].IsNull("PosData"));
+            Assert.False(Ui.Run(() => f.Visible));
         }
 
         [Fact]
