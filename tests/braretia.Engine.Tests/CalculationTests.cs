@@ -68,6 +68,17 @@ namespace braretia.Engine.Tests
         }
 
         [Fact]
+        public void GeometryZeroTriesEveryGeometry()
+        {
+            Messenger engine = Engine.Started();
+
+            // "Optimize all" (I_Geometry 0): one result for each geometry
+            Assert.Contains(engine.Message("CALCULATESC§" + Coil.Replace("I_Geometry=2", "I_Geometry=0") + ";" + Coils[0][1]), new[] { "0", "3" });
+            Assert.Equal("3", engine.Message("NUMBEROFRESULTS"));
+            Assert.Equal(new[] { "1", "2", "3" }, new[] { 1, 2, 3 }.Select(i => Engine.Fields(engine.Message("GETRESULTSC§" + i).Substring(2))["O_Geometry"]));
+        }
+
+        [Fact]
         public void CalculateRecuperatorGivesBothCoils()
         {
             Messenger engine = Engine.Started();

@@ -127,7 +127,7 @@ namespace braretia.Engine.Tests
             var pipe = new DirectPipe();
 
             DataTable parameters = Table(pipe.Message("GETPARAMS"));
-            Assert.Equal("1;2;3", parameters.Select("PKey='GEOIDS'")[0]["PVal1"]);
+            Assert.Equal("0;1;2;3", parameters.Select("PKey='GEOIDS'")[0]["PVal1"]);
             DataTable spaces = Table(pipe.Message("GETFINSPACES"));
             Assert.Contains("2.5", spaces.Select("Geo=2 AND Mat=3")[0]["Spaces"].ToString().Split(';'));
             DataTable rules = Table(pipe.Message("GETMATERIALRULETABLE"));
