@@ -331,8 +331,9 @@ namespace braretia.Eng.Belleno
                 }
                 else
                 {
-                    // A success reply must have field 1, otherwise Fields[1] throws.
-                    ResultData = Fields[1];
+                    // A success reply has field 1; an error code (such as 102, no result) comes
+                    // alone and leaves ResultData as it is.
+                    ResultData = Fields.Length > 1 ? Fields[1] : ResultData;
                     result = checked((int)Math.Round(Conversion.Val(Buffer)));
                 }
             }
@@ -361,11 +362,11 @@ namespace braretia.Eng.Belleno
                 }
                 else
                 {
-                    // A success reply must have fields 1 to 3 (main, heater, cooler), otherwise
-                    // indexing throws.
-                    MainResultData = Fields[1];
-                    HeaterResultData = Fields[2];
-                    CoolerResultData = Fields[3];
+                    // A success reply has fields 1 to 3 (main, heater, cooler); an error code
+                    // comes alone and leaves them as they are.
+                    MainResultData = Fields.Length > 3 ? Fields[1] : MainResultData;
+                    HeaterResultData = Fields.Length > 3 ? Fields[2] : HeaterResultData;
+                    CoolerResultData = Fields.Length > 3 ? Fields[3] : CoolerResultData;
                     result = checked((int)Math.Round(Conversion.Val(Buffer)));
                 }
             }

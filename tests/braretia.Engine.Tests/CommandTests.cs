@@ -159,6 +159,19 @@ namespace braretia.Engine.Tests
             Assert.Equal(-1, engine.GetPriceFromCode("", "", Key));
         }
 
+        [Fact]
+        public void GetResultWithoutAResultAnswersItsCode()
+        {
+            // no calculation has run: the engine answers GETRESULTSC and GETRESULTTW with 102 alone
+            var engine = new BellenoEngine();
+            typeof(BellenoEngine).GetField("mbStarted", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(engine, true);
+            typeof(BellenoEngine).GetField("moPipe", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(engine, Engine.Started());
+            string main = "", heater = "", cooler = "";
+
+            Assert.Equal(102, engine.GetResultSC(1, ref main));
+            Assert.Equal(102, engine.GetResultTW(1, ref main, ref heater, ref cooler));
+        }
+
         public class Reply
         {
             readonly string mReply;
