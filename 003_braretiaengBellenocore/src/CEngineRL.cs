@@ -246,9 +246,10 @@ namespace braretia.eng.Belleno.core
                 if (bSaveFile)
                 {
                     // Numbers the copy one past the highest existing LenDif suffix, so LenDif3 and
-                    // LenDif7 give LenDif8.xlsx. A suffix that is not a number counts as 0, and a
-                    // missing C:\Temp makes the call return null.
-                    var dir = new DirectoryInfo(@"C:\Temp");
+                    // LenDif7 give LenDif8.xlsx. A suffix that is not a number counts as 0. A
+                    // missing C:\Temp is created (a folder of that name in the current directory
+                    // where the path has no drive).
+                    var dir = Directory.CreateDirectory(@"C:\Temp");
                     var files = dir.GetFiles("LenDif*");
                     int iLastIndex = 0;
                     foreach (FileInfo fi in files)
@@ -262,7 +263,7 @@ namespace braretia.eng.Belleno.core
                     }
 
                     iLastIndex += 1;
-                    string strFileName = @"C:\Temp\LenDif" + Conversions.ToString(iLastIndex) + ".xlsx";
+                    string strFileName = Path.Combine(dir.FullName, "LenDif" + Conversions.ToString(iLastIndex) + ".xlsx");
                     mWB.SaveAs(strFileName, FileFormat.OpenXMLWorkbook, sPwd);
                 }
 

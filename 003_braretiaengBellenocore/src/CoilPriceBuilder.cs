@@ -109,7 +109,8 @@ namespace braretia.eng.Belleno.core
 
 				if (bSavePrsFile)
 				{
-					DirectoryInfo tempDir = new DirectoryInfo("C:\\Temp");
+					// A missing C:\Temp is created.
+					DirectoryInfo tempDir = Directory.CreateDirectory("C:\\Temp");
 					FileInfo[] files = tempDir.GetFiles("PrsCalc*");
 					int number = 0;
 					foreach (FileInfo file in files)
@@ -129,7 +130,7 @@ namespace braretia.eng.Belleno.core
 						}
 					}
 					number++;
-					string saveName = "C:\\Temp\\PrsCalc" + Conversions.ToString(number) + ".xlsx";
+					string saveName = Path.Combine(tempDir.FullName, "PrsCalc" + Conversions.ToString(number) + ".xlsx");
 					mWorkBook.SaveAs(saveName, FileFormat.OpenXMLWorkbook, sPwd);
 				}
 			}

@@ -47,6 +47,20 @@ namespace braretia.App.Tests
         }
 
         [Fact]
+        public void WithThePriceFileSettingGoCalculatesAndWritesThePriceFile()
+        {
+            frmMain f = App.Main();
+            JobTests.Menu(f, "iSettings_savepricefile");
+            // the engine writes to C:\Temp (under Linux a folder of that name in the current directory)
+            string sDir = new DirectoryInfo(@"C:\Temp").FullName;
+            int n = Directory.Exists(sDir) ? Directory.GetFiles(sDir, "PrsCalc*.xlsx").Length : 0;
+            App.StartCalculation(App.Opt(f));
+            JobTests.Menu(f, "iGo");
+            Assert.True(((DataTable)App.Opt(f).bGridSel.BaseGrid.DataSource).Rows.Count > 0, string.Join(" | ", Ui.Boxes));
+            Assert.True(Directory.GetFiles(sDir, "PrsCalc*.xlsx").Length > n);
+        }
+
+        [Fact]
         public void DatasheetShowsTheSelectedCoil()
         {
             OptCoil o = App.Opt(Calculated());
