@@ -8,7 +8,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace braretia.App.BELLENO
 {
 	[DesignerGenerated()]
-	public class frmDimensions : System.Windows.Forms.Form
+	public class frmDimensions : XtraForm
 	{
 
 		//Form overrides dispose to clean up the component list.

@@ -19,6 +19,14 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        // Mono's ShowDialog gives the windows it disabled back only when the dialog's closed events run, which a dialog
+        // that hides itself without a DialogResult never raises; it ends as Cancel, the result ShowDialog gives it anyway.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Modal && !Visible && DialogResult == DialogResult.None) DialogResult = DialogResult.Cancel;
+        }
     }
 
     public class XtraUserControl : UserControl { }

@@ -146,6 +146,19 @@ namespace braretia.App.Tests
         }
 
         [Fact]
+        public void MainWindowTakesInputAgainAfterThePickersThatHideThemselves()
+        {
+            frmMain f = App.Main();
+            OptCoil o = App.Opt(f);
+            Ui.OnDialog<frmMedType>(d => d.cmdOK.PerformClick());
+            Ui.Run(() => Ui.ClickField(o.lGridInp, "IMedTCnz"));
+            Assert.True(Ui.Run(() => f.Enabled));
+            Ui.OnDialog<frmDimensions>(d => d.cmdOK.PerformClick());
+            Ui.Run(() => Ui.ClickField(o.lGridInp, "IDimensions"));
+            Assert.True(Ui.Run(() => f.Enabled && ((System.Windows.Forms.Control)App.Get(f, "moRibbon")).Enabled));
+        }
+
+        [Fact]
         public void DescriptionShowsTheProductDocument()
         {
             OptCoil o = App.Opt(App.Main());
