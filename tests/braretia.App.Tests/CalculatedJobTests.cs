@@ -109,6 +109,21 @@ namespace braretia.App.Tests
         }
 
         [Fact]
+        public void SaveAndCloseAfterACalculationWithoutAResultSavesThePositionAsNotCalculated()
+        {
+            frmMain f = App.Main();
+            OptCoil o = App.Opt(f);
+            App.StartCalculation(o);
+            Ui.Run(() => App.Row(o)["IAirTempOut"] = 90.0);   // above the medium's inlet: no coil reaches it
+            JobTests.Menu(f, "iGo");
+            string sPos = (string)App.Get(o, "msPosRID");
+            JobTests.Menu(f, "iSavePclose");
+            Assert.False(Ui.Run(() => f.Visible));
+            var oDB = (braretia.ProjectsDB.ProjectHelper)App.Get(o, "moProDB");
+            Assert.False(Convert.ToBoolean(((DataTable)oDB.Read(braretia.ProjectsDB.Projects.RecordType.Position, sPos, "").ResultData).Rows[0]["PosValidC"]));
+        }
+
+        [Fact]
         public void BomListShowsThePartsOfTheCoil()
         {
             OptCoil o = App.Opt(Calculated());
