@@ -57,7 +57,8 @@ namespace Braretia.Controls.Base
         protected override void UpdateDisplay()
         {
             _showing = true;
-            string v = EditValue == null || EditValue is DBNull ? null : Convert.ToString(EditValue, CultureInfo.InvariantCulture);
+            // a yes/no value (the app sets the summer operation so) selects the choice 1 or 0
+            string v = EditValue == null || EditValue is DBNull ? null : Convert.ToString(EditValue is bool b ? (b ? 1 : 0) : EditValue, CultureInfo.InvariantCulture);
             int i = _values.IndexOf(v);
             if (i < 0 && v != null && double.TryParse(v, NumberStyles.Any, CultureInfo.InvariantCulture, out double d))
                 i = _values.FindIndex(x => double.TryParse(x, NumberStyles.Any, CultureInfo.InvariantCulture, out double y) && y == d);

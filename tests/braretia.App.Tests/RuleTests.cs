@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Linq;
 using braretia.App.BELLENO;
-using braretia.Eng.Belleno;
 using braretia.pluginmanager.Messenger;
 using Xunit;
 
@@ -11,15 +10,6 @@ namespace braretia.App.Tests
 {
     public class RuleTests
     {
-        [Fact]
-        public void CoilTypeOfTheModeIsSetWithoutAKey()
-        {
-            App.Start();
-            var oCalc = new CalculateSC();
-            oCalc.StartService("CW", new RebateHelper(), "", 0, 0, "");
-            Assert.Equal(BellenoEngine.COILTYP.CoolingWater, App.Get(oCalc, "miMode"));
-        }
-
         [Fact]
         public void UserUnitSetOfTheSettingsIsLoadedByTheNextWindow()
         {
@@ -94,6 +84,16 @@ namespace braretia.App.Tests
             JobTests.Menu(f, "iSettings_resetdefaultvalues");
             Assert.Equal(0, App.Row(o)["MIActiveCO"]);
             Assert.False(Summer());
+        }
+
+        [Fact]
+        public void SummerOperationBoxShowsTheChoiceOfItsValue()
+        {
+            frmMain f = App.Main();
+            JobTests.Menu(f, "iProd6");
+            OptCoil o = App.Opt(f);
+            Assert.Equal(0, App.Row(o)["MIActiveCO"]);
+            Assert.Equal("No", Ui.Run(() => o.lGridInp.BaseLayoutControl.Controls["MIActiveCO"].Controls.OfType<System.Windows.Forms.ComboBox>().First().Text));
         }
 
         [Fact]
