@@ -1186,10 +1186,12 @@ namespace braretia.eng.Belleno.core
             int iWarning = 0;
             dMaxCapacity = double.NaN;
             oExchanger.Calculate();
-            // A NaN reserve would keep the library's reserve searches running for ever.
-            if (double.IsNaN((double)oData.Capacity) | double.IsNaN((double)oData.SurfaceReserve))
+            // A NaN reserve would keep the evaporator's reserve searches running for ever. Its sheet holds rows and an
+            // outlet temperature before the search; the heater's and cooler's sheets hold them only once the search has
+            // set them (and their searches end on a NaN), so every coil is checked again after the search.
+            if (oExchanger is BELLENO.Evaporator)
             {
-                throw new InvalidOperationException("The coil cannot be rated (NaN capacity or surface reserve)");
+                CheckRating(oData);
             }
             switch (iCalcMode)
             {
@@ -1222,6 +1224,7 @@ namespace braretia.eng.Belleno.core
                     break;
             }
             oExchanger.Calculate();
+            CheckRating(oData);
             if (iCalcMode == 11 | iCalcMode == 12)
             {
                 dynamic oMax = oExchanger.Clone();
@@ -1233,6 +1236,17 @@ namespace braretia.eng.Belleno.core
             }
             return iWarning;
         } // CalculateByMode
+
+        /// <summary>
+        /// Throws when the library cannot rate the coil: its capacity or surface reserve is NaN.
+        /// </summary>
+        private static void CheckRating(dynamic oData)
+        {
+            if (double.IsNaN((double)oData.Capacity) | double.IsNaN((double)oData.SurfaceReserve))
+            {
+                throw new InvalidOperationException("The coil cannot be rated (NaN capacity or surface reserve)");
+            }
+        } // CheckRating
 
         /// <summary>
         /// The calculation of the coils that size and rate through CalculateByMode (BellenoHeater, BellenoCooler,

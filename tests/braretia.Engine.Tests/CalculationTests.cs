@@ -119,5 +119,48 @@ namespace braretia.Engine.Tests
             Assert.Equal("0", engine.Message("NUMBEROFRESULTS"));
             Assert.Equal("102", engine.Message("GETRESULTSC§1"));
         }
+
+        /// <summary>002's engine client on a started engine, as a user reaches it behind the licence.</summary>
+        static braretia.Eng.Belleno.BellenoEngine Client()
+        {
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            var pipe = new DirectPipe();
+            typeof(DirectPipe).GetField("oMessenger", flags).SetValue(pipe, Engine.Started());
+            var client = new braretia.Eng.Belleno.BellenoEngine();
+            client.GetType().GetField("moPipe", flags).SetValue(client, pipe);
+            client.GetType().GetField("mbStarted", flags).SetValue(client, true);
+            return client;
+        }
+
+        static System.Collections.Generic.Dictionary<string, string> Result(braretia.Eng.Belleno.BellenoEngine client, string input)
+        {
+            Assert.Contains(client.CalculateSC(Coil + ";" + input), new[] { 0, 3 });
+            Assert.Equal(1, client.NumberOfResults());
+            string result = "";
+            Assert.Equal(0, client.GetResultSC(1, ref result));
+            return Engine.Fields(result);
+        }
+
+        [Theory]
+        [InlineData("I_Type=1;I_MedType=1;I_MedTypeS=" + HotWater + ";I_MedTempIn=70;I_MedTempOut=50;I_AirTempIn=0;I_Airflow=5000", 30, 50)]
+        [InlineData("I_Type=4;I_MedType=1;I_MedTypeS=" + Water + ";I_MedTempIn=6;I_MedTempOut=12;I_AirTempIn=28;I_AirHumIn=50;I_Airflow=4000", 16, 20)]
+        public void WaterCoilsSizeAndRateWithRowsOrOutletOpen(string input, double outlet, double capacity)
+        {
+            var client = Client();
+
+            // sizing for the outlet temperature: the search picks the rows
+            var sized = Result(client, input + ";I_AirTempOut=" + outlet);
+            Assert.True(Engine.Num(sized, "O_Rows") > 0);
+            Assert.Equal(outlet, Engine.Num(sized, "O_AirTempOut"));
+            Assert.True(Engine.Num(sized, "O_ARes") >= 0);
+            // sizing for the capacity: the outlet temperature follows
+            var forCapacity = Result(client, input + ";I_Capacity=" + capacity);
+            Assert.InRange(Engine.Num(forCapacity, "O_TotCap"), capacity, capacity * 1.01);
+            // the given rows at the surface reserve asked for (0 %): the outlet temperature follows
+            var rated = Result(client, input + ";I_Rows=4;I_Circuits=8");
+            Assert.Equal(4, Engine.Num(rated, "O_Rows"));
+            Assert.InRange(Engine.Num(rated, "O_ARes"), 0, 0.1);
+            Assert.True(Engine.Num(rated, "O_TotCap") > 0);
+        }
     }
 }
