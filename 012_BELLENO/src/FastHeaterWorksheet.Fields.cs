@@ -7,10 +7,12 @@ namespace BELLENO
         /// <summary>
         /// Input cells. A value is the constant of the same cell in the slow sheet or in the recuperator heater
         /// sheets (their rows as in HeaterWorksheet.Fields.cs); the others stay NaN. A1, A22, G39 and G43 are text
-        /// cells of the slow sheet. Two values come from elsewhere: the agent keys C120:C136 are 1-17, as 014's
+        /// cells of the slow sheet. Some values come from elsewhere: the agent keys C120:C136 are 1-17, as 014's
         /// FastCCSystem sheets hold the same table's keys (C111:C127) and this sheet's positional lookup reads them;
         /// the circulation count G45 is 1, as the condenser and evaporator sheets hold it and 014's cooler copies hold
-        /// the cell that reads it (SACo/RACo D839 = 1, the cooler's D1279 = G45).
+        /// the cell that reads it (SACo/RACo D839 = 1, the cooler's D1279 = G45); the frame margins D56:D59 are 45, 45,
+        /// 50 and 42, the values that SAHe's and RAHy2's same cells compute with (the heater frame of the recuperator
+        /// sheet, VELRANEX_Wi D53:D56; the summer copy RAHy reads the return-air coil's frame, 36, 37, 50 and 40).
         /// </summary>
         public double A1 = double.NaN;
         public double J8 = double.NaN;
@@ -34,11 +36,11 @@ namespace BELLENO
         public double G43 = double.NaN;
         public double G45 = 1;
         public double D54 = double.NaN;
-        public double D56 = double.NaN;
-        public double D57 = double.NaN;
+        public double D56 = 45;
+        public double D57 = 45;
         public double P57 = double.NaN;
-        public double D58 = double.NaN;
-        public double D59 = double.NaN;
+        public double D58 = 50;
+        public double D59 = 42;
         public double R60 = double.NaN;
         public double R62 = double.NaN;
         public double R63 = double.NaN;

@@ -9,8 +9,8 @@ namespace BELLENO
         /// constant of the same cell in the recuperator heater sheets (SAHeWorksheet, RAHyWorksheet), which hold the
         /// heater's tables at lower rows: their row r stands in row r + 10 here for rows 71-104, r + 31 for 110-239,
         /// r + 766 for 312-492 and, from row 540, r + 796 (SAHe) or r + 789 / r + 787 (RAHy). The others start
-        /// empty, which reads as NaN. The agent keys C120:C136 (1-17) and the circulation count G45 (1) are the fast
-        /// sheet's (see FastHeaterWorksheet.Fields.cs).
+        /// empty, which reads as NaN. The agent keys C120:C136 (1-17), the circulation count G45 (1) and the frame margins
+        /// D56:D59 (45, 45, 50, 42) are the fast sheet's (see FastHeaterWorksheet.Fields.cs).
         /// </summary>
         Variable _I18;
         Variable _C19;
@@ -107,23 +107,23 @@ namespace BELLENO
         Variable _O55;
         Variable _B56;
         Variable _C56;
-        Variable _D56;
+        Variable _D56 = 45;
         Variable _N56;
         Variable _O56;
         Variable _B57;
         Variable _C57;
-        Variable _D57;
+        Variable _D57 = 45;
         Variable _N57;
         Variable _O57;
         Variable _P57;
         Variable _B58;
         Variable _C58;
-        Variable _D58;
+        Variable _D58 = 50;
         Variable _N58;
         Variable _O58;
         Variable _B59;
         Variable _C59;
-        Variable _D59;
+        Variable _D59 = 42;
         Variable _B60;
         Variable _C60;
         Variable _N60;

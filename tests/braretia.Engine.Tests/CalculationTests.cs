@@ -162,5 +162,14 @@ namespace braretia.Engine.Tests
             Assert.InRange(Engine.Num(rated, "O_ARes"), 0, 0.1);
             Assert.True(Engine.Num(rated, "O_TotCap") > 0);
         }
+
+        [Fact]
+        public void HeatingCoilHasItsWaterVolume()
+        {
+            var result = Result(Client(), (string)Coils[0][1]);
+
+            // the water in 2 rows of 1 m tubes over 600 mm and in the collectors: a few litres
+            Assert.InRange(Engine.Num(result, "O_Volume"), 1, 10);
+        }
     }
 }
