@@ -272,6 +272,12 @@ namespace braretia.eng.Belleno.core
                 ReqAirVolumeFlow = Conversions.ToDouble(oCoil.get_Value("I_Airflow" + sCO));
                 ReqAirMassFlow = Conversions.ToDouble(oCoil.get_Value("I_AirMass" + sCO));
                 ReqMediumMaxPressure = Conversions.ToDouble(oCoil.get_Value("I_MedKPa"));
+                if (ReqMediumMaxPressure == 0)
+                {
+                    // None given: the recuperator search's own limit (RecuperatorSearchAlgorithmBase), since a limit
+                    // of 0 kPa refuses every circuit count of the sizing.
+                    ReqMediumMaxPressure = 100;
+                }
                 ReqSurfaceReserve = Conversions.ToDouble(oCoil.get_Value("I_ARes")) + (dSafety - 1) * 100;
                 AirTempIn = Conversions.ToDouble(oCoil.get_Value("I_AirTempIn" + sCO));
                 AirHumIn = Conversions.ToDouble(oCoil.get_Value("I_AirHumIn" + sCO));

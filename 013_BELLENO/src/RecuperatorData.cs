@@ -22,6 +22,7 @@ namespace BELLENO
         private Material mHeaterTube, mHeaterCollector, mHeaterConnection, mHeaterFin, mHeaterFrame;
         private Material mCoolerTube, mCoolerCollector, mCoolerConnection, mCoolerFin, mCoolerFrame;
         private Protection mHeaterProtection, mCoolerProtection;
+        private int? mCoolerConnectorSizeIndex;
         /// <summary>
         /// The mode starts as Winter, so getters read the winter sheet until Mode is changed.
         /// </summary>
@@ -1955,10 +1956,23 @@ namespace BELLENO
         }
 
         /// <summary>
-        /// The connector size chosen for the cooler coil. The cooler's sheet (RA_Co) holds no
-        /// connector-size selection, so the choice is kept here.
+        /// The connector size of the cooler coil (RA_Co): the one chosen, or else the sheet's own
+        /// choice (G1044 for a copper collector, G1059 otherwise); null when that index is not in
+        /// the connector table. RA_Co holds no selection of its own, so the chosen one is kept here;
+        /// null or an index outside the table leaves the choice to the sheet, as for the heater.
         /// </summary>
-        public int? CoolerConnectorSizeIndex { get; set; }
+        public int? CoolerConnectorSizeIndex
+        {
+            get
+            {
+                var ws = this.Workbook.RA_Co;
+                bool copper = ws.B147 == 5 || ws.B147 == 6 || ws.B147 == 7;
+                var sizes = (copper ? ConnectorSizeHelper.UnifiedCopperConnectorSizes : ConnectorSizeHelper.UnifiedOtherConnectorSizes).ToList();
+                int index = this.mCoolerConnectorSizeIndex is int i && 1 <= i && i <= sizes.Count ? i : (int)(copper ? ws.G1044 : ws.G1059);
+                return sizes.Any(x => x.Index == index) ? index : (int?)null;
+            }
+            set { this.mCoolerConnectorSizeIndex = value; }
+        }
 
         /// <summary>
         /// Drops every cached cell of the workbook, so the next read is recalculated.

@@ -104,6 +104,45 @@ namespace braretia.Engine.Tests
         }
 
         [Fact]
+        public void SizingTheRecuperatorChoosesBothCoils()
+        {
+            Messenger engine = Engine.Started();
+            // the pair above with rows and circuits left to the search (mode 5) and no pressure drop given
+            string coil = Coil.Replace("I_WidthInt=1000;I_HeightInt=600", "I_WidthInt=1400;I_HeightInt=800") + ";I_Airflow=9000";
+            string common = "I_MedType=2;I_MedTypeS=1040:0.47:3680:2.34:-15:120:Glycol;I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6";
+
+            Assert.Equal("0", engine.Message("CALCULATETW§" + common + "§" + coil + ";I_Type=1;I_AirTempIn=-14;I_AirHumIn=90§" + coil + ";I_Type=4;I_AirTempIn=20;I_AirHumIn=25"));
+            string[] reply = engine.Message("GETRESULTTW§1").Split('§');
+            Assert.Equal(50, Engine.Num(Engine.Fields(reply[1]), "O_EtaT"));
+            foreach (var result in new[] { Engine.Fields(reply[2]), Engine.Fields(reply[3]) })
+            {
+                // even rows up to the 12 of the limit, the search's 100 kPa with its 10 % tolerance, no missing surface
+                Assert.Contains(Engine.Num(result, "O_Rows"), new double[] { 2, 4, 6, 8, 10, 12 });
+                Assert.InRange(Engine.Num(result, "O_MedKPa"), 0, 110);
+                Assert.True(Engine.Num(result, "O_ARes") >= 0);
+            }
+        }
+
+        [Fact]
+        public void TheRecuperatorsCoolerTakesItsSheetsConnection()
+        {
+            Messenger engine = Engine.Started();
+            // the pair of CalculateRecuperatorGivesBothCoils, no connection given
+            string coil = Coil.Replace("I_WidthInt=1000;I_HeightInt=600", "I_WidthInt=1400;I_HeightInt=800") + ";I_Rows=12;I_Circuits=9;I_Airflow=9000";
+            string common = "I_MedType=2;I_MedTypeS=1040:0.47:3680:2.34:-15:120:Glycol;I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6";
+
+            Assert.Equal("0", engine.Message("CALCULATETW§" + common + "§" + coil + ";I_Type=1;I_AirTempIn=-14;I_AirHumIn=90§" + coil + ";I_Type=4;I_AirTempIn=20;I_AirHumIn=25"));
+            string[] reply = engine.Message("GETRESULTTW§1").Split('§');
+            var heater = Engine.Fields(reply[2]);
+            var cooler = Engine.Fields(reply[3]);
+            // the same coil at the same medium flow: the cooler's sheet picks the heater's size
+            Assert.NotEqual("", cooler["O_ConIN"]);
+            Assert.Equal(heater["O_ConIN"], cooler["O_ConIN"]);
+            Assert.Equal(heater["O_WidthExt"], cooler["O_WidthExt"]);
+            Assert.StartsWith("0§", engine.Message("GETBOMTW§" + cooler["O_Code"] + "§2§1-2"));
+        }
+
+        [Fact]
         public void AnInputThatTestInputRejectsIsAnsweredWithItsCode()
         {
             Messenger engine = Engine.Started();
