@@ -21,6 +21,15 @@ namespace braretia.Engine.Tests
         const string Water = "999.7:0.58:4192:1.307:0:100:Water";
         const string HotWater = "983.2:0.654:4185:0.467:0:100:Water";
 
+        // supply air -14 °C heated, return air 20 °C cooled, 9000 m3/h each, glycol between 12 and -6 °C, 50 % efficiency
+        static readonly string RecCoil = Coil.Replace("I_WidthInt=1000;I_HeightInt=600", "I_WidthInt=1400;I_HeightInt=800") + ";I_Airflow=9000";
+        const string Glycol = "I_MedType=2;I_MedTypeS=1040:0.47:3680:2.34:-15:120:Glycol;I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6";
+
+        static string CalculateTW(string common, string coil)
+        {
+            return "CALCULATETW§" + common + "§" + coil + ";I_Type=1;I_AirTempIn=-14;I_AirHumIn=90§" + coil + ";I_Type=4;I_AirTempIn=20;I_AirHumIn=25";
+        }
+
         const string Dx = "I_Type=5;I_MatConD=5;I_RefT=11;I_DxT=5;I_OverHT=5;I_CoT=45;I_SubCT=3;I_AirTempIn=30;I_AirTempOut=18;I_Airflow=3000;I_Rows=4;I_Circuits=10";
 
         public static readonly object[][] Coils =
@@ -82,12 +91,10 @@ namespace braretia.Engine.Tests
         public void CalculateRecuperatorGivesBothCoils()
         {
             Messenger engine = Engine.Started();
-            // supply air -14 °C heated, return air 20 °C cooled, 9000 m3/h each, glycol between 12 and -6 °C,
-            // 12 rows and 9 circuits on both coils, 50 % efficiency
-            string coil = Coil.Replace("I_WidthInt=1000;I_HeightInt=600", "I_WidthInt=1400;I_HeightInt=800") + ";I_Rows=12;I_Circuits=9;I_Airflow=9000";
-            string common = "I_MedType=2;I_MedTypeS=1040:0.47:3680:2.34:-15:120:Glycol;I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6";
+            // 12 rows and 9 circuits on both coils
+            string coil = RecCoil + ";I_Rows=12;I_Circuits=9";
 
-            Assert.Equal("0", engine.Message("CALCULATETW§" + common + "§" + coil + ";I_Type=1;I_AirTempIn=-14;I_AirHumIn=90§" + coil + ";I_Type=4;I_AirTempIn=20;I_AirHumIn=25"));
+            Assert.Equal("0", engine.Message(CalculateTW(Glycol, coil)));
             Assert.Equal("1", engine.Message("NUMBEROFRESULTS"));
             string[] reply = engine.Message("GETRESULTTW§1").Split('§');
             Assert.Equal(new[] { "0" }, reply.Take(1));
@@ -102,11 +109,16 @@ namespace braretia.Engine.Tests
             Assert.True(Engine.Num(heater, "O_PriceT") > 0);
             Assert.StartsWith("HW 12 3329S2.5 24T1400 12R 9C", heater["O_Code"]);
             Assert.StartsWith("CW 12 3329S2.5 24T1400 12R 9C", cooler["O_Code"]);
+            // no connection given: the cooler's sheet picks its size, the heater's at the same medium flow
+            Assert.NotEqual("", cooler["O_ConIN"]);
+            Assert.Equal(heater["O_ConIN"], cooler["O_ConIN"]);
+            Assert.Equal(heater["O_WidthExt"], cooler["O_WidthExt"]);
+            Assert.StartsWith("0§", engine.Message("GETBOMTW§" + cooler["O_Code"] + "§2§1-2"));
 
             // Mode 1 (no efficiency, the agent flow given): the second point rates the same pair at the flow found
             // above, which left both coils some reserve, so the efficiency reaches at least the 50 %.
-            common = common.Replace("I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6", "I_MedFlow=" + main["O_MedFlow"]);
-            Assert.Equal("0", engine.Message("CALCULATETW§" + common + "§" + coil + ";I_Type=1;I_AirTempIn=-14;I_AirHumIn=90§" + coil + ";I_Type=4;I_AirTempIn=20;I_AirHumIn=25"));
+            string common = Glycol.Replace("I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6", "I_MedFlow=" + main["O_MedFlow"]);
+            Assert.Equal("0", engine.Message(CalculateTW(common, coil)));
             reply = engine.Message("GETRESULTTW§1").Split('§');
             Assert.Equal(main["O_MedFlow"], Engine.Fields(reply[1])["O_MedFlow"]);
             Assert.InRange(Engine.Num(Engine.Fields(reply[1]), "O_EtaT"), 50, 100);
@@ -119,10 +131,7 @@ namespace braretia.Engine.Tests
         {
             Messenger engine = Engine.Started();
             // the pair above with rows and circuits left to the search (mode 5) and no pressure drop given
-            string coil = Coil.Replace("I_WidthInt=1000;I_HeightInt=600", "I_WidthInt=1400;I_HeightInt=800") + ";I_Airflow=9000";
-            string common = "I_MedType=2;I_MedTypeS=1040:0.47:3680:2.34:-15:120:Glycol;I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6";
-
-            Assert.Equal("0", engine.Message("CALCULATETW§" + common + "§" + coil + ";I_Type=1;I_AirTempIn=-14;I_AirHumIn=90§" + coil + ";I_Type=4;I_AirTempIn=20;I_AirHumIn=25"));
+            Assert.Equal("0", engine.Message(CalculateTW(Glycol, RecCoil)));
             string[] reply = engine.Message("GETRESULTTW§1").Split('§');
             Assert.Equal(50, Engine.Num(Engine.Fields(reply[1]), "O_EtaT"));
             foreach (var result in new[] { Engine.Fields(reply[2]), Engine.Fields(reply[3]) })
@@ -132,25 +141,6 @@ namespace braretia.Engine.Tests
                 Assert.InRange(Engine.Num(result, "O_MedKPa"), 0, 110);
                 Assert.True(Engine.Num(result, "O_ARes") >= 0);
             }
-        }
-
-        [Fact]
-        public void TheRecuperatorsCoolerTakesItsSheetsConnection()
-        {
-            Messenger engine = Engine.Started();
-            // the pair of CalculateRecuperatorGivesBothCoils, no connection given
-            string coil = Coil.Replace("I_WidthInt=1000;I_HeightInt=600", "I_WidthInt=1400;I_HeightInt=800") + ";I_Rows=12;I_Circuits=9;I_Airflow=9000";
-            string common = "I_MedType=2;I_MedTypeS=1040:0.47:3680:2.34:-15:120:Glycol;I_EtaT=50;I_MedTempIn=12;I_MedTempOut=-6";
-
-            Assert.Equal("0", engine.Message("CALCULATETW§" + common + "§" + coil + ";I_Type=1;I_AirTempIn=-14;I_AirHumIn=90§" + coil + ";I_Type=4;I_AirTempIn=20;I_AirHumIn=25"));
-            string[] reply = engine.Message("GETRESULTTW§1").Split('§');
-            var heater = Engine.Fields(reply[2]);
-            var cooler = Engine.Fields(reply[3]);
-            // the same coil at the same medium flow: the cooler's sheet picks the heater's size
-            Assert.NotEqual("", cooler["O_ConIN"]);
-            Assert.Equal(heater["O_ConIN"], cooler["O_ConIN"]);
-            Assert.Equal(heater["O_WidthExt"], cooler["O_WidthExt"]);
-            Assert.StartsWith("0§", engine.Message("GETBOMTW§" + cooler["O_Code"] + "§2§1-2"));
         }
 
         [Fact]
@@ -170,18 +160,6 @@ namespace braretia.Engine.Tests
             Assert.Equal("102", engine.Message("GETRESULTSC§1"));
         }
 
-        /// <summary>002's engine client on a started engine, as a user reaches it behind the licence.</summary>
-        static braretia.Eng.Belleno.BellenoEngine Client()
-        {
-            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-            var pipe = new DirectPipe();
-            typeof(DirectPipe).GetField("oMessenger", flags).SetValue(pipe, Engine.Started());
-            var client = new braretia.Eng.Belleno.BellenoEngine();
-            client.GetType().GetField("moPipe", flags).SetValue(client, pipe);
-            client.GetType().GetField("mbStarted", flags).SetValue(client, true);
-            return client;
-        }
-
         static System.Collections.Generic.Dictionary<string, string> Result(braretia.Eng.Belleno.BellenoEngine client, string input)
         {
             Assert.Contains(client.CalculateSC(Coil + ";" + input), new[] { 0, 3 });
@@ -196,7 +174,7 @@ namespace braretia.Engine.Tests
         [InlineData("I_Type=4;I_MedType=1;I_MedTypeS=" + Water + ";I_MedTempIn=6;I_MedTempOut=12;I_AirTempIn=28;I_AirHumIn=50;I_Airflow=4000", 16, 20)]
         public void WaterCoilsSizeAndRateWithRowsOrOutletOpen(string input, double outlet, double capacity)
         {
-            var client = Client();
+            var client = Engine.Client();
 
             // sizing for the outlet temperature: the search picks the rows
             var sized = Result(client, input + ";I_AirTempOut=" + outlet);
@@ -216,7 +194,7 @@ namespace braretia.Engine.Tests
         [Fact]
         public void HeatingCoilHasItsWaterVolume()
         {
-            var result = Result(Client(), (string)Coils[0][1]);
+            var result = Result(Engine.Client(), (string)Coils[0][1]);
 
             // the water in 2 rows of 1 m tubes over 600 mm and in the collectors: a few litres
             Assert.InRange(Engine.Num(result, "O_Volume"), 1, 10);

@@ -163,9 +163,7 @@ namespace braretia.Engine.Tests
         public void GetResultWithoutAResultAnswersItsCode()
         {
             // no calculation has run: the engine answers GETRESULTSC and GETRESULTTW with 102 alone
-            var engine = new BellenoEngine();
-            typeof(BellenoEngine).GetField("mbStarted", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(engine, true);
-            typeof(BellenoEngine).GetField("moPipe", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(engine, Engine.Started());
+            var engine = Engine.Client();
             string main = "", heater = "", cooler = "";
 
             Assert.Equal(102, engine.GetResultSC(1, ref main));

@@ -42,6 +42,17 @@ namespace braretia.Engine.Tests
             return engine;
         }
 
+        /// <summary>002's engine client on a started engine, as a user reaches it behind the licence.</summary>
+        public static braretia.Eng.Belleno.BellenoEngine Client()
+        {
+            var pipe = new DirectPipe();
+            Set(pipe, "oMessenger", Started());
+            var client = new braretia.Eng.Belleno.BellenoEngine();
+            Set(client, "moPipe", pipe);
+            Set(client, "mbStarted", true);
+            return client;
+        }
+
         static void Set(object target, string field, object value)
         {
             target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
