@@ -147,7 +147,7 @@ namespace BELLENO
         /// <summary>
         /// Searches the smallest coil within the given ranges (the sheet's Approx over N43:P45) that keeps the agent
         /// pressure drop under MaxPressureDropWithTolerance and the surface reserve at MinSurfaceReserve. With an
-        /// expected capacity the air outlet temperature is bisected as well, so the coil found gives that capacity.
+        /// expected capacity the air outlet temperature is bisected as well, so the coil found gives at least that capacity.
         /// </summary>
         public MinHeatExchangerResult CalculateMinHeatExchanger(MinHeatExchangerParams p)
         {
@@ -245,8 +245,9 @@ namespace BELLENO
 
         /// <summary>
         /// Bisects the air outlet temperature between agentEnd and airEnd until value() exceeds target by less than
-        /// tolerance, or the step falls under 0.01 K. value() rises toward the air end when rising is set, and falls
-        /// toward it otherwise. Returns the number of steps.
+        /// tolerance, or the step falls under 0.01 K; a step that ends short of target goes back to the end that meets
+        /// it. value() rises toward the air end when rising is set, and falls toward it otherwise. Returns the number
+        /// of steps.
         /// </summary>
         private int Bisect(double agentEnd, double airEnd, Func<double> value, double target, double tolerance, bool rising)
         {
@@ -259,7 +260,17 @@ namespace BELLENO
                 Data.Clear();
                 double diff = value() - target;
                 if ((diff > 0) == rising) airEnd = x; else agentEnd = x;
-                if ((diff >= 0 && diff < tolerance) || Math.Abs(lastX - x) < 0.01) return iterations;
+                if ((diff >= 0 && diff < tolerance) || Math.Abs(lastX - x) < 0.01)
+                {
+                    if (diff < 0)
+                    {
+                        Data.AirHumidOutletTemp = rising ? airEnd : agentEnd;
+                        FixSizeN1();
+                        Data.Clear();
+                        value();
+                    }
+                    return iterations;
+                }
                 lastX = x;
             }
         }

@@ -9,15 +9,16 @@ public class CoolerTests
     /// <summary>
     /// A 12 mm tube coil (33 x 29 mm pitch, 4 rows, 20 tubes high, 1 m wide) cooling 5000 m3/h of air from 30 C /
     /// 50 % toward 16 C with water at 7/12 C. The sheet's own media have no coefficient tables in this build, so the
-    /// table's water goes in as a medium of the caller's own (Index 17), as the tester does for media past 16.
+    /// table's water (or the table's medium tableAgent) goes in as a medium of the caller's own (Index 17), as the
+    /// tester does for media past 16.
     /// </summary>
-    internal static Cooler NewCooler()
+    internal static Cooler NewCooler(int tableAgent = 1)
     {
         var cooler = new Cooler();
         var d = cooler.Data;
-        var water = d.Table.Agents.First(a => a.Index == 1);
-        d.Agent = new Agent { Index = 17, Name = water.Name, Density = water.Density, SpecHeat = water.SpecHeat, HeatCond = water.HeatCond,
-            Viscosity = water.Viscosity, Prandtl = water.Prandtl, MinTemp = water.MinTemp, MaxTemp = water.MaxTemp };
+        var medium = d.Table.Agents.First(a => a.Index == tableAgent);
+        d.Agent = new Agent { Index = 17, Name = medium.Name, Density = medium.Density, SpecHeat = medium.SpecHeat, HeatCond = medium.HeatCond,
+            Viscosity = medium.Viscosity, Prandtl = medium.Prandtl, MinTemp = medium.MinTemp, MaxTemp = medium.MaxTemp };
         d.AirHumidInletTemp = 30;
         d.AirHumidInletRelHumidity = 50;
         d.AirHumidOutletTemp = 16;
@@ -147,17 +148,25 @@ public class CoolerTests
     }
 
     [Fact]
-    public void Approx_WithAnExpectedCapacityFindsTheOutletTemperatureThatGivesIt()
+    public void Approx_WithAnExpectedCapacityFindsACoilThatGivesAtLeastIt()
     {
-        var cooler = NewCooler();
-        var p = SizingParams(50);
-        p.ExpectedCapacity = 30;
+        // Propylene glycol 25 % at 6/11 C and 3500 m3/h of air at 28 C / 45 %: the last 0.01 K step of the outlet
+        // temperature falls short of 25 kW, so the search goes back to the step that met it.
+        var cooler = NewCooler(3);
+        var d = cooler.Data;
+        d.AgentInletTemp = 6;
+        d.AgentOutletTemp = 11;
+        d.AirHumidInletTemp = d.AirHumidDefinitionTemp = 28;
+        d.AirHumidInletRelHumidity = d.AirHumidDefinitionRelHumidity = 45;
+        d.AirHumidDefinitionVolumeFlowHumid = 3500;
+        var p = SizingParams(20);
+        p.ExpectedCapacity = 25;
 
         cooler.CalculateMinHeatExchanger(p);
 
-        Assert.InRange(cooler.Data.Capacity, 30, 30.15);
-        Assert.True(cooler.Data.SurfaceReserve >= 0);
-        Assert.InRange(cooler.Data.AirHumidOutletTemp, cooler.Data.AgentInletTemp, 30);
+        Assert.InRange(d.Capacity, 25, 25.15);
+        Assert.True(d.SurfaceReserve >= 0);
+        Assert.InRange(d.AirHumidOutletTemp, d.AgentInletTemp, 28);
     }
 
     [Fact]
