@@ -186,7 +186,9 @@ namespace BELLENO
 		/// The connector's name from the chosen row of the connector table.
 		/// </summary>
 		[Output, Excel("D49")]
-		public string TechConnections => (string)this.Worksheet.D49;
+		public string TechConnections => this.ConnectorSizeIndex.HasValue
+			? (string)this.Worksheet.Get("L" + ((FastWorksheet.IsCopperCollectorMaterial ? 1540 : 1555) + this.ConnectorSizeIndex.Value))
+			: null;
 
 		[Meta(Unit = "mm"), Output, Excel("D53")]
 		public double TechFinnedHeight => FastWorksheet.D53;

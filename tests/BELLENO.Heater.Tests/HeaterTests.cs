@@ -48,6 +48,7 @@ namespace BELLENO.HeaterTests
 
             heater.Calculate();
 
+            Assert.Empty(data.Errors);
             Assert.InRange(data.Capacity, 10, 200);
             var airSide = data.AirHumidInletMassFlowDry * (data.FastWorksheet.E18 - data.FastWorksheet.D18) / 3600;
             Assert.InRange(airSide / data.Capacity, 0.99, 1.01);
