@@ -251,24 +251,22 @@ namespace BELLENO
         /// </summary>
         private int Bisect(double agentEnd, double airEnd, Func<double> value, double target, double tolerance, bool rising)
         {
+            double At(double temp)
+            {
+                Data.AirHumidOutletTemp = temp;
+                FixSizeN1();
+                Data.Clear();
+                return value();
+            }
             double lastX = double.NaN;
             for (int iterations = 1; ; iterations++)
             {
                 double x = (agentEnd + airEnd) / 2;
-                Data.AirHumidOutletTemp = x;
-                FixSizeN1();
-                Data.Clear();
-                double diff = value() - target;
+                double diff = At(x) - target;
                 if ((diff > 0) == rising) airEnd = x; else agentEnd = x;
                 if ((diff >= 0 && diff < tolerance) || Math.Abs(lastX - x) < 0.01)
                 {
-                    if (diff < 0)
-                    {
-                        Data.AirHumidOutletTemp = rising ? airEnd : agentEnd;
-                        FixSizeN1();
-                        Data.Clear();
-                        value();
-                    }
+                    if (diff < 0) At(rising ? airEnd : agentEnd);
                     return iterations;
                 }
                 lastX = x;
