@@ -364,9 +364,12 @@ namespace braretia.Eng.Belleno
                 {
                     // A success reply has fields 1 to 3 (main, heater, cooler); an error code
                     // comes alone and leaves them as they are.
-                    MainResultData = Fields.Length > 3 ? Fields[1] : MainResultData;
-                    HeaterResultData = Fields.Length > 3 ? Fields[2] : HeaterResultData;
-                    CoolerResultData = Fields.Length > 3 ? Fields[3] : CoolerResultData;
+                    if (Fields.Length > 3)
+                    {
+                        MainResultData = Fields[1];
+                        HeaterResultData = Fields[2];
+                        CoolerResultData = Fields[3];
+                    }
                     result = checked((int)Math.Round(Conversion.Val(Buffer)));
                 }
             }
