@@ -1215,7 +1215,7 @@ namespace braretia.eng.Belleno.core
                 case 12:
                     try
                     {
-                        oExchanger.CalculateMaxPowerReserve(new MaxPowerAtConstAirHumidTempParams { ExpectedCapacity = dCapacity });
+                        oExchanger.CalculateMaxPowerReserve(new MaxPowerAtConstAirHumidTempParams { ExpectedCapacity = dCapacity, ExpectedSurfaceReserve = null });
                     }
                     catch (ArgumentException)
                     {

@@ -189,6 +189,10 @@ namespace braretia.Engine.Tests
             Assert.Equal(4, Engine.Num(rated, "O_Rows"));
             Assert.InRange(Engine.Num(rated, "O_ARes"), 0, 0.1);
             Assert.True(Engine.Num(rated, "O_TotCap") > 0);
+            // the given rows at the capacity: the outlet temperature follows, the rest is surface reserve
+            var atCapacity = Result(client, input + ";I_Rows=4;I_Circuits=8;I_Capacity=" + capacity);
+            Assert.InRange(Engine.Num(atCapacity, "O_TotCap"), capacity, capacity * 1.01);
+            Assert.True(Engine.Num(atCapacity, "O_ARes") > 0);
         }
 
         [Fact]
