@@ -47,6 +47,8 @@ namespace braretia.App.Tests
                 oThread.SetApartmentState(ApartmentState.STA);
                 oThread.Start();
                 oReady.WaitOne();
+                // libgdiplus is not thread-safe: the UI thread ends before the unload finalizes what it drew with
+                AppDomain.CurrentDomain.DomainUnload += (s, e) => moInvoker.Invoke((Action)Application.ExitThread);
             }
             return (T)moInvoker.Invoke(f);
         }
@@ -172,6 +174,9 @@ namespace braretia.App.Tests
             return Ui.Run(() =>
             {
                 moLast?.Close();
+                // the drawing objects the last windows left to the finalizer go now, while this thread waits
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
                 var f = moLast = (frmMain)PlugIn.Message("", "MAINFORM");
                 f.Show();
                 return f;
