@@ -45,10 +45,17 @@ namespace braretia.App.Tests
                     Application.Run();
                 }) { IsBackground = true };
                 oThread.SetApartmentState(ApartmentState.STA);
+                FinalizerGate.Close();
                 oThread.Start();
                 oReady.WaitOne();
-                // libgdiplus is not thread-safe: the UI thread ends before the unload finalizes what it drew with
-                AppDomain.CurrentDomain.DomainUnload += (s, e) => moInvoker.Invoke((Action)Application.ExitThread);
+                EventHandler End = (s, e) =>
+                {
+                    if (oThread.IsAlive) moInvoker.Invoke((Action)Application.ExitThread);
+                    oThread.Join(TimeSpan.FromSeconds(10));
+                    FinalizerGate.Open();
+                };
+                AppDomain.CurrentDomain.DomainUnload += End;
+                AppDomain.CurrentDomain.ProcessExit += End;
             }
             return (T)moInvoker.Invoke(f);
         }
@@ -112,6 +119,33 @@ namespace braretia.App.Tests
             c.Controls.OfType<Button>().FirstOrDefault() ?? c.Controls.Cast<Control>().Select(Button).FirstOrDefault(b => b != null);
     }
 
+    /// <summary>libgdiplus and fontconfig are not thread-safe: from the harness's start until the UI thread has ended, the
+    /// finalizer thread waits in this object's finalizer, so no font or region is freed beside the drawing.</summary>
+    sealed class FinalizerGate
+    {
+        private static readonly ManualResetEvent moHeld = new ManualResetEvent(false);
+        private static readonly ManualResetEvent moOpen = new ManualResetEvent(false);
+
+        ~FinalizerGate()
+        {
+            moHeld.Set();
+            moOpen.WaitOne();
+        }
+
+        /// <summary>Returns once the finalizer thread waits in the gate.</summary>
+        public static void Close()
+        {
+            if (moHeld.WaitOne(0)) return;
+            Abandon();
+            while (!moHeld.WaitOne(10)) GC.Collect();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void Abandon() => new FinalizerGate();
+
+        public static void Open() => moOpen.Set();
+    }
+
     /// <summary>The plug-in, its main window and the engine's state.</summary>
     static class App
     {
@@ -146,6 +180,7 @@ namespace braretia.App.Tests
         {
             if (PlugIn == null)
             {
+                FinalizerGate.Close();
                 string sBin = AppDomain.CurrentDomain.BaseDirectory;
                 Temp = Path.Combine(Path.GetTempPath(), "apptests-" + Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(Temp);
@@ -174,9 +209,6 @@ namespace braretia.App.Tests
             return Ui.Run(() =>
             {
                 moLast?.Close();
-                // the drawing objects the last windows left to the finalizer go now, while this thread waits
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
                 var f = moLast = (frmMain)PlugIn.Message("", "MAINFORM");
                 f.Show();
                 return f;
