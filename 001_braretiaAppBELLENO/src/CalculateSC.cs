@@ -311,7 +311,9 @@ namespace braretia.App.BELLENO
                 }
                 catch (Exception ex)
                 {
-                    Debugger.Break();
+                    _LastErrorNumber = 9999;
+                    _LastErrorText = ex.Message;
+                    return false;
                 }
             }
 
