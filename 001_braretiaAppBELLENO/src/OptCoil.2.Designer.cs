@@ -461,8 +461,10 @@ namespace braretia.App.BELLENO
 			{
 				ProjectData.SetProjectError(ex);
 				Exception ex2 = ex;
+				mbLoad = false;
 				if (SplashScreenManager1.IsSplashFormVisible)
 					SplashScreenManager1.CloseWaitForm();
+				Interaction.MsgBox(ex2.Message, MsgBoxStyle.Information);
 				ProjectData.ClearProjectError();
 				return false;
 			}
