@@ -454,7 +454,14 @@ namespace braretia.App.BELLENO
             // and adapt it if there is some attached file
             if ((Messenger.SharedMessenger.STO.Exists(msXMLFileOUT, msMode) != 0))
             {
-                _lGridOut.BaseLayoutControl.RestoreLayoutFromStream(Messenger.SharedMessenger.STO.GetAsStream(msXMLFileOUT, msMode));
+                try
+                {
+                    _lGridOut.BaseLayoutControl.RestoreLayoutFromStream(Messenger.SharedMessenger.STO.GetAsStream(msXMLFileOUT, msMode));
+                }
+                catch (Exception ex)
+                {
+
+                }
 
                 _lGridOut.BaseLayoutControl.BeginUpdate();
                 _lGridOut.TranslateLayout(null);
@@ -632,7 +639,9 @@ namespace braretia.App.BELLENO
                     catch (Exception ex)
                     {
                         // recover the table in case of error
+                        mMainTbl.Rows[0].CancelEdit();
                         mMainTbl = oOldRow;
+                        lGridInp.BaseLayoutControl.DataSource = mMainTbl;
                         Messenger.SharedMessenger.MessageLog("Error reading default values. Loaded programs defaults. Please create a new default set.", MsgBoxStyle.Information);
                     }
 
