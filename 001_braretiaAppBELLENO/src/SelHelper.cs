@@ -41,7 +41,7 @@ namespace braretia.App.BELLENO
 		internal static void SetFinMat(DataRow oRow, string sField)
 		{
 			// Fin type 4 forces the fin material of the same block (C, H or plain) back to 0.
-			if (Conversions.ToInteger(oRow[sField]) == 4)
+			if (!Information.IsDBNull(oRow[sField]) && Conversions.ToInteger(oRow[sField]) == 4)
 			{
 				oRow.BeginEdit();
 				if (sField.StartsWith("C", StringComparison.InvariantCultureIgnoreCase))
