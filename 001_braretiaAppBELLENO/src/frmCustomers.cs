@@ -148,6 +148,7 @@ namespace braretia.App.BELLENO
             catch (Exception ex)
             {
                 SharedMessenger.SystemMessageLog("Error on Clients Load", MsgBoxStyle.Critical, ex, "", true, true);
+                return;
             }
 
             sKeyFieldName = moINI.Sections["SETTINGS"].GetValueDef("PrimKeyCli", "");
@@ -170,7 +171,7 @@ namespace braretia.App.BELLENO
 
             // Only clicks on a row close the dialog; clicks on headers or the auto filter row are
             // ignored.
-            if (info.InRow || info.InRowCell)
+            if ((info.InRow || info.InRowCell) && info.RowHandle != DevExpress.XtraGrid.GridControl.AutoFilterRowHandle)
             {
                 int rowHandle = GridViewCustomer.FocusedRowHandle;
                 if (GridViewCustomer.IsDataRow(rowHandle))
@@ -224,7 +225,7 @@ namespace braretia.App.BELLENO
             $"{moFormInformation["Application_Name"]}.{moFormInformation["Form_Name"]}.{moFormInformation["Form_Version"]}.{moFormInformation["Form_Language"]}", null);
 
             // Select actual Customer Row
-            if (msActualCustomer != "")
+            if (msActualCustomer != "" && oTbl.PrimaryKey.Length > 0)
             {
                 DataRow oDataRow = oTbl.Rows.Find(msActualCustomer);
 
@@ -256,7 +257,7 @@ namespace braretia.App.BELLENO
         
         private void GridViewCustomer_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            if (GridViewCustomer.IsDataRow(e.FocusedRowHandle))
+            if (GridViewCustomer.IsDataRow(e.FocusedRowHandle) && sKeyFieldName != "")
             {
                 var oDataRow = GridViewCustomer.GetDataRow(e.FocusedRowHandle);
                 // Set Actual Customer

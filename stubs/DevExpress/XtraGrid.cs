@@ -28,6 +28,7 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = -2147483648;
+        public const int AutoFilterRowHandle = -2147483646;
         internal readonly DataGridView Grid = new DataGridView();
         private object _dataSource;
         private BaseView _mainView;
@@ -474,6 +475,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var hit = g.HitTest(pt.X - g.Left, pt.Y - g.Top);
             info.InRowCell = hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0;
             info.InRow = hit.RowIndex >= 0 && (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader);
+            if (hit.RowIndex >= 0) info.RowHandle = hit.RowIndex;
             return info;
         }
 
@@ -502,6 +504,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public bool InRow { get; internal set; }
         public bool InRowCell { get; internal set; }
+        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
     }
 }
 
