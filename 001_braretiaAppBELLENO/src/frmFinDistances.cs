@@ -112,9 +112,9 @@ namespace braretia.App.BELLENO
             // Index Count - 1 is the free-entry choice that Startup and the selection handlers
             // check for.
             this.oListBoxDistances.Items.Add("Special");
-            this.rgpFixed.Properties.Items.Add(new RadioGroupItem("Special", "", true));
-            this.rgpMin.Properties.Items.Add(new RadioGroupItem("Special", "", true));
-            this.rgpMax.Properties.Items.Add(new RadioGroupItem("Special", "", true));
+            this.rgpFixed.Properties.Items.Add(new RadioGroupItem(SharedMessenger.Translate("Special", "user"), "", true));
+            this.rgpMin.Properties.Items.Add(new RadioGroupItem(SharedMessenger.Translate("Special", "user"), "", true));
+            this.rgpMax.Properties.Items.Add(new RadioGroupItem(SharedMessenger.Translate("Special", "user"), "", true));
 
             //setupcontrol
             this.SetupControl(this.txtSpecialFixed, "U:LGM", true, "#,##0.00", false, false);
