@@ -446,9 +446,9 @@ namespace braretia.eng.Belleno.core
 				// example, 12.34 − 8.21 = 4.13.
 				oCoil.set_Value("O_LatCap", Operators.SubtractObject(oCoil.get_Value("O_TotCap"), oCoil.get_Value("O_SenCap")));
 				oCoil.set_Value("O_CondQta",System.Math.Round(objData.AirHumidOutletCondensateFlow, 3));
-				// Reads O_LatCap and O_SenCap back from the fields and rounds their quotient to 2
+				// Reads O_SenCap and O_TotCap back from the fields and rounds their quotient to 2
 				// places through late binding. This depends on the line above having run first.
-				oCoil.set_Value("O_SHR", NewLateBinding.LateGet(null, typeof(System.Math), "Round", new object[] {Operators.DivideObject(oCoil.get_Value("O_LatCap"), oCoil.get_Value("O_SenCap")), 2}, null, null, null));
+				oCoil.set_Value("O_SHR", NewLateBinding.LateGet(null, typeof(System.Math), "Round", new object[] {Operators.DivideObject(oCoil.get_Value("O_SenCap"), oCoil.get_Value("O_TotCap")), 2}, null, null, null));
 				oCoil.set_Value("O_ARes",System.Math.Round(objData.SurfaceReserve, 2));
 				// The capacity reserve is only meaningful after a maximum-capacity run. Otherwise
 				// the field is left blank.
