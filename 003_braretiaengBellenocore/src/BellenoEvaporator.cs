@@ -307,10 +307,10 @@ namespace braretia.eng.Belleno.core
             // 2.55.
             oCoil.set_Value("O_LatCap", Operators.SubtractObject(oCoil.get_Value("O_TotCap"), oCoil.get_Value("O_SenCap")));
             oCoil.set_Value("O_CondQta", Math.Round(oData.AirHumidOutletCondensateFlow, 3));
-            // The ratio is computed late-bound from the stored field values, so O_LatCap and
-            // O_SenCap must already be written above; a zero sensible capacity makes the object
+            // The ratio is computed late-bound from the stored field values, so O_SenCap and
+            // O_TotCap must already be written above; a zero total capacity makes the object
             // division produce a non-finite value or throw, depending on the boxed types.
-            oCoil.set_Value("O_SHR", NewLateBinding.LateGet(null, typeof(Math), "Round", new object[] { Operators.DivideObject(oCoil.get_Value("O_LatCap"), oCoil.get_Value("O_SenCap")), 2 }, null, null, null));
+            oCoil.set_Value("O_SHR", NewLateBinding.LateGet(null, typeof(Math), "Round", new object[] { Operators.DivideObject(oCoil.get_Value("O_SenCap"), oCoil.get_Value("O_TotCap")), 2 }, null, null, null));
 
             //OUTPUT --> OTHER
             oCoil.set_Value("O_ARes", Math.Round(oData.SurfaceReserve, 2));
