@@ -1097,8 +1097,8 @@ namespace braretia.eng.Belleno.core
 					balancedEfficiency = Math.Round(efficiency * (1.000000 + heaterMassFlowDry / coolerMassFlowDry) / 2.000000, 2);
 				}
 				efficiency = balancedEfficiency;
-				double pumpPower = Math.Round(agentMassFlow / (agentCoolerPressureDrop + agentHeaterPressureDrop) / 0.600000, 3);
-				double fanPower = Math.Round(airHumidHeaterDefinitionVolumeFlowHumid / 3600.0 * heaterAirPressureDrop / 1000.0 + airHumidCoolerDefinitionVolumeFlowHumid / 3600.0 * coolerAirPressureDrop / 1000.0 / 0.600000, 3);
+				double pumpPower = Math.Round(agentMassFlow / data.Agent.Density * (agentCoolerPressureDrop + agentHeaterPressureDrop) / 0.600000, 3);
+				double fanPower = Math.Round((airHumidHeaterDefinitionVolumeFlowHumid / 3600.0 * heaterAirPressureDrop / 1000.0 + airHumidCoolerDefinitionVolumeFlowHumid / 3600.0 * coolerAirPressureDrop / 1000.0) / 0.600000, 3);
 				double coefficient = Math.Round(heaterCapacity / (pumpPower + fanPower), 2);
 				// For example, 75 % with a coefficient of 15 gives 75 × (1 - 1/15) = 70.0.
 				double efficiency18 = Math.Round(efficiency * (1.000000 - 1.000000 / coefficient), 2);
