@@ -285,9 +285,8 @@ namespace braretia.eng.Belleno.core {
 					// Steam never has a change-over duty, so I_ActiveCO is ignored for it.
 					bActiveCO = Operators.ConditionalCompareObjectEqual(oCoilI.get_Value("I_ActiveCO"), 1, false);
 				}
-				if (bActiveCO) {
-					// The change-over check overwrites iError, so a failure of the main input
-					// check is lost when the change-over inputs pass.
+				if (bActiveCO && iError == 0) {
+					// The change-over check runs only when the main input check passed.
 					iError = TestInputFieldsCO(oCoilI);
 				}
 			}
@@ -646,7 +645,7 @@ namespace braretia.eng.Belleno.core {
 			// geometry and code taken from it. Pressure, temperature and PED ratings keep the
 			// higher of both duties.
 			if (Operators.CompareString(sTyp, "DX", false) == 0) {
-				for (int iCnt = 0; iCnt <= 3; iCnt++) {
+				for (int iCnt = 0; iCnt <= 4; iCnt++) {
 					args.set_Value("O_Price" + Strings.Chr(65 + iCnt), oCoilCO.get_Value("O_Price" + Strings.Chr(65 + iCnt)));
 					args.set_Value("O_Weight" + Strings.Chr(65 + iCnt), oCoilCO.get_Value("O_Weight" + Strings.Chr(65 + iCnt)));
 				}
