@@ -415,6 +415,7 @@ namespace braretia.eng.Belleno.core
 				lFinMat = 4;
 			}
 			adFinThk[iStep] = Helper.GetFinThk(oCoil[iStep], aiFinS[iStep]);
+			double dFinThkGiven = adFinThk[iStep];
 			// adTmpL holds pairs of (upper spacing limit, standard thickness), sorted by limit.
 			// The first pair whose limit is at least the spacing gives the thickness. For example,
 			// pairs (2.5, 0.12) and (3.2, 0.15) give 0.15 for a spacing of 2.8.
@@ -457,10 +458,9 @@ namespace braretia.eng.Belleno.core
 				{
 					if (miCheckCert != 1 || Helper.CheckEurovent("LAMABS", dLamAbs, oCoil[iStep]) == 0)
 					{
-						// The thickness is read again from the shared array on every pass. Once a
-						// standard thickness has been written for one spacing, later spacings keep
-						// it and skip the table lookup.
-						double dTmpThk = adFinThk[iStep];
+						// The thickness starts from the given value on every pass, so each spacing
+						// looks up its own standard thickness when none is given.
+						double dTmpThk = dFinThkGiven;
 						if (aiFinS[iStep] == 4 || dLamAbs != 0D && (dAbsMin <= dLamAbs & dAbsMax >= dLamAbs || dLamAbs == dAbsFix))
 						{
 							if (dTmpThk == 0D)
@@ -508,7 +508,7 @@ namespace braretia.eng.Belleno.core
 					{
 						if (miCheckCert != 1 || Helper.CheckEurovent("LAMABS", dInd, oCoil[iStep]) == 0)
 						{
-							double dTmpThk = adFinThk[iStep];
+							double dTmpThk = dFinThkGiven;
 							if (dTmpThk == 0D)
 							{
 								for (int intInd = 0, loopTo3 = adTmpL.Count() - 1; intInd <= loopTo3; intInd += 2)
@@ -519,18 +519,18 @@ namespace braretia.eng.Belleno.core
 										break;
 									}
 								}
-								if (dTmpThk != 0D)
+							}
+							if (dTmpThk != 0D)
+							{
+								adFinThk[iStep] = dTmpThk;
+								adLam[iStep] = dInd;
+								if (iStep == 0)
 								{
-									adFinThk[iStep] = dTmpThk;
-									adLam[iStep] = dInd;
-									if (iStep == 0)
-									{
-										x = CalculateStep2A(oCoil, aiGeoS, aiFinS, 1);
-									}
-									else
-									{
-										x = CalculateStep3(oCoil, aiGeoS, aiFinS, adLam, adFinThk, 0);
-									}
+									x = CalculateStep2A(oCoil, aiGeoS, aiFinS, 1);
+								}
+								else
+								{
+									x = CalculateStep3(oCoil, aiGeoS, aiFinS, adLam, adFinThk, 0);
 								}
 							}
 						}
@@ -549,7 +549,7 @@ namespace braretia.eng.Belleno.core
 					{
 						if (miCheckCert != 1 || Helper.CheckEurovent("LAMABS", dInd, oCoil[iStep]) == 0)
 						{
-							double dTmpThk = adFinThk[iStep];
+							double dTmpThk = dFinThkGiven;
 							if (dTmpThk == 0D)
 							{
 								for (int intInd = 0, loopTo5 = adTmpL.Count() - 1; intInd <= loopTo5; intInd += 2)
@@ -560,18 +560,18 @@ namespace braretia.eng.Belleno.core
 										break;
 									}
 								}
-								if (dTmpThk != 0D)
+							}
+							if (dTmpThk != 0D)
+							{
+								adFinThk[iStep] = dTmpThk;
+								adLam[iStep] = dInd;
+								if (iStep == 0)
 								{
-									adFinThk[iStep] = dTmpThk;
-									adLam[iStep] = dInd;
-									if (iStep == 0)
-									{
-										x = CalculateStep2A(oCoil, aiGeoS, aiFinS, 1);
-									}
-									else
-									{
-										x = CalculateStep3(oCoil, aiGeoS, aiFinS, adLam, adFinThk, 0);
-									}
+									x = CalculateStep2A(oCoil, aiGeoS, aiFinS, 1);
+								}
+								else
+								{
+									x = CalculateStep3(oCoil, aiGeoS, aiFinS, adLam, adFinThk, 0);
 								}
 							}
 						}
