@@ -325,9 +325,10 @@ namespace braretia.eng.Belleno.core
 					returnValue = Phi;
 					break;
 
-				// 湿球温度
+				// 相対湿度
 				case 3:
 					FCVar = dMolTe;
+					returnValue = StateVar;
 					break;
 
 				// 比エンタルピー
@@ -392,6 +393,8 @@ namespace braretia.eng.Belleno.core
 			double Ln_Pw;
 			double Theta;
 			double dMolTe = ToCelsius(Te, iTempUnit);
+			if (Situation < 3)
+				StateVar = ToCelsius(StateVar, iTempUnit);
 
 			switch (Situation)
 			{
@@ -627,7 +630,7 @@ namespace braretia.eng.Belleno.core
 
 			double Cpa = 1.006156;
 
-			returnValue = Cpa * Math.Pow(dT, 4) + 0.00001010510 * Math.Pow(dT, 3) + 0.0000001729630 * Math.Pow(dT, 2) - 0.0000000002979734 * dT + 0.0000000000005240699;
+			returnValue = Cpa + 0.00001010510 * dT + 0.0000001729630 * Math.Pow(dT, 2) - 0.0000000002979734 * Math.Pow(dT, 3) + 0.0000000000005240699 * Math.Pow(dT, 4);
 
 			return returnValue;
 
@@ -644,7 +647,7 @@ namespace braretia.eng.Belleno.core
 
 			double Cpv = 1.836906;
 
-			returnValue = Cpv * Math.Pow(dT, 2) + 0.0002232598 * dT + 0.00000008402695;
+			returnValue = Cpv + 0.0002232598 * dT + 0.00000008402695 * Math.Pow(dT, 2);
 
 			return returnValue;
 
