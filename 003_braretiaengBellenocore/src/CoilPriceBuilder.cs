@@ -67,11 +67,8 @@ namespace braretia.eng.Belleno.core
 			{
 				mWorkbookSet.GetLock();
 				IWorksheet sheet = mWorkBook.Worksheets[0];
-				// The workbook is recalculated before zone, rebate, agent and customer are
-				// written. The prices read below therefore come from that recalculation, not from
-				// one that follows the new inputs.
-				mWorkbookSet.CalculateFullRebuild();
-				mWorkbookSet.CalculateFull();
+				// The workbook is recalculated after zone, rebate, agent and customer are
+				// written, so the prices read below follow the new inputs.
 				IRange cells = sheet.Cells;
 				GC.Collect();
 
@@ -79,6 +76,8 @@ namespace braretia.eng.Belleno.core
 				cells[16, 1].Value = dRebate;
 				cells[16, 2].Value = dAgent;
 				cells[16, 3].Value = sCustomerID;
+				mWorkbookSet.CalculateFullRebuild();
+				mWorkbookSet.CalculateFull();
 
 				for (int row = 1; row <= 7; row++)
 				{
@@ -304,6 +303,10 @@ namespace braretia.eng.Belleno.core
 							bomRow["ExtC"] = ToDbExtra(used[row, 19]);
 							bomRow.EndEdit();
 						}
+					}
+					if (step < 5)
+					{
+						mWorkbookSet.ReleaseLock();
 					}
 				}
 			}
