@@ -48,7 +48,7 @@ namespace braretia.eng.Belleno.core
 			if (dBypass != 0)
 			{
 				//Air Courving
-				dFBypass = 1.0044379 - 0.00020606243 * dBypass + 0.00030166937 * dBypass;
+				dFBypass = 1.0044379 - 0.00020606243 * dBypass + 0.00030166937 * Math.Pow(dBypass, 2);
 			}
 
 			var sSizeM = "M" + (Convert.ToString(dConSize));
