@@ -1118,7 +1118,7 @@ namespace braretia.eng.Belleno.core
 					// material is the rest from index 2.
 					string sCasIso = aCoilKey[15].Substring(0, 2);
 
-					if (Operators.CompareString(sCasIso, "-", false) != 0)
+					if (Operators.CompareString(sCasIso, "--", false) != 0)
 					{
 
 						if (Operators.CompareString(sCasIso, "25", false) == 0)
