@@ -103,7 +103,7 @@ namespace BELLENO.Data {
 			// Example: decimals 2 gives temp 100, so 3.14159 becomes Math.Round(314.159) / 100 =
 			// 3.14. no_commas is never read.
 			double temp = Math.Pow(10, decimals);
-			return Math.Round(number.Number * temp) / temp;
+			return Math.Round(number.Number * temp, MidpointRounding.AwayFromZero) / temp;
 		}
 
 		/// <summary>
@@ -114,11 +114,11 @@ namespace BELLENO.Data {
 		/// <returns>Rounded number.</returns>
 		public static Variable Round(Variable number, Variable num_digits) {
 			if (number == null || number.IsNaN || num_digits == null || num_digits.IsNaN) { return Variable.NaN; }
-			// Math.Round rounds halves to even, so 2.5 with 0 digits gives 2 and 3.5 gives 4. A
+			// Halves round away from zero, so 2.5 with 0 digits gives 3 and -2.5 gives -3. A
 			// negative num_digits rounds left of the point: 1234 with -2 gives Math.Round(12.34) /
 			// 0.01 = 1200.
 			double temp = Math.Pow(10, num_digits);
-			return Math.Round(number.Number * temp) / temp;
+			return Math.Round(number.Number * temp, MidpointRounding.AwayFromZero) / temp;
 		}
 
 		/// <summary>
@@ -129,10 +129,10 @@ namespace BELLENO.Data {
 		/// <returns>Rounded number.</returns>
 		public static Variable Rounddown(Variable number, Variable num_digits) {
 			if (number == null || number.IsNaN || num_digits == null || num_digits.IsNaN) { return Variable.NaN; }
-			// Math.Floor moves toward negative infinity: -1.25 with 1 digit gives
-			// Math.Floor(-12.5) / 10 = -1.3.
+			// Math.Truncate moves toward zero: -1.25 with 1 digit gives
+			// Math.Truncate(-12.5) / 10 = -1.2.
 			double temp = Math.Pow(10, num_digits);
-			return Math.Floor(number.Number * temp) / temp;
+			return Math.Truncate(number.Number * temp) / temp;
 		}
 
 		/// <summary>
@@ -143,10 +143,11 @@ namespace BELLENO.Data {
 		/// <returns>Rounded number.</returns>
 		public static Variable Roundup(Variable number, Variable num_digits) {
 			if (number == null || number.IsNaN || num_digits == null || num_digits.IsNaN) { return Variable.NaN; }
-			// Math.Ceiling moves toward positive infinity: -1.25 with 1 digit gives
-			// Math.Ceiling(-12.5) / 10 = -1.2.
+			// Rounding the magnitude up moves away from zero: -1.25 with 1 digit gives
+			// -Math.Ceiling(12.5) / 10 = -1.3.
 			double temp = Math.Pow(10, num_digits);
-			return Math.Ceiling(number.Number * temp) / temp;
+			double scaled = number.Number * temp;
+			return Math.Sign(scaled) * Math.Ceiling(Math.Abs(scaled)) / temp;
 		}
 
 		/// <summary>
@@ -501,9 +502,10 @@ namespace BELLENO.Data {
 				_prices = Regex.Split(GetResourceContent("Heater Prices.txt"), "\\r\\n|\\r|\\n");
 			}
 			// Heater codes start at 1: code 1 reads the first line of the price file.
+			if (num < 1 || num > _prices.Length) { return Variable.NaN; }
 			string priceString = _prices[num - 1];
 			//unknown prize
-			if (priceString == null) { return Variable.NaN; }
+			if (string.IsNullOrWhiteSpace(priceString)) { return Variable.NaN; }
 			// Commas become dots and parsing uses the invariant culture, so "12,50" and "12.50"
 			// both give 12.5.
 			return double.Parse(
@@ -532,7 +534,10 @@ namespace BELLENO.Data {
 				case 1:
 					// Returning i at the first larger item gives the 1-based position of the item
 					// before it. Example: 5 in {1, 3, 7} returns 2, the position of 3.
-					if (lookup_value < value) { return i; }
+					if (lookup_value < value) {
+						if (i == 0) { return Variable.NaN; }
+						return i;
+					}
 					break;
 				case -1:
 					if (lookup_value > value) { return i; }
@@ -540,8 +545,9 @@ namespace BELLENO.Data {
 				}
 
 			}
-			// When no item qualifies the result is NaN; with type 1 this includes a lookup_value
-			// above every item.
+			// With type 1, a lookup_value at or above every item gives the last position; otherwise,
+			// when no item qualifies, the result is NaN.
+			if ((match_type != null && match_type.IsNumeric ? (int)match_type : 0) == 1 && lookup_array.Length > 0) { return lookup_array.Length; }
 			return Variable.NaN;
 		}
 
