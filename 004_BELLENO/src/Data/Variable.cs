@@ -300,11 +300,11 @@ namespace BELLENO.Data
 			if (a.IsNumeric && b.IsNumeric)
 				return a.Number + b.Number;
 
-			// Number throws for a non-numeric side. The empty catch lets execution fall through to
+			// ToDouble throws for a non-numeric string side. The empty catch lets execution fall through to
 			// string concatenation.
 			try
 			{
-				return a.Number + b.Number;
+				return a.ToDouble() + b.ToDouble();
 			}
 			catch
 			{
