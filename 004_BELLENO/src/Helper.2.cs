@@ -103,7 +103,7 @@ namespace BELLENO
                             object oValue = (object)value;
 
                             // integer
-                            if (Regex.IsMatch(value, @"^\d+$"))
+                            if (Regex.IsMatch(value, @"^-?\d+$"))
                             {
                                 oValue = int.Parse(value);
                             }
