@@ -116,7 +116,7 @@ namespace BELLENO
             }
 
             // percent
-            if (Regex.IsMatch(raw, @"^[\-\+]?\d+([\.,]\d+)\%$"))
+            if (Regex.IsMatch(raw, @"^[\-\+]?\d+([\.,]\d+)?\%$"))
             {
                 return Double.Parse(raw.Replace(",", ".").Replace("%", ""), CultureInfo.InvariantCulture) / 100.0d;
             }
