@@ -95,10 +95,9 @@ namespace BELLENO
 
                 // Ties go to the later point, since equality with the new minimum overwrites the
                 // best result.
-                minimumDifference = Math.Min(difference, minimumDifference);
-
-                if (minimumDifference == difference)
+                if (difference <= minimumDifference)
                 {
+                    minimumDifference = difference;
                     // BestIndex counts evaluations, so it matches a position in IterationResults
                     // only while results are being accumulated.
                     result.BestIndex = result.IterationsCount;
