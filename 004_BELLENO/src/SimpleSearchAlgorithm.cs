@@ -22,6 +22,7 @@ namespace BELLENO
             MaxGuessIterations = 100;
             GuessDistance = 1000;
             GuessShift = 0;
+            Tolerance = 0.01;
         }
 
         #endregion
@@ -131,8 +132,8 @@ namespace BELLENO
             double estimate = double.NaN;
             double delta = double.NaN;
             double expectedValue = expected;
-            // Hard-coded at 0.01; the Tolerance property is not used.
-            double tolerance = 0.01;
+            // Taken from the Tolerance property, which defaults to 0.01.
+            double tolerance = Tolerance;
 
             for (int iterations = 0; iterations < totalNTImprovements; iterations++)
             {
@@ -148,7 +149,7 @@ namespace BELLENO
                 {
                     xn *= -1;
                 }
-                else if (Math.Abs(delta) <= tolerance)
+                else if (double.IsNaN(delta) || Math.Abs(delta) <= tolerance)
                 {
                     break;
                 }
@@ -187,7 +188,7 @@ namespace BELLENO
 
             // Checks the last delta from the top of the loop, not the last probe; when IsStrict is
             // false, an out-of-tolerance result is returned.
-            if (Math.Abs(delta) > tolerance && IsStrict)
+            if (!(Math.Abs(delta) <= tolerance) && IsStrict)
             {
                 throw new SearchException("Output value is not within the tolerance!");
             }
