@@ -58,7 +58,7 @@ namespace BELLENO
             }
             set
             {
-                LowerBracket = value;
+                LowerBracket = double.IsNaN(value) ? (double?)null : value;
             }
         }
 
@@ -70,7 +70,7 @@ namespace BELLENO
             }
             set
             {
-                UpperBracket = value;
+                UpperBracket = double.IsNaN(value) ? (double?)null : value;
             }
         }
 
@@ -186,12 +186,11 @@ namespace BELLENO
                 OnBeforeCalculate(inputVariable);
                 IterationResult iterationResult = getIterationResult((double)inputVariable);
 
-                // A NaN output is replaced by FarAwayValue, which steers the engine away from that
-                // input.
-                if (!iterationResult.IsNaN && !double.IsNaN(iterationResult.TargetPropertyValue))
+                // A NaN or out-of-range output is replaced by FarAwayValue, which steers the engine
+                // away from that input.
+                if (!iterationResult.IsNaN && !double.IsNaN(iterationResult.TargetPropertyValue)
+                    && Math.Abs(iterationResult.TargetPropertyValue) < (double)decimal.MaxValue)
                 {
-                    // A conversion to decimal throws OverflowException when the output is outside
-                    // decimal's range.
                     decimal value = (decimal)iterationResult.TargetPropertyValue;
                     OnAfterCalculate(inputVariable, value);
                     return value;
