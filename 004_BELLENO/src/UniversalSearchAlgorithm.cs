@@ -157,6 +157,7 @@ namespace BELLENO
                     {
                         populateLower = true;
                         LowerBracket = double.NaN;
+                        bestLowerInput = double.NaN;
                     }
 
                     if (Double.IsNaN(bestUpperOutput))
@@ -165,6 +166,7 @@ namespace BELLENO
                         // clamps the scan window below.
                         populateLower = true;
                         UpperBracket = double.NaN;
+                        bestUpperInput = double.NaN;
                     }
                 }
             }
@@ -230,7 +232,7 @@ namespace BELLENO
                             // The first valid sample seeds both best brackets regardless of side;
                             // afterwards only samples on the matching side of the target replace
                             // them.
-                            if (Double.IsNaN(bestLowerInput) || (distance < bestLowerDistance && result <= expected))
+                            if (Double.IsNaN(bestLowerInput) || (result <= expected && (distance < bestLowerDistance || bestLowerOutput > expected)))
                             {
                                 bestLowerInput = lowerStep;
                                 bestLowerOutput = result;
@@ -238,7 +240,7 @@ namespace BELLENO
                                 populatedBrackets = true;
                             }
 
-                            if (Double.IsNaN(bestUpperInput) || (distance < bestUpperDistance && result >= expected))
+                            if (Double.IsNaN(bestUpperInput) || (result >= expected && (distance < bestUpperDistance || bestUpperOutput < expected)))
                             {
                                 bestUpperInput = lowerStep;
                                 bestUpperOutput = result;
@@ -539,7 +541,7 @@ namespace BELLENO
             }
 
             // Outer probe on the negative side, one half-decade beyond the widest valid input.
-            double first = Math.Pow(10, negExp - step);
+            double first = -Math.Pow(10, negExp + step);
             double last = negInput;
 
             input = (first + last) / 2.0d;
