@@ -321,7 +321,29 @@ namespace BELLENO
                 var flattenedCFs = from cf in cfs
                                    select new { cf = cf, startDate = cfs.OrderBy(cf1 => cf1.Date).First().Date };
                 //do the calc
-                return flattenedCFs.Select(a => a.cf.Amount / (decimal)Math.Pow((1.0 + r), (a.cf.Date - a.startDate).Days / 365.0)).Sum();
+                try
+                {
+                    return flattenedCFs.Select(a => a.cf.Amount / (decimal)Math.Pow((1.0 + r), (a.cf.Date - a.startDate).Days / 365.0)).Sum();
+                }
+                catch (OverflowException)
+                {
+                    return SaturatedXNPV(cfs, r);
+                }
+                catch (DivideByZeroException)
+                {
+                    return SaturatedXNPV(cfs, r);
+                }
+            }
+
+            private static decimal SaturatedXNPV(IEnumerable<CashFlow> cfs, double r)
+            {
+                DateTime startDate = cfs.Min(cf => cf.Date);
+                double sum = cfs.Sum(cf => (double)cf.Amount / Math.Pow(1.0 + r, (cf.Date - startDate).Days / 365.0));
+                if (sum >= (double)decimal.MaxValue)
+                    return decimal.MaxValue;
+                if (sum <= (double)decimal.MinValue)
+                    return decimal.MinValue;
+                return (decimal)sum;
             }
 
             /// <summary>
@@ -334,7 +356,7 @@ namespace BELLENO
                 double x2 = 0.6;
                 int iters = 0;
 
-                while (func(cfs, x1) * func(cfs, x2) > 0 && (iters++ < 100))
+                while (Math.Sign(func(cfs, x1)) * Math.Sign(func(cfs, x2)) > 0 && (iters++ < 100))
                 {
                     x1 -= .5;
                     x2 += .5;
@@ -368,13 +390,13 @@ namespace BELLENO
                         return new AlgorithmResult<ApproximateResultKind, double>(ApproximateResultKind.NoSolutionWithinTolerance, xl);
 
                     //Verify a root exists
-                    if (fl * fh > 0)
+                    if (Math.Sign(fl) * Math.Sign(fh) > 0)
                         throw new ArgumentException("x1 x2 values don't bracket a root");
 
                     xmid = (xl + xh) / 2.0;
                     fmid = func(xmid);
 
-                    if (fmid * fl < 0)
+                    if (Math.Sign(fmid) * Math.Sign(fl) < 0)
                         xh = xmid;
                     else
                         xl = xmid;
