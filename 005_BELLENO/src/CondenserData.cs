@@ -1485,6 +1485,7 @@ namespace BELLENO {
 		}
 
 		Material mCollector;
+		PropertyChangedEventHandler mCollectorHandler;
 		[Input]
 		[Excel("B204")]
 		[DataTableProperty]
@@ -1500,7 +1501,7 @@ namespace BELLENO {
 				// Material cannot stop a distinct instance from being stored.
 				if ((object) mCollector != value) {
 					if ((object) mCollector != null) {
-						mCollector.PropertyChanged -= (sender, e) => { };
+						mCollector.PropertyChanged -= mCollectorHandler;
 					}
 					
 					mCollector = value;
@@ -1527,7 +1528,8 @@ namespace BELLENO {
 					if ((object) mCollector != null) {
 						// Subscribing makes later edits to the material's properties rerun update,
 						// which rewrites the cells and raises Collector again.
-						mCollector.PropertyChanged += (sender, e) => update();
+						mCollectorHandler = (sender, e) => update();
+						mCollector.PropertyChanged += mCollectorHandler;
 					}
 					
 					update();
