@@ -45,9 +45,8 @@ namespace BELLENO
                 OnPropertyRead("M1481");
                 if(cache.ContainsKey("M1481"))
                     return (M1481U != null) ? (cache["M1481"] & M1481U) : cache["M1481"];
-                // This flag is the constant false, so with or without an override it reads as
-                // false & M1481U.
-                cache["M1481"] = false;
+                // True when I1481 is at least E1485, with M1481U applied with & on each read.
+                cache["M1481"] = (I1481 >= E1485);
                 OnPropertyCached("M1481");
                 return (M1481U != null) ? (cache["M1481"] & M1481U) : cache["M1481"];
             }
