@@ -1072,6 +1072,7 @@ namespace BELLENO
             double endAirTempOutlet = Data.AgentEvaporationTemp + 0.1;
 
             double evapActualOutTemp = 0;
+            double lastOutTemp = -274;
             double diff = 0;
 
             // Calculation at the outlet end closest to the evaporation temperature. If the surface
@@ -1111,8 +1112,8 @@ namespace BELLENO
 
                 // Bisects E14 until the surface reserve exceeds the target by less than 0.05. A
                 // positive difference moves the lower end, and a shortfall moves the upper end
-                // toward the inlet temperature. This loop has no step limit; it ends only when a
-                // midpoint falls inside that window.
+                // toward the inlet temperature. This loop ends when a midpoint falls inside that
+                // window, or when the midpoint moved less than 0.01.
                 while (!passed)
                 {
                     iterationCount++;
@@ -1132,10 +1133,12 @@ namespace BELLENO
 
                     // The target window here is 0.05, ten times wider than the 0.005 used in the
                     // capacity bisections above.
-                    if ((diff >= 0) && (diff < 0.05))
+                    if ((diff >= 0) && (diff < 0.05) || Math.Abs(lastOutTemp - evapActualOutTemp) < 0.01)
                     {
                         passed = true;
                     }
+
+                    lastOutTemp = evapActualOutTemp;
                 }
 
                 // Capacity mode: the reserve loop above ran with a target of zero, so maxValue is
@@ -1158,6 +1161,7 @@ namespace BELLENO
                     // direction is reversed compared with the reserve loop.
                     startAirTempOutlet = Data.AirHumidInletTemp - 0.1;
                     endAirTempOutlet = Data.AgentEvaporationTemp + 0.1;
+                    lastOutTemp = -274;
 
                     while (!passed)
                     {
@@ -1177,8 +1181,10 @@ namespace BELLENO
                         else
                             startAirTempOutlet = evapActualOutTemp;
 
-                        if (diff >= 0 && (diff < 0.05))
+                        if (diff >= 0 && (diff < 0.05) || Math.Abs(lastOutTemp - evapActualOutTemp) < 0.01)
                             passed = true;
+
+                        lastOutTemp = evapActualOutTemp;
                     }
                 }
             }
