@@ -1033,6 +1033,7 @@ namespace BELLENO
 
 
 		private CapillarySize mCapillarySize;
+		private PropertyChangedEventHandler mCapillarySizeHandler;
 		[Input, Excel("J46"), DataTableProperty]
 		public CapillarySize CapillarySize
 		{
@@ -1053,7 +1054,7 @@ namespace BELLENO
 				{
 					if (mCapillarySize != null)
 					{
-						mCapillarySize.PropertyChanged -= (sender, e) => { };
+						mCapillarySize.PropertyChanged -= mCapillarySizeHandler;
 					}
 					mCapillarySize = value;
 
@@ -1078,10 +1079,11 @@ namespace BELLENO
 
 					if (mCapillarySize != null)
 					{
-						mCapillarySize.PropertyChanged += (sender, e) =>
+						mCapillarySizeHandler = (sender, e) =>
 						{
 							update();
 						};
+						mCapillarySize.PropertyChanged += mCapillarySizeHandler;
 					}
 					update();
 				}
