@@ -564,8 +564,8 @@ namespace BELLENO
                 // the 4th column of C260:G269, which is column F, from the row matched on B260 in
                 // column C. For positive x the result lies between 0 and 1. For example, x = 1
                 // gives 1 - 0.3679 = 0.6321, whose fourth root is 0.8917. D503 must be nonzero.
-                // D64 passes through an int conversion here, which J11 does not apply.
-                cache["J10"] = Math.Pow(1 - Excel.Exp(-((int)(D64) * Excel.Vlookup(B260, Range("C260:G269"), 4)) / D503), 0.25);
+                // D64 enters as it is, the same as in J11.
+                cache["J10"] = Math.Pow(1 - Excel.Exp(-(double)(D64 * Excel.Vlookup(B260, Range("C260:G269"), 4)) / D503), 0.25);
                 OnPropertyCached("J10");
                 return cache["J10"];
             }
@@ -718,8 +718,8 @@ namespace BELLENO
 
                 // Same (1 - e^(-x))^0.25 form as J10. Here x = 4 * D43 * ((D63 - D64) * D65 * pi +
                 // 2 * D64 * D67 * D68) / (D63 * D67 * D68). D63, D67 and D68 must all be nonzero.
-                // D64 enters as it is, without the int conversion used in J10.
-                cache["J11"] = Math.Pow(1 - Excel.Exp(-(4 * D43 * ((D63 - D64) * D65 * Excel.Pi() + 2 * D64 * D67 * D68)) / (D63 * D67 * D68)), 0.25);
+                // D64 enters as it is, the same as in J10.
+                cache["J11"] = Math.Pow(1 - Excel.Exp(-(double)(4 * D43 * ((D63 - D64) * D65 * Excel.Pi() + 2 * D64 * D67 * D68)) / (D63 * D67 * D68)), 0.25);
                 OnPropertyCached("J11");
                 return cache["J11"];
             }
