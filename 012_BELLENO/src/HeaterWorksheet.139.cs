@@ -200,7 +200,7 @@ namespace BELLENO
         // pascals and x is the product of D1240, D1243 and D1237, divided by D1244 and then by
         // D1239. With x = 0 the result is exactly 101325. With x = 0.1 it is 101325 * 0.9048,
         // about 91683, so the value falls as x grows.
-        cache["D1245"] = 101325d*BELLENO.Data.Excel.Exp(-(int) D1240*D1243*D1237/D1244/D1239);
+        cache["D1245"] = 101325d*BELLENO.Data.Excel.Exp(-(double)D1240*D1243*D1237/D1244/D1239);
         // Fires only when the formula has just been evaluated, not on reads served from cache.
         OnPropertyCached("D1245");
         return cache["D1245"];
