@@ -306,9 +306,9 @@ namespace BELLENO {
 				if (cache.ContainsKey("Q839")) {
 					return cache["Q839"];
 				}
-				// The first read pulls in AH839, which in turn reads AG839 and AI839, plus R839.
-				// All four end up cached.
-				cache["Q839"] = ((AH839 + R839) / 2d);
+				// The first read pulls in P839 and R839.
+				// Both end up cached.
+				cache["Q839"] = ((P839 + R839) / 2d);
 				this.OnPropertyCached("Q839");
 				return cache["Q839"];
 			}
@@ -515,9 +515,9 @@ namespace BELLENO {
 				if (cache.ContainsKey("AJ839")) {
 					return cache["AJ839"];
 				}
-				// Reads BA839, a copy of AP832, and AK839, a copy of V834. The first read
-				// therefore caches values from both the V and AP blocks.
-				cache["AJ839"] = ((BA839 + AK839) / 2d);
+				// Reads AI839, a copy of V833, and AK839, a copy of V834. The first read
+				// therefore caches values from the V block only.
+				cache["AJ839"] = ((AI839 + AK839) / 2d);
 				this.OnPropertyCached("AJ839");
 				return cache["AJ839"];
 			}
@@ -724,9 +724,8 @@ namespace BELLENO {
 				if (cache.ContainsKey("BD839")) {
 					return cache["BD839"];
 				}
-				// Variable.Default stands in for the left neighbour. The result is half of Default
-				// plus BE839, so it depends on whatever Default holds.
-				cache["BD839"] = ((Variable.Default + BE839) / 2d);
+				// The mean of the left neighbour BC839 and BE839.
+				cache["BD839"] = ((BC839 + BE839) / 2d);
 				this.OnPropertyCached("BD839");
 				return cache["BD839"];
 			}
@@ -1351,8 +1350,7 @@ namespace BELLENO {
 				if (cache.ContainsKey("BD840")) {
 					return cache["BD840"];
 				}
-				// Evaluated at BD839, so this result also depends on Variable.Default through that
-				// cell.
+				// Evaluated at BD839, the mean of BC839 and BE839.
 				cache["BD840"] = ((BD845 * BD839 * BD839) + (BD846 * BD839) + BD847);
 				this.OnPropertyCached("BD840");
 				return cache["BD840"];
