@@ -216,9 +216,8 @@ namespace BELLENO
             result.IterationsCount += mAccumulatedIterationsCount;
             watch.Stop();
 
-            // This replaces the earlier IsSuccess values; it is always true here because a null
-            // result has already thrown.
-            result.IsSuccess = (currentResult != null);
+            // This keeps the earlier IsSuccess values; a null result has already thrown.
+            result.IsSuccess = result.IsSuccess && (currentResult != null);
             result.AgentHeaterInletTemp = currentResult.T1;
             result.AgentHeaterOutletTemp = currentResult.T2;
 
