@@ -23,6 +23,7 @@ namespace BELLENO.Compatible
         /// When null, Agent is looked up in Table by the index held in B111.
         /// </summary>
         private Agent mAgent;
+        private PropertyChangedEventHandler mAgentHandler;
         /// <summary>
         /// The mode starts as Winter, so getters read the winter sheet until Mode is changed.
         /// </summary>
@@ -1370,7 +1371,7 @@ namespace BELLENO.Compatible
                 if (this.mAgent != value)
                 {
                     if (this.mAgent != null)
-                        this.mAgent.PropertyChanged -= (sender, e) => { };
+                        this.mAgent.PropertyChanged -= this.mAgentHandler;
                     this.mAgent = value;
                     // Both coils share one fluid loop, so both get the same agent.
                     this.heater.Data.Agent = value;
@@ -1409,7 +1410,7 @@ namespace BELLENO.Compatible
                                 this.OnPropertyChanged("Agent");
                             });
                     if (this.mAgent != null)
-                        this.mAgent.PropertyChanged += (sender, e) => { update(); };
+                        this.mAgent.PropertyChanged += this.mAgentHandler = (sender, e) => { update(); };
                     update();
                 }
             }
