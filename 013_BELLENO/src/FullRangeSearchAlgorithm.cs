@@ -222,10 +222,8 @@ namespace BELLENO
                     result = OptimizeTubeRows(minRange, maxRange, null);
 
                 // Circuit optimisation runs only if tube-row optimisation produced a result, or if
-                // tube rows are not adjustable and result is still null. In that case this
-                // condition is false, so with only circuits adjustable result stays null and the
-                // search throws.
-                if (CanAdjustNumberOfCircuits && (result != null))
+                // tube rows are not adjustable and result is still null.
+                if (CanAdjustNumberOfCircuits && (result != null || !CanAdjustTubeRowsOnDepth))
                 {
                     RecuperatorSearchResult result2 = OptimizeNumberOfCircuits(minRange, maxRange, null);
                     // A null result from circuit optimisation keeps the tube-row result instead of
