@@ -147,7 +147,7 @@ namespace BELLENO
                 var score = RecuperatorSearchAlgorithmBase.CalculateScore(item.S1, item.S2);
 
                 // Update current highest score
-                if (bestPoint == null || score < bestScore)
+                if (bestPoint == null || double.IsNaN(bestScore) || score < bestScore)
                 {
                     bestPoint = item;
                     bestScore = score;
@@ -360,9 +360,8 @@ namespace BELLENO
             result.IterationsCount += mAccumulatedIterationsCount;
             watch.Stop();
 
-            // This replaces any IsSuccess set earlier, so a non-null result always counts as a
-            // success.
-            result.IsSuccess = (currentResult != null);
+            // This keeps any IsSuccess set earlier and also requires a non-null result.
+            result.IsSuccess = result.IsSuccess && (currentResult != null);
             result.AgentHeaterInletTemp = currentResult.T1;
             result.AgentHeaterOutletTemp = currentResult.T2;
 
