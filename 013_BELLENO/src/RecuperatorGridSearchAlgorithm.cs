@@ -172,6 +172,10 @@ namespace BELLENO
 				if (target == null || (ii < targetMetric && n.S1 > 0 && n.S2 > 0))
 				{
 					target = n;
+					if (ii < targetMetric && n.S1 > 0 && n.S2 > 0)
+					{
+						targetMetric = ii;
+					}
 				}
 
 				// Stops at the first node whose reserves both lie in [0, maxReserve]. Grid order,
