@@ -99,7 +99,7 @@ namespace BELLENO
 
 			// because the lines have infinite length, we need to ensure that the
 			// intersection happens between the lines i.e. within the segments (a ---- b ---- c)
-			if (IsInsideLine(lineA, x, y) && IsInsideLine(lineB, x, y))
+			if (IsInsideLine(lineA, x, y, tolerance) && IsInsideLine(lineB, x, y, tolerance))
 			{
 				// The point's Unit is left unset.
 				return new RecuperatorPoint() {X = x, Y = y};
@@ -109,14 +109,14 @@ namespace BELLENO
 		}
 
 		/// <summary>
-		/// Bounding-box test with inclusive bounds and no tolerance, so a crossing exactly at an
-		/// endpoint counts. The endpoints may be given in either order. A result that misses the
-		/// box by rounding alone is rejected.
+		/// Bounding-box test with inclusive bounds widened by the tolerance, so a crossing exactly at
+		/// an endpoint counts. The endpoints may be given in either order. A result that misses the
+		/// box by rounding alone is still accepted.
 		/// </summary>
-		private static bool IsInsideLine(RecuperatorLine line, double x, double y)
+		private static bool IsInsideLine(RecuperatorLine line, double x, double y, double tolerance)
 		{
-			return ((x >= line.X1 && x <= line.X2) || (x >= line.X2 && x <= line.X1))
-				&& ((y >= line.Y1 && y <= line.Y2) || (y >= line.Y2 && y <= line.Y1));
+			return ((x >= line.X1 - tolerance && x <= line.X2 + tolerance) || (x >= line.X2 - tolerance && x <= line.X1 + tolerance))
+				&& ((y >= line.Y1 - tolerance && y <= line.Y2 + tolerance) || (y >= line.Y2 - tolerance && y <= line.Y1 + tolerance));
 		}
 
 		/// <summary>
