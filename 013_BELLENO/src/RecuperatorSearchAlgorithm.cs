@@ -820,9 +820,8 @@ namespace BELLENO
             result.IterationsCount += mAccumulatedIterationsCount;
 
             sw.Stop();
-            // IsSuccess ends up true whenever a point exists, which overrides the assignments made
-            // above.
-            result.IsSuccess = (resultPoint != null);
+            // IsSuccess keeps the value set above and additionally requires that a point exists.
+            result.IsSuccess = result.IsSuccess && (resultPoint != null);
             result.AgentHeaterInletTemp = resultPoint.T1;
             result.AgentHeaterOutletTemp = resultPoint.T2;
             result.Duration = sw.Elapsed;
@@ -949,7 +948,7 @@ namespace BELLENO
             {
                 // Both units start from the larger row count. After the loop, one step is added
                 // back to undo the reduction that failed or reached zero. If the very first check
-                // fails, this raises both counts above their starting value.
+                // fails, nothing is added back and both keep that starting count.
                 var value = Math.Max(data.TechHeaterTubeRowsOnDepth, data.TechCoolerTubeRowsOnDepth);
                 data.TechHeaterTubeRowsOnDepth = value;
                 data.TechCoolerTubeRowsOnDepth = value;
@@ -958,8 +957,11 @@ namespace BELLENO
                     data.TechHeaterTubeRowsOnDepth -= AdjustHeaterTubeRowsStep;
                     data.TechCoolerTubeRowsOnDepth -= AdjustCoolerTubeRowsStep;
                 }
-                data.TechHeaterTubeRowsOnDepth += AdjustHeaterTubeRowsStep;
-                data.TechCoolerTubeRowsOnDepth += AdjustCoolerTubeRowsStep;
+                if (data.TechHeaterTubeRowsOnDepth < value)
+                {
+                    data.TechHeaterTubeRowsOnDepth += AdjustHeaterTubeRowsStep;
+                    data.TechCoolerTubeRowsOnDepth += AdjustCoolerTubeRowsStep;
+                }
             }
             // Data and recuperator.Data are the same object here, so these assignments do not
             // change the circuit counts.
@@ -1029,8 +1031,7 @@ namespace BELLENO
             else
             {
                 // As with tube rows, both units are aligned to the larger count. The final
-                // add-back can push both counts above their starting value if the first check
-                // already fails.
+                // add-back is skipped if the first check already fails.
                 var value = Math.Max(data.TechHeaterNumberOfCircuits, data.TechCoolerNumberOfCircuits);
                 data.TechHeaterNumberOfCircuits = value;
                 data.TechCoolerNumberOfCircuits = value;
@@ -1039,8 +1040,11 @@ namespace BELLENO
                     data.TechHeaterNumberOfCircuits -= AdjustHeaterCircuitsCountStep;
                     data.TechCoolerNumberOfCircuits -= AdjustCoolerCircuitsCountStep;
                 }
-                data.TechHeaterNumberOfCircuits += AdjustHeaterCircuitsCountStep;
-                data.TechCoolerNumberOfCircuits += AdjustCoolerCircuitsCountStep;
+                if (data.TechHeaterNumberOfCircuits < value)
+                {
+                    data.TechHeaterNumberOfCircuits += AdjustHeaterCircuitsCountStep;
+                    data.TechCoolerNumberOfCircuits += AdjustCoolerCircuitsCountStep;
+                }
             }
             recuperator.Data.TechHeaterNumberOfCircuits = data.TechHeaterNumberOfCircuits;
             recuperator.Data.TechCoolerNumberOfCircuits = data.TechCoolerNumberOfCircuits;
