@@ -66,14 +66,14 @@ namespace BELLENO
             double tol = 0.0001;
             double div1 = AgentInletTempDivisions;
             //проверка на пинч - темп теплоносителя на выходе не должна быть ниже темп воздуха на выходе из подогревателя
-            double dStart1 = Math.Max(AirHumidHeaterOutletTemp, LowerLimitTemp) + tol;
-            double dEnd1 = Math.Min(AirHumidCoolerInletTemp, UpperLimitTemp) - tol;
+            double dStart1 = (double.IsNaN(LowerLimitTemp) ? AirHumidHeaterOutletTemp : Math.Max(AirHumidHeaterOutletTemp, LowerLimitTemp)) + tol;
+            double dEnd1 = (double.IsNaN(UpperLimitTemp) ? AirHumidCoolerInletTemp : Math.Min(AirHumidCoolerInletTemp, UpperLimitTemp)) - tol;
             // With 25 divisions and the start at or below the end, the loop visits 26 points,
             // because the end is included.
             double dDelta1 = Math.Abs(dEnd1 - dStart1) / div1;
             double div2 = AgentOutletTempDivisions;
-            double dStart2 = Math.Max(AirHumidHeaterInletTemp, LowerLimitTemp) + tol;
-            double dEnd2 = Math.Min(AirHumidCoolerOutletTemp, UpperLimitTemp) - tol;
+            double dStart2 = (double.IsNaN(LowerLimitTemp) ? AirHumidHeaterInletTemp : Math.Max(AirHumidHeaterInletTemp, LowerLimitTemp)) + tol;
+            double dEnd2 = (double.IsNaN(UpperLimitTemp) ? AirHumidCoolerOutletTemp : Math.Min(AirHumidCoolerOutletTemp, UpperLimitTemp)) - tol;
             double dDelta2 = Math.Abs(dEnd2 - dStart2) / div2;
             var dPrevScore = double.NaN;
             double dOptHeaterTArg = double.NaN, dOptCoolerTArg = double.NaN;
