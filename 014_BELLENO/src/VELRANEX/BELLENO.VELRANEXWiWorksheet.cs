@@ -187,7 +187,7 @@ namespace BELLENO.VELRANEX
                     // inner search.
                     if (circuits < circuitMax)
                     {
-                        circuits += circuitStep;
+                        circuits = System.Math.Min(circuits + circuitStep, circuitMax);
                     }
                     else if (depth < depthMax)
                     {
@@ -418,7 +418,7 @@ namespace BELLENO.VELRANEX
 
                     if (circuits < circuitMax)
                     {
-                        circuits += circuitStep;
+                        circuits = System.Math.Min(circuits + circuitStep, circuitMax);
                     }
                     else if (tubeRowsOnDepth < depthMax)
                     {
