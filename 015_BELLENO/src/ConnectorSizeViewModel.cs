@@ -205,6 +205,8 @@ namespace BELLENO
                         {
                             model.SecondaryReference.IsEnabled = model.IsEnabled;
                         }
+                        model.OnPropertyChanged("EnabledVisibility");
+                        model.OnPropertyChanged("NotEnabledVisibility");
                         break;
                     case "IsAllowed":
                         // Mode is derived from IsAllowed, so the change to IsAllowed is reported
