@@ -944,11 +944,11 @@ namespace BELLENO
         {
           case ExchangerLibrary.Condenser:
           {
-            return Condenser.Data.CoolingOilType.Index;
+            return Condenser.Data.CoolingOilType.Index - 1;
           }
           case ExchangerLibrary.Evaporator:
           {
-            return Evaporator.Data.CoolingOilType.Index;
+            return Evaporator.Data.CoolingOilType.Index - 1;
           }
           default:
           {
