@@ -264,8 +264,13 @@ namespace BELLENO
                 // прожигаем значение для запуска обработчика загрузки базы данных
                 int l = Database.Agents.Count;
 
-                // value indexes MergedAgents directly; -1 (no selection) or any index past the
-                // list end throws, since there is no guard as the other setters have.
+                // value indexes MergedAgents directly; -1 (no selection) is ignored, while any
+                // index past the list end throws.
+                if (value < 0)
+                {
+                    return;
+                }
+
                 Agent ma = MergedAgents[value];
 
                 // для определенной среды устанавливаем пользовательские характеристики 
@@ -684,9 +689,8 @@ namespace BELLENO
                 if (ma != null)
                 {
                     recuperator.Data.HeaterCollector = ma;
-                    // Only the backing field named mHeaterCollectorDensity is written. The
-                    // HeaterCollectorDensity getter reads mCollectorDensity, which stays unchanged
-                    // here.
+                    // The backing field read by the HeaterCollectorDensity getter is written
+                    // directly, so the selected material stays in place.
                     mHeaterCollectorDensity = ma.Density;
                 }
 
@@ -701,13 +705,13 @@ namespace BELLENO
 		[Refresh]
         public double HeaterCollectorDensity
         {
-			get { return mCollectorDensity; }
+			get { return mHeaterCollectorDensity; }
 
             set
             {
-                if (mCollectorDensity != value)
+                if (mHeaterCollectorDensity != value)
                 {
-                    mCollectorDensity = value;
+                    mHeaterCollectorDensity = value;
 
                     Material ma = new Material
                     {
