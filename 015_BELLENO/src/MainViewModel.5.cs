@@ -146,14 +146,14 @@ namespace BELLENO
         {
             get
             {
-                return this.mCollectorDensity;
+                return this.mCoolerCollectorDensity;
             }
 
             set
             {
-                if (this.mCollectorDensity != value)
+                if (this.mCoolerCollectorDensity != value)
                 {
-                    this.mCollectorDensity = value;
+                    this.mCoolerCollectorDensity = value;
                     // The new Material carries only the density. Every other property of the
                     // previous collector material is dropped.
                     this.recuperator.Data.CoolerCollector = new Material { Density = value };
