@@ -45,7 +45,7 @@ namespace BELLENO
                     database = evaporator.Data.Table;
                     break;
                 case ExchangerLibrary.Recuperator:
-                    database = heater.Data.Table;
+                    database = recuperator.Data.Table;
                     break;
                 default:
                     throw new NotImplementedException();
