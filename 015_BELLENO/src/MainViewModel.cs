@@ -785,15 +785,14 @@ namespace BELLENO {
 		}
 
 		/// <summary>
-		/// The change notification is raised under the name "RowsRecuperatorImaginary", not under
-		/// this property's own name.
+		/// The change notification is raised under this property's own name.
 		/// </summary>
 		public ObservableCollection<ExcelRowModel> RowsRecuperator2ndPoint {
 			get { return mRowsRecuperator2ndPoint; }
 			set {
 				if (mRowsRecuperator2ndPoint != value) {
 					mRowsRecuperator2ndPoint = value;
-					OnPropertyChanged("RowsRecuperatorImaginary");
+					OnPropertyChanged("RowsRecuperator2ndPoint");
 				}
 			}
 		}
