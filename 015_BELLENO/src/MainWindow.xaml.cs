@@ -320,13 +320,27 @@ namespace BELLENO
             {
                 if (dialog.FilterIndex == 1)
                 {
-                    this.ViewModel.SaveHehFile(dialog.FileName);
-                    this.ViewModel.CurrentHehFileName = Path.GetFileName(dialog.FileName);
+                    try
+                    {
+                        this.ViewModel.SaveHehFile(dialog.FileName);
+                        this.ViewModel.CurrentHehFileName = Path.GetFileName(dialog.FileName);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }
                 }
                 else if (dialog.FilterIndex == 2)
                 {
-                    this.ViewModel.SaveTextFile(dialog.FileName);
-                    this.ViewModel.CurrentHehFileName = Path.GetFileName(dialog.FileName);
+                    try
+                    {
+                        this.ViewModel.SaveTextFile(dialog.FileName);
+                        this.ViewModel.CurrentHehFileName = Path.GetFileName(dialog.FileName);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }
                 }
                 else
                 {
