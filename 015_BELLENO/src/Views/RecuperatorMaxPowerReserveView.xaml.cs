@@ -787,7 +787,7 @@ namespace BELLENO.Views
 
                         // The candidate with the lower CalculateScore is applied. On a tie, the
                         // second point wins.
-                        if (score2 < score21)
+                        if (double.IsNaN(tx2) || score2 < score21)
                         {
                             ViewModel.Recuperator.Data.AgentHeaterInletTemp = tx1;
                             ViewModel.Recuperator.Data.AgentHeaterOutletTemp = t2heater;
@@ -841,6 +841,7 @@ namespace BELLENO.Views
             Recuperator rec = ViewModel.Recuperator;
             // GoalSurfaceReserve must have a value, or .Value throws. The optimisation works
             // directly on the live Recuperator, not a clone.
+            if (!ViewModel.GoalSurfaceReserve.HasValue) return;
             double goal = ViewModel.GoalSurfaceReserve.Value;
             double drops = ViewModel.Params.MaxPressureDrop;
 
@@ -853,6 +854,7 @@ namespace BELLENO.Views
         private void OptimizeCircuits_Click(object sender, RoutedEventArgs e)
         {
             Recuperator rec = ViewModel.Recuperator;
+            if (!ViewModel.GoalSurfaceReserve.HasValue) return;
             double goal = ViewModel.GoalSurfaceReserve.Value;
             double drops = ViewModel.Params.MaxPressureDrop;
 
