@@ -28,6 +28,10 @@ namespace BELLENO.Views
             // replaced keeps its earlier subscription.
             this.DataContextChanged += (sender, e) =>
             {
+                if (ViewModel == null)
+                {
+                    return;
+                }
                 ViewModel.PropertyChanged += (obj, e1) =>
                 {
                     // Setting the mode to None and back forces the setter to rebind. Without this,
