@@ -291,7 +291,9 @@ namespace braretia.App.BELLENO
 				}
 				catch(Exception ex)
 				{
-					System.Diagnostics.Debugger.Break();
+					_LastErrorNumber = 9999;
+					_LastErrorText = ex.Message;
+					return false;
 				}
 			}
 			// 
