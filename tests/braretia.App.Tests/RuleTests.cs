@@ -56,6 +56,14 @@ namespace braretia.App.Tests
             }
         }
 
+        [Fact]
+        public void ClearingTheFinTypeLeavesTheFieldEmpty()
+        {
+            OptCoil o = App.Opt(App.Main());
+            Ui.Run(() => ((DevExpress.XtraEditors.BaseEdit)o.lGridInp.BaseLayoutControl.Controls["IFinType"]).EditValue = null);
+            Assert.True(App.Row(o).IsNull("IFinType"));
+        }
+
         [Theory]
         [InlineData("HW", true)]
         [InlineData("CX", false)]
