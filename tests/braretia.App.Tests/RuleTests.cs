@@ -64,6 +64,24 @@ namespace braretia.App.Tests
             Assert.True(App.Row(o).IsNull("IFinType"));
         }
 
+        [Fact]
+        public void StoredDefaultValuesWithAFieldThatIsGoneLeaveTheMaskOnTheMainRow()
+        {
+            App.Start();
+            var oDefaults = new System.Collections.Generic.Dictionary<string, object> { { "IMatFrame", 8 }, { "IGone", 1 } };
+            Braretia.Nengines.FormLayouts.SharedFormLayouts.SaveProperties(braretia.nengines.util.Serializer.SerializeToMemory(true, oDefaults), braretia.Storage.Storage.StoragePlace.AppData, "DEFAULTVALUES_HW");
+            try
+            {
+                OptCoil o = App.Opt(App.Main());
+                Ui.Run(() => ((DevExpress.XtraEditors.BaseEdit)o.lGridInp.BaseLayoutControl.Controls["IAirFlow"]).EditValue = 4321.0);
+                Assert.Equal(4321.0, App.Row(o)["IAirFlow"]);
+            }
+            finally
+            {
+                Braretia.Nengines.FormLayouts.SharedFormLayouts.SaveProperties(null, braretia.Storage.Storage.StoragePlace.AppData, "DEFAULTVALUES_HW");
+            }
+        }
+
         [Theory]
         [InlineData("HW", true)]
         [InlineData("CX", false)]
