@@ -548,10 +548,10 @@ namespace braretia.eng.Belleno.core
             // binary doubles may leave trailing digits.
             oCoil.set_Value("O_LatCap", Operators.SubtractObject(oCoil.get_Value("O_TotCap"), oCoil.get_Value("O_SenCap")));
             oCoil.set_Value("O_CondQta", Math.Round(olCool.AirHumidOutletCondensateFlow, 3));
-            // Reads the latent and sensible fields just written, so it must stay after them.
+            // Reads the sensible and total fields just written, so it must stay after them.
             // Math.Round is late-bound because the quotient is an object, and the overload is
             // chosen at run time from that object's actual type.
-            oCoil.set_Value("O_SHR", NewLateBinding.LateGet(null, typeof(Math), "Round", new object[] { Operators.DivideObject(oCoil.get_Value("O_LatCap"), oCoil.get_Value("O_SenCap")), 2 }, null, null, null));
+            oCoil.set_Value("O_SHR", NewLateBinding.LateGet(null, typeof(Math), "Round", new object[] { Operators.DivideObject(oCoil.get_Value("O_SenCap"), oCoil.get_Value("O_TotCap")), 2 }, null, null, null));
 
             oCoil.set_Value("O_WidthInt", Math.Round(olCool.TechFinnedWidth, 0));
             oCoil.set_Value("O_HeightInt", Math.Round(olCool.TechFinnedHeight, 0));
@@ -647,8 +647,8 @@ namespace braretia.eng.Belleno.core
             // Depends on the two CO capacity fields above being written first.
             oCoil.set_Value("O_LatCapCO", Operators.SubtractObject(oCoil.get_Value("O_TotCapCO"), oCoil.get_Value("O_SenCapCO")));
             oCoil.set_Value("O_CondQtaCO", Math.Round(olCool.AirHumidOutletCondensateFlow, 3));
-            // Reads the CO latent and sensible fields, so it must follow them.
-            oCoil.set_Value("O_SHRCO", NewLateBinding.LateGet(null, typeof(Math), "Round", new object[] { Operators.DivideObject(oCoil.get_Value("O_LatCapCO"), oCoil.get_Value("O_SenCapCO")), 2 }, null, null, null));
+            // Reads the CO sensible and total fields, so it must follow them.
+            oCoil.set_Value("O_SHRCO", NewLateBinding.LateGet(null, typeof(Math), "Round", new object[] { Operators.DivideObject(oCoil.get_Value("O_SenCapCO"), oCoil.get_Value("O_TotCapCO")), 2 }, null, null, null));
 
             // Marks the alternate case as calculated.
             oCoil.set_Value("O_CalcCO", 1);
@@ -701,8 +701,8 @@ namespace braretia.eng.Belleno.core
             oCoil.set_Value("O_SenCapERP", Math.Round(olCool.Capacity, 2));
             oCoil.set_Value("O_LatCapERP", 0);
             oCoil.set_Value("O_CondQtaERP", 0);
-            // With latent fixed at zero, this ratio is zero unless capacity is also zero.
-            oCoil.set_Value("O_SHRERP", NewLateBinding.LateGet(null, typeof(Math), "Round", new object[] { Operators.DivideObject(oCoil.get_Value("O_LatCapERP"), oCoil.get_Value("O_SenCapERP")), 2 }, null, null, null));
+            // With latent fixed at zero, this ratio is 1 unless capacity is also zero.
+            oCoil.set_Value("O_SHRERP", NewLateBinding.LateGet(null, typeof(Math), "Round", new object[] { Operators.DivideObject(oCoil.get_Value("O_SenCapERP"), oCoil.get_Value("O_TotCapERP")), 2 }, null, null, null));
 
             // Releasing cooler section data package
             olCool = null;
