@@ -195,6 +195,17 @@ namespace braretia.Engine.Tests
             Assert.True(Engine.Num(atCapacity, "O_ARes") > 0);
         }
 
+        [Theory]
+        [InlineData(1)]
+        [InlineData(4)]
+        public void CoolingCoilsGiveTheirSensibleHeatRatio(int coil)
+        {
+            var result = Result(Engine.Client(), (string)Coils[coil][1]);
+
+            // sensible over total capacity
+            Assert.Equal(Math.Round(Engine.Num(result, "O_SenCap") / Engine.Num(result, "O_TotCap"), 2), Engine.Num(result, "O_SHR"));
+        }
+
         [Fact]
         public void HeatingCoilHasItsWaterVolume()
         {
