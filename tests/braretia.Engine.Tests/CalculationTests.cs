@@ -160,6 +160,16 @@ namespace braretia.Engine.Tests
             Assert.Equal("102", engine.Message("GETRESULTSC§1"));
         }
 
+        [Fact]
+        public void AChangeOverDutyKeepsTheMainInputsCode()
+        {
+            Messenger engine = Engine.Started();
+            // a heating coil that also cools, its change-over inputs valid: copper-nickel fins are still refused (7)
+            string hw = Coil + ";" + (string)Coils[0][1] + ";I_ActiveCO=1;I_MedTypeCO=1;I_MedTempInCO=6;I_MedTempOutCO=12;I_AirTempInCO=28;I_AirTempOutCO=16;I_AirflowCO=5000";
+
+            Assert.Equal("7", engine.Message("CALCULATESC§" + hw + ";I_MatFins=7"));
+        }
+
         static System.Collections.Generic.Dictionary<string, string> Result(braretia.Eng.Belleno.BellenoEngine client, string input)
         {
             Assert.Contains(client.CalculateSC(Coil + ";" + input), new[] { 0, 3 });
