@@ -144,6 +144,18 @@ namespace braretia.Engine.Tests
         }
 
         [Fact]
+        public void TheErpPointCountsBothFansAndThePump()
+        {
+            Messenger engine = Engine.Started();
+
+            Assert.Equal("0", engine.Message(CalculateTW(Glycol + ";I_ActiveErp=1", RecCoil + ";I_Rows=12;I_Circuits=9")));
+            string[] reply = engine.Message("GETRESULTTW§1").Split('§');
+            // both fans at 60 % over the coils' air pressure drops, and the pump for under a litre per second
+            double fans = 9000 / 3600.0 * (Engine.Num(Engine.Fields(reply[2]), "O_DpNom") + Engine.Num(Engine.Fields(reply[3]), "O_DpNom")) / 1000 / 0.6;
+            Assert.InRange(Engine.Num(Engine.Fields(reply[1]), "O_EnPel18"), fans, fans + 1);
+        }
+
+        [Fact]
         public void AnInputThatTestInputRejectsIsAnsweredWithItsCode()
         {
             Messenger engine = Engine.Started();
