@@ -144,6 +144,17 @@ namespace braretia.Engine.Tests
         }
 
         [Fact]
+        public void ARecuperatorRatesAStepRangeOfFinSpacings()
+        {
+            Messenger engine = Engine.Started();
+            // the spacing as a range from 2.5 in steps of 0.5 up to 2.5, the fin thickness given
+            string coil = (RecCoil + ";I_Rows=12;I_Circuits=9").Replace("I_LamAbsFix=2.5", "I_LamAbsFix=0;I_LamAbsMin=2.5;I_LamAbsMax=2.5;I_LamAbsStep=0.5");
+
+            Assert.Equal("0", engine.Message(CalculateTW(Glycol, coil)));
+            Assert.Equal("1", engine.Message("NUMBEROFRESULTS"));
+        }
+
+        [Fact]
         public void TheErpPointCountsBothFansAndThePump()
         {
             Messenger engine = Engine.Started();
