@@ -70,17 +70,18 @@ namespace BELLENO.Data {
 
 		public static double Round(double number, double num_digits) {
 			double temp = Math.Pow(10, num_digits);
-			return Math.Round(number * temp) / temp;
+			return Math.Round(number * temp, MidpointRounding.AwayFromZero) / temp;
 		}
 
 		public static double Rounddown(double number, double num_digits) {
 			double temp = Math.Pow(10, num_digits);
-			return Math.Floor(number * temp) / temp;
+			return Math.Truncate(number * temp) / temp;
 		}
 
 		public static double Roundup(double number, double num_digits) {
 			double temp = Math.Pow(10, num_digits);
-			return Math.Ceiling(number * temp) / temp;
+			double scaled = number * temp;
+			return (scaled < 0 ? -Math.Ceiling(-scaled) : Math.Ceiling(scaled)) / temp;
 		}
 
 		public static double Floor(double number, double significance) {
