@@ -1736,6 +1736,7 @@ namespace BELLENO {
 		} }
 
 		Material mConnection;
+		PropertyChangedEventHandler mConnectionHandler;
 		[Input]
 		[Excel("B248")]
 		[DataTableProperty]
@@ -1746,7 +1747,7 @@ namespace BELLENO {
 			set {
 				if ((object) mConnection != value) {
 					if ((object) mConnection != null) {
-						mConnection.PropertyChanged -= (sender, e) => { };
+						mConnection.PropertyChanged -= mConnectionHandler;
 					}
 					
 					mConnection = value;
@@ -1764,7 +1765,8 @@ namespace BELLENO {
 					};
 					
 					if ((object) mConnection != null) {
-						mConnection.PropertyChanged += (sender, e) => update();
+						mConnectionHandler = (sender, e) => update();
+						mConnection.PropertyChanged += mConnectionHandler;
 					}
 					
 					update();
@@ -1773,6 +1775,7 @@ namespace BELLENO {
 		}
 
 		Material mFin;
+		PropertyChangedEventHandler mFinHandler;
 		[Input]
 		[Excel("B262")]
 		[DataTableProperty]
@@ -1783,7 +1786,7 @@ namespace BELLENO {
 			set {
 				if ((object) mFin != value) {
 					if ((object) mFin != null) {
-						mFin.PropertyChanged -= (sender, e) => { };
+						mFin.PropertyChanged -= mFinHandler;
 					}
 					
 					mFin = value;
@@ -1803,7 +1806,8 @@ namespace BELLENO {
 					};
 					
 					if ((object) mFin != null) {
-						mFin.PropertyChanged += (sender, e) => update();
+						mFinHandler = (sender, e) => update();
+						mFin.PropertyChanged += mFinHandler;
 					}
 					
 					update();
@@ -1831,6 +1835,7 @@ namespace BELLENO {
 		}
 
 		Material mFrame;
+		PropertyChangedEventHandler mFrameHandler;
 		[Input]
 		[Excel("B292")]
 		[DataTableProperty]
@@ -1841,7 +1846,7 @@ namespace BELLENO {
 			set {
 				if ((object) mFrame != value) {
 					if ((object) mFrame != null) {
-						mFrame.PropertyChanged -= (sender, e) => { };
+						mFrame.PropertyChanged -= mFrameHandler;
 					}
 					
 					mFrame = value;
@@ -1859,7 +1864,8 @@ namespace BELLENO {
 					};
 					
 					if ((object) mFrame != null) {
-						mFrame.PropertyChanged += (sender, e) => update();
+						mFrameHandler = (sender, e) => update();
+						mFrame.PropertyChanged += mFrameHandler;
 					}
 					
 					update();
@@ -1898,6 +1904,7 @@ namespace BELLENO {
 		}
 
 		Protection mProtection;
+		PropertyChangedEventHandler mProtectionHandler;
 		[Input]
 		[Excel("B313")]
 		[DataTableProperty]
@@ -1908,7 +1915,7 @@ namespace BELLENO {
 			set {
 				if ((object) mProtection != value) {
 					if ((object) mProtection != null) {
-						mProtection.PropertyChanged -= (sender, e) => { };
+						mProtection.PropertyChanged -= mProtectionHandler;
 					}
 					
 					mProtection = value;
@@ -1932,7 +1939,8 @@ namespace BELLENO {
 					};
 					
 					if ((object) mProtection != null) {
-						mProtection.PropertyChanged += (sender, e) => update();
+						mProtectionHandler = (sender, e) => update();
+						mProtection.PropertyChanged += mProtectionHandler;
 					}
 					
 					update();
@@ -1941,6 +1949,7 @@ namespace BELLENO {
 		}
 
 		Material mTube;
+		PropertyChangedEventHandler mTubeHandler;
 		[Input]
 		[Excel("B167")]
 		[DataTableProperty]
@@ -1951,7 +1960,7 @@ namespace BELLENO {
 			set {
 				if ((object) mTube != value) {
 					if ((object) mTube != null) {
-						mTube.PropertyChanged -= (sender, e) => { };
+						mTube.PropertyChanged -= mTubeHandler;
 					}
 					
 					mTube = value;
@@ -1973,7 +1982,8 @@ namespace BELLENO {
 					};
 					
 					if ((object) mTube != null) {
-						mTube.PropertyChanged += (sender, e) => update();
+						mTubeHandler = (sender, e) => update();
+						mTube.PropertyChanged += mTubeHandler;
 					}
 					
 					update();
@@ -2021,6 +2031,7 @@ namespace BELLENO {
 		}
 
 		CondenserAgent mAgent;
+		PropertyChangedEventHandler mAgentHandler;
 		/// <summary>
 		/// This property has no DataTableProperty attribute, so RebindDataTableProperties does not
 		/// touch it.
@@ -2032,7 +2043,7 @@ namespace BELLENO {
 			set {
 				if ((object) mAgent != value) {
 					if ((object) mAgent != null) {
-						mAgent.PropertyChanged -= (sender, e) => { };
+						mAgent.PropertyChanged -= mAgentHandler;
 					}
 					
 					mAgent = value;
@@ -2067,7 +2078,8 @@ namespace BELLENO {
 					};
 					
 					if ((object) mAgent != null) {
-						mAgent.PropertyChanged += (sender, e) => update();
+						mAgentHandler = (sender, e) => update();
+						mAgent.PropertyChanged += mAgentHandler;
 					}
 					
 					update();
@@ -2597,6 +2609,7 @@ namespace BELLENO {
 		} }
 
 		CoolingOilType mCoolingOilType;
+		PropertyChangedEventHandler mCoolingOilTypeHandler;
 		[Input]
 		[Excel("B150")]
 		[DataTableProperty]
@@ -2607,7 +2620,7 @@ namespace BELLENO {
 			set {
 				if ((object) mCoolingOilType != value) {
 					if ((object) mCoolingOilType != null) {
-						mCoolingOilType.PropertyChanged -= (sender, e) => { };
+						mCoolingOilType.PropertyChanged -= mCoolingOilTypeHandler;
 					}
 					
 					mCoolingOilType = value;
@@ -2620,7 +2633,8 @@ namespace BELLENO {
 					};
 					
 					if ((object) mCoolingOilType != null) {
-						mCoolingOilType.PropertyChanged += (sender, e) => update();
+						mCoolingOilTypeHandler = (sender, e) => update();
+						mCoolingOilType.PropertyChanged += mCoolingOilTypeHandler;
 					}
 					
 					update();
