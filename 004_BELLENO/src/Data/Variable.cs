@@ -202,7 +202,7 @@ namespace BELLENO.Data
 					case VariableType.String:
                         decimal value;
 						// A string counts as numeric only if ParseNumeric accepts it, so "1,5",
-						// "1.5", "2,5E+02" and "12,5%" qualify but "12%" and "abc" do not.
+						// "1.5", "2,5E+02", "12,5%" and "12%" qualify but "abc" does not.
 						return mString != null && TryParseNumeric(mString, out value);
 				}
 
@@ -697,7 +697,7 @@ namespace BELLENO.Data
 			}
 
 			// percentage?
-			if (Regex.IsMatch(raw, @"^[\-\+]?\d+([\.,]\d+)\%$"))
+			if (Regex.IsMatch(raw, @"^[\-\+]?\d+([\.,]\d+)?\%$"))
 				return decimal.Parse(raw.Replace(",", ".").Replace("%", ""), CultureInfo.InvariantCulture) / 100;
 
 			return decimal.Parse("NaN");
