@@ -28,6 +28,14 @@ namespace BELLENO.Base.Tests
         }
 
         [Fact]
+        public void RoundingTakesHalvesAndNegativesAsExcelDoes()
+        {
+            Assert.Equal(3.0, (double)Excel.Round(2.5, 0));
+            Assert.Equal(-1.2, (double)Excel.Rounddown(-1.25, 1));
+            Assert.Equal(-1.3, (double)Excel.Roundup(-1.25, 1));
+        }
+
+        [Fact]
         public void ExcelDoubleMeansWhatExcelMeans()
         {
             foreach (double x in new[] { 0.4, 0.6, -2.5 })
