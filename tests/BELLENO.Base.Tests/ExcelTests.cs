@@ -36,6 +36,12 @@ namespace BELLENO.Base.Tests
         }
 
         [Fact]
+        public void ATrueCellAddsAsOne()
+        {
+            Assert.Equal(3.0, (double)(new Variable(true) + new Variable(2)));
+        }
+
+        [Fact]
         public void ExcelDoubleMeansWhatExcelMeans()
         {
             foreach (double x in new[] { 0.4, 0.6, -2.5 })
