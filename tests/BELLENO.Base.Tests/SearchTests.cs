@@ -41,6 +41,7 @@ namespace BELLENO.Base.Tests
         {
             yield return new object[] { new BisectionSearchAlgorithm() };
             yield return new object[] { new TridentSearchAlgorithm() };
+            yield return new object[] { new LinearSearchAlgorithm(0, 10, 0.25) };
         }
 
         // Sheets give NaN (or throw) outside the inputs they can calculate.
