@@ -55,6 +55,16 @@ namespace BELLENO.Base.Tests
             Assert.InRange(result.InputValue, 2.99, 3.01);
         }
 
+        [Fact]
+        public void ANaNBracketLeavesTheBracketUnset()
+        {
+            ISearchAlgorithm search = new TridentSearchAlgorithm();
+            search.LowerBracket = double.NaN;
+            search.UpperBracket = 10;
+            ApproxResult result = search.Search(0, Iterate(x => 2 * x - 6, 0));
+            Assert.InRange(result.InputValue, 2.99, 3.01);
+        }
+
         public static IEnumerable<object[]> BracketChecking()
         {
             yield return new object[] { new BisectionSearchAlgorithm() };
