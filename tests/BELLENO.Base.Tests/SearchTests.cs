@@ -65,6 +65,15 @@ namespace BELLENO.Base.Tests
             Assert.InRange(result.InputValue, 2.99, 3.01);
         }
 
+        // The root lies just below the first sample (-0.1 around the starting point 0); every sample below the root
+        // lies farther from the target than that first one, and inputs above 0.15 cannot be calculated.
+        [Fact]
+        public void UniversalScanTakesTheFartherSideOfTheTarget()
+        {
+            ApproxResult result = new UniversalSearchAlgorithm().Search(0, Iterate(x => x > 0.15 ? double.NaN : x + 0.11, 0));
+            Assert.InRange(result.InputValue, -0.111, -0.109);
+        }
+
         public static IEnumerable<object[]> BracketChecking()
         {
             yield return new object[] { new BisectionSearchAlgorithm() };
