@@ -74,6 +74,15 @@ namespace BELLENO.Base.Tests
             Assert.InRange(result.InputValue, -0.111, -0.109);
         }
 
+        [Fact]
+        public void XirrOfAFlowWhoseDiscountLeavesTheDecimalRange()
+        {
+            var start = new DateTime(2000, 1, 1);
+            var flows = new[] { new XIRRSearchAlgorithm.CashFlow(-100m, start), new XIRRSearchAlgorithm.CashFlow(1000000m, start.AddYears(3)) };
+            var result = XIRRSearchAlgorithm.Algorithms.CalculateXIRR(flows, 1e-6, 1000);
+            Assert.InRange(result.Value, 20.4, 20.6);
+        }
+
         public static IEnumerable<object[]> BracketChecking()
         {
             yield return new object[] { new BisectionSearchAlgorithm() };
