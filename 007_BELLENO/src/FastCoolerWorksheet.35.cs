@@ -115,10 +115,10 @@ namespace BELLENO
         public double D1478 { get { if (!bD1478) { bD1478 = true; try { vD1478 = ExcelDouble.Roundup(ExcelDouble.Max(new[] {D1489 + D1487 + 2*D1472 + 0.02, D377 + 0.02 }), 2); } catch { } } return vD1478; } }
         public double I1481 { get { if (!bI1481) { bI1481 = true; try { vI1481 = J1481 - 2 * K1481; } catch { } } return vI1481; } }
         /// <summary>
-        /// The computed part is fixed at 0. When M1481U holds a value the result is therefore
-        /// always 0. When M1481U is null the getter returns the cached 0.
+        /// 1 when I1481 is at least E1485. M1481U, when it holds a value, can veto the row, as
+        /// on the other M rows.
         /// </summary>
-        public double M1481 { get { if (!bM1481) { bM1481 = true; try { vM1481 = 0; } catch { } } if (!M1481U.HasValue) return vM1481; return vM1481 == 1 & M1481U.Value ? 1 : 0; } }
+        public double M1481 { get { if (!bM1481) { bM1481 = true; try { vM1481 = ExcelDouble.And (new[] {I1481 >= E1485 ? 1.0 : 0.0}); } catch { } } if (!M1481U.HasValue) return vM1481; return vM1481 == 1 & M1481U.Value ? 1 : 0; } }
         public double O1481 { get { if (!bO1481) { bO1481 = true; try { vO1481 = ExcelDouble.And (new[] {I1481 >= E1485 ? 1.0 : 0.0}); } catch { } } return vO1481; } }
         public double D1482 { get { if (!bD1482) { bD1482 = true; try { vD1482 = D1259 /* Circ Water Flow */ / G45; } catch { } } return vD1482; } }
         public double I1482 { get { if (!bI1482) { bI1482 = true; try { vI1482 = J1482 - 2 * K1482; } catch { } } return vI1482; } }
@@ -181,7 +181,7 @@ namespace BELLENO
         public double D1495 { get { return D1160 /* Steam Side Connection: */; } }
         public double D1496 { get { return D361 /* Ending or beginning plane of support: */; } }
         public double I1496 { get { if (!bI1496) { bI1496 = true; try { vI1496 = J1496 - 2 * K1496; } catch { } } return vI1496; } }
-        public double M1496 { get { if (!bM1496) { bM1496 = true; try { vM1496 = 0; } catch { } } if (!M1496U.HasValue) return vM1496; return vM1496 == 1 & M1496U.Value ? 1 : 0; } }
+        public double M1496 { get { if (!bM1496) { bM1496 = true; try { vM1496 = ExcelDouble.And (new[] {I1496 >= E1485 ? 1.0 : 0.0}); } catch { } } if (!M1496U.HasValue) return vM1496; return vM1496 == 1 & M1496U.Value ? 1 : 0; } }
         public double O1496 { get { if (!bO1496) { bO1496 = true; try { vO1496 = ExcelDouble.And (new[] {I1496 >= E1485 ? 1.0 : 0.0}); } catch { } } return vO1496; } }
         public double D1497 { get { return D376 /* Diameter (ID) of Bundle: */; } }
         public double I1497 { get { if (!bI1497) { bI1497 = true; try { vI1497 = J1497 - 2 * K1497; } catch { } } return vI1497; } }
