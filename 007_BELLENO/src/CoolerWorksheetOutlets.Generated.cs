@@ -471,10 +471,8 @@ namespace BELLENO
 		}
 
 		/// <summary>
-		/// Flag cell that never compares anything: its cached base is always false. With M1496U
-		/// unset the read returns false. With M1496U set the result is false AND M1496U.Value,
-		/// which is also false. Only the nullable override is consulted, and it cannot turn this
-		/// flag on.
+		/// Limit flag for row 1496. The base value is I1496 &gt;= E1485, cached on the first read.
+		/// With M1496U set the result is base AND M1496U.Value, so the override can only clear it.
 		/// </summary>
 		public BELLENO.Data.Variable M1496
 		{
@@ -492,9 +490,7 @@ namespace BELLENO
 					}
 					return (BELLENO.Data.Variable)((bool)cache["M1496"] & M1496U.Value);
 				}
-				// A constant false is cached here instead of a comparison. Downstream cells that
-				// read this flag always see false, whatever I1496 holds.
-				cache["M1496"] = (BELLENO.Data.Variable)(false);
+				cache["M1496"] = (BELLENO.Data.Variable)((I1496>=E1485));
 				OnPropertyCached("M1496");
 				if (!M1496U.HasValue)
 				{
