@@ -248,4 +248,16 @@ public class CoolerTests
         Assert.Equal((int)d.FastWorksheet.G1496, d.ConnectorSizeIndex);
         Assert.True(d.OtherConnectorSizes.ToList()[d.ConnectorSizeIndex.Value - 1].IsEnabled);
     }
+
+    [Fact]
+    public void ConnectorSize_ASmallFlowTakesTheFirstRow()
+    {
+        // A tenth of the air (and so of the water) fits the narrowest copper connector, the table's first row.
+        var cooler = NewCooler();
+        cooler.Data.AirHumidDefinitionVolumeFlowHumid = 500;
+        cooler.Calculate();
+
+        Assert.True(cooler.Data.CopperConnectorSizes.First().IsEnabled);
+        Assert.Equal(1, cooler.Data.ConnectorSizeIndex);
+    }
 }
