@@ -1106,6 +1106,7 @@ namespace BELLENO
 		}
 
 		private Material mCondensateConnection;
+		private PropertyChangedEventHandler mCondensateConnectionHandler;
 		[Input, Excel("B204"), DataTableProperty]
 		public Material CondensateConnection
 		{
@@ -1123,7 +1124,7 @@ namespace BELLENO
 				{
 					if (mCondensateConnection != null)
 					{
-						mCondensateConnection.PropertyChanged -= (sender, e) => { };
+						mCondensateConnection.PropertyChanged -= mCondensateConnectionHandler;
 					}
 					mCondensateConnection = value;
 
@@ -1144,10 +1145,11 @@ namespace BELLENO
 
 					if (mCondensateConnection != null)
 					{
-						mCondensateConnection.PropertyChanged += (sender, e) =>
+						mCondensateConnectionHandler = (sender, e) =>
 						{
 							update();
 						};
+						mCondensateConnection.PropertyChanged += mCondensateConnectionHandler;
 					}
 					update();
 				}
@@ -1155,6 +1157,7 @@ namespace BELLENO
 		}
 
 		private Material mSteamCollector;
+		private PropertyChangedEventHandler mSteamCollectorHandler;
 		[Input, Excel("B218"), DataTableProperty]
 		public Material SteamCollector
 		{
@@ -1171,7 +1174,7 @@ namespace BELLENO
 				{
 					if (mSteamCollector != null)
 					{
-						mSteamCollector.PropertyChanged -= (sender, e) => { };
+						mSteamCollector.PropertyChanged -= mSteamCollectorHandler;
 					}
 					mSteamCollector = value;
 
@@ -1191,10 +1194,11 @@ namespace BELLENO
 
 					if (mSteamCollector != null)
 					{
-						mSteamCollector.PropertyChanged += (sender, e) =>
+						mSteamCollectorHandler = (sender, e) =>
 						{
 							update();
 						};
+						mSteamCollector.PropertyChanged += mSteamCollectorHandler;
 					}
 					update();
 				}
@@ -1267,6 +1271,7 @@ namespace BELLENO
 		}
 
 		private Material mConnection;
+		private PropertyChangedEventHandler mConnectionHandler;
 		[Input, Excel("B246"), DataTableProperty]
 		public Material Connection
 		{
@@ -1283,7 +1288,7 @@ namespace BELLENO
 				{
 					if (mConnection != null)
 					{
-						mConnection.PropertyChanged -= (sender, e) => { };
+						mConnection.PropertyChanged -= mConnectionHandler;
 					}
 					mConnection = value;
 
@@ -1303,10 +1308,11 @@ namespace BELLENO
 
 					if (mConnection != null)
 					{
-						mConnection.PropertyChanged += (sender, e) =>
+						mConnectionHandler = (sender, e) =>
 						{
 							update();
 						};
+						mConnection.PropertyChanged += mConnectionHandler;
 					}
 					update();
 				}
@@ -1314,6 +1320,7 @@ namespace BELLENO
 		}
 
 		private Material mFin;
+		private PropertyChangedEventHandler mFinHandler;
 		[Input, Excel("B260"), DataTableProperty]
 		public Material Fin
 		{
@@ -1330,7 +1337,7 @@ namespace BELLENO
 				{
 					if (mFin != null)
 					{
-						mFin.PropertyChanged -= (sender, e) => { };
+						mFin.PropertyChanged -= mFinHandler;
 					}
 					mFin = value;
 
@@ -1352,10 +1359,11 @@ namespace BELLENO
 
 					if (mFin != null)
 					{
-						mFin.PropertyChanged += (sender, e) =>
+						mFinHandler = (sender, e) =>
 						{
 							update();
 						};
+						mFin.PropertyChanged += mFinHandler;
 					}
 					update();
 				}
@@ -1390,6 +1398,7 @@ namespace BELLENO
 		}
 
 		private Material mFrame;
+		private PropertyChangedEventHandler mFrameHandler;
 		[Input, Excel("B290"), DataTableProperty]
 		public Material Frame
 		{
@@ -1406,7 +1415,7 @@ namespace BELLENO
 				{
 					if (mFrame != null)
 					{
-						mFrame.PropertyChanged -= (sender, e) => { };
+						mFrame.PropertyChanged -= mFrameHandler;
 					}
 					mFrame = value;
 
@@ -1425,10 +1434,11 @@ namespace BELLENO
 
 					if (mFrame != null)
 					{
-						mFrame.PropertyChanged += (sender, e) =>
+						mFrameHandler = (sender, e) =>
 						{
 							update();
 						};
+						mFrame.PropertyChanged += mFrameHandler;
 					}
 					update();
 				}
@@ -1469,6 +1479,7 @@ namespace BELLENO
 		}
 
 		private Protection mProtection;
+		private PropertyChangedEventHandler mProtectionHandler;
 		[Input, Excel("B311"), DataTableProperty]
 		public Protection Protection
 		{
@@ -1485,7 +1496,7 @@ namespace BELLENO
 				{
 					if (mProtection != null)
 					{
-						mProtection.PropertyChanged -= (sender, e) => { };
+						mProtection.PropertyChanged -= mProtectionHandler;
 					}
 					mProtection = value;
 
@@ -1510,10 +1521,11 @@ namespace BELLENO
 
 					if (mProtection != null)
 					{
-						mProtection.PropertyChanged += (sender, e) =>
+						mProtectionHandler = (sender, e) =>
 						{
 							update();
 						};
+						mProtection.PropertyChanged += mProtectionHandler;
 					}
 					update();
 				}
@@ -1521,6 +1533,7 @@ namespace BELLENO
 		}
 
 		private Material mTube;
+		private PropertyChangedEventHandler mTubeHandler;
 		[Input, Excel("B167"), DataTableProperty]
 		public Material Tube
 		{
@@ -1537,7 +1550,7 @@ namespace BELLENO
 				{
 					if (mTube != null)
 					{
-						mTube.PropertyChanged -= (sender, e) => { };
+						mTube.PropertyChanged -= mTubeHandler;
 					}
 					mTube = value;
 
@@ -1559,10 +1572,11 @@ namespace BELLENO
 
 					if (mTube != null)
 					{
-						mTube.PropertyChanged += (sender, e) =>
+						mTubeHandler = (sender, e) =>
 						{
 							update();
 						};
+						mTube.PropertyChanged += mTubeHandler;
 					}
 					update();
 				}
@@ -1617,6 +1631,7 @@ namespace BELLENO
 		}
 
 		private EvaporatorAgent mAgent;
+		private PropertyChangedEventHandler mAgentHandler;
 		public EvaporatorAgent Agent
 		{
 			get
@@ -1634,7 +1649,7 @@ namespace BELLENO
 				{
 					if (mAgent != null)
 					{
-						mAgent.PropertyChanged -= (sender, e) => { };
+						mAgent.PropertyChanged -= mAgentHandler;
 					}
 					mAgent = value;
 
@@ -1672,10 +1687,11 @@ namespace BELLENO
 
 					if (mAgent != null)
 					{
-						mAgent.PropertyChanged += (sender, e) =>
+						mAgentHandler = (sender, e) =>
 						{
 							update();
 						};
+						mAgent.PropertyChanged += mAgentHandler;
 					}
 					update();
 				}
@@ -2277,6 +2293,7 @@ namespace BELLENO
 		}
 
 		private CoolingOilType mCoolingOilType;
+		private PropertyChangedEventHandler mCoolingOilTypeHandler;
 		[Input, Excel("B150"), DataTableProperty]
 		public CoolingOilType CoolingOilType
 		{
@@ -2293,7 +2310,7 @@ namespace BELLENO
 				{
 					if (mCoolingOilType != null)
 					{
-						mCoolingOilType.PropertyChanged -= (sender, e) => { };
+						mCoolingOilType.PropertyChanged -= mCoolingOilTypeHandler;
 					}
 					mCoolingOilType = value;
 
@@ -2307,10 +2324,11 @@ namespace BELLENO
 
 					if (mCoolingOilType != null)
 					{
-						mCoolingOilType.PropertyChanged += (sender, e) =>
+						mCoolingOilTypeHandler = (sender, e) =>
 						{
 							update();
 						};
+						mCoolingOilType.PropertyChanged += mCoolingOilTypeHandler;
 					}
 					update();
 				}
