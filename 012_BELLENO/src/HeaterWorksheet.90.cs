@@ -370,7 +370,7 @@ namespace BELLENO
                 {
                     return cache["Q862"];
                 }
-                cache["Q862"] = (AH862 + R862) / 2;
+                cache["Q862"] = (P862 + R862) / 2;
                 OnPropertyCached("Q862");
                 return cache["Q862"];
             }
@@ -589,8 +589,7 @@ namespace BELLENO
                 {
                     return cache["AH862"];
                 }
-                // This is the midpoint of AG862 (V855) and AI862 (V856). Q862 also reads this
-                // value.
+                // This is the midpoint of AG862 (V855) and AI862 (V856).
                 cache["AH862"] = (AG862 + AI862) / 2;
                 OnPropertyCached("AH862");
                 return cache["AH862"];
@@ -619,7 +618,7 @@ namespace BELLENO
                 {
                     return cache["AJ862"];
                 }
-                cache["AJ862"] = (BA862 + AK862) / 2;
+                cache["AJ862"] = (AI862 + AK862) / 2;
                 OnPropertyCached("AJ862");
                 return cache["AJ862"];
             }
@@ -823,7 +822,7 @@ namespace BELLENO
                 {
                     return cache["BA862"];
                 }
-                // This copies AP855. AZ862, BB862 and AJ862 all read it.
+                // This copies AP855. AZ862 and BB862 read it.
                 cache["BA862"] = AP855;
                 OnPropertyCached("BA862");
                 return cache["BA862"];
