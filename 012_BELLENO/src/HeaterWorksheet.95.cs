@@ -125,7 +125,7 @@ namespace BELLENO
 
         public Variable Q885
         {
-            get { OnPropertyRead("Q885"); if (cache.ContainsKey("Q885")) return (cache["Q885"]); cache["Q885"] = (AH885 + R885) / 2.0; OnPropertyCached("Q885"); return cache["Q885"]; }
+            get { OnPropertyRead("Q885"); if (cache.ContainsKey("Q885")) return (cache["Q885"]); cache["Q885"] = (P885 + R885) / 2.0; OnPropertyCached("Q885"); return cache["Q885"]; }
         }
 
         public Variable R885
@@ -212,7 +212,7 @@ namespace BELLENO
 
         public Variable AJ885
         {
-            get { OnPropertyRead("AJ885"); if (cache.ContainsKey("AJ885")) return (cache["AJ885"]); cache["AJ885"] = (BA885 + AK885) / 2.0; OnPropertyCached("AJ885"); return cache["AJ885"]; }
+            get { OnPropertyRead("AJ885"); if (cache.ContainsKey("AJ885")) return (cache["AJ885"]); cache["AJ885"] = (AI885 + AK885) / 2.0; OnPropertyCached("AJ885"); return cache["AJ885"]; }
         }
 
         public Variable AK885
@@ -299,7 +299,7 @@ namespace BELLENO
 
         public Variable BD885
         {
-            get { OnPropertyRead("BD885"); if (cache.ContainsKey("BD885")) return (cache["BD885"]); cache["BD885"] = (Variable.Default + BE885) / 2.0; OnPropertyCached("BD885"); return cache["BD885"]; }
+            get { OnPropertyRead("BD885"); if (cache.ContainsKey("BD885")) return (cache["BD885"]); cache["BD885"] = (BC885 + BE885) / 2.0; OnPropertyCached("BD885"); return cache["BD885"]; }
         }
 
         public Variable BE885
