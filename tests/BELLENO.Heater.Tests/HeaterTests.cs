@@ -227,5 +227,14 @@ namespace BELLENO.HeaterTests
             Assert.Equal(first, data.ConnectorSizeIndex);
             Assert.Throws<ArgumentOutOfRangeException>(() => heater.SetConnectorSize(13));
         }
+
+        [Fact]
+        public void Worksheet_AirPressureFallsWithTheAltitude()
+        {
+            // 500 m above sea level; the sheet's molar mass of air (D1240) is 28.96 kg/kmol
+            var sheet = new HeaterWorksheet { F12 = 500 };
+            var airTemp = 273.16 + 15 - 0.0065 * 500;
+            Assert.Equal(101325 * Math.Exp(-28.96 * 9.81 * 500 / 8314.41 / airTemp), (double)sheet.D1245, 3);
+        }
     }
 }
