@@ -104,7 +104,7 @@ namespace BELLENO
                 // D397 = 2395.8 gives an exponent of -0.1186, exp of 0.8882, and a result of about
                 // 89996. Each operand is read through its own getter, so each raises its read
                 // event and may be cached as a side effect.
-                this.cache["D403"] = (101325d * Excel.Exp((((-D398 * D401 * D395) / D402) / D397)));
+                this.cache["D403"] = (101325d * Excel.Exp((((-(double)D398 * D401 * D395) / D402) / D397)));
                 this.OnPropertyCached("D403");
                 // This returns the entry that was just stored, which holds the same value as the
                 // expression above.
