@@ -550,7 +550,7 @@ namespace BELLENO
 				
 				// The factor is 1.5 at D1412 = 0 and falls toward 0.84 as D1412 grows. Negative
 				// D1412 pushes it above 1.5. Example: D1412 = 0.33 gives 0.84 + 0.66/e ≈ 1.083.
-				cache["D1413"] = 0.84 + 0.66 * Excel.Exp(-D1412 / 0.33);
+				cache["D1413"] = 0.84 + 0.66 * Excel.Exp(-(double)D1412 / 0.33);
 				
 				OnPropertyCached("D1413");
 				
