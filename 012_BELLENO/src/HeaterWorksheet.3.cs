@@ -1055,7 +1055,7 @@ namespace BELLENO
                 // 0.8917. For a moderate positive x the base lies between 0 and 1, so J22 does too
                 // and I22 holds. For a negative x the base is negative, and Math.Pow with exponent
                 // 0.25 then returns NaN.
-                cache["J22"] = Math.Pow((double)((((Variable)(((Variable)(1))))) - Excel.Exp((-D64) * Excel.Vlookup(B213, Range(("C213:G222")), ((Variable)(((Variable)(4)))), null) / D1232)), 0.25); // (1-EXP(-D64*VLOOKUP($B213,$C213:$G222,4)/D1232))^0.25
+                cache["J22"] = Math.Pow((double)((((Variable)(((Variable)(1))))) - Excel.Exp((-(double)D64) * Excel.Vlookup(B213, Range(("C213:G222")), ((Variable)(((Variable)(4)))), null) / D1232)), 0.25); // (1-EXP(-D64*VLOOKUP($B213,$C213:$G222,4)/D1232))^0.25
                 OnPropertyCached("J22");
                 return cache["J22"];
             }
