@@ -19,6 +19,7 @@ namespace BELLENO
     public class RecuperatorData : IRecuperatorData, INotifyPropertyChanged
     {
         private Agent mAgent;
+        private PropertyChangedEventHandler mAgentHandler;
         private Material mHeaterTube, mHeaterCollector, mHeaterConnection, mHeaterFin, mHeaterFrame;
         private Material mCoolerTube, mCoolerCollector, mCoolerConnection, mCoolerFin, mCoolerFrame;
         private Protection mHeaterProtection, mCoolerProtection;
@@ -1901,6 +1902,8 @@ namespace BELLENO
                 // RebindDataTableProperties clears the value before writing it back.
                 if (this.mAgent != value)
                 {
+                    if (this.mAgent != null)
+                        this.mAgent.PropertyChanged -= this.mAgentHandler;
                     this.mAgent = value;
                     // Writes the agent into the sheets and raises "Agent". The same action also
                     // runs whenever the agent raises PropertyChanged, so edits made to the agent
@@ -1938,7 +1941,7 @@ namespace BELLENO
                             this.OnPropertyChanged("Agent");
                         });
                     if (this.mAgent != null)
-                        this.mAgent.PropertyChanged += (sender, e) => { update(); };
+                        this.mAgent.PropertyChanged += this.mAgentHandler = (sender, e) => { update(); };
                     update();
                 }
             }
