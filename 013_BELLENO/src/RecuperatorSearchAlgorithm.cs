@@ -688,7 +688,7 @@ namespace BELLENO
                 var t1 = node.S1;
                 var t2 = node.S2;
                 var score = CalculateScore(t1, t2);
-                if (resultPoint == null || score < minScore)
+                if (resultPoint == null || Double.IsNaN(minScore) || score < minScore)
                 {
                     resultPoint = node;
                     minScore = score;
