@@ -661,17 +661,19 @@ namespace BELLENO
             if (ForceEqualTubeRowsOnDepth)
             {
                 // Steps down while the configuration is still acceptable, then steps back once.
-                // This leaves the last accepted count, or one step above the start if even the
-                // start failed.
+                // This leaves the last accepted count, or the start if even the start failed.
                 while (recupData.TechHeaterTubeRowsOnDepth > 0 && recupData.TechCoolerTubeRowsOnDepth > 0 && fnIsAcceptableSolution())
                 {
                     recupData.TechHeaterTubeRowsOnDepth += AdjustHeaterTubeRowsStep;
                     recupData.TechCoolerTubeRowsOnDepth += AdjustCoolerTubeRowsStep;
                     OnConfigurationChange(new ConfigurationChangeResult(recupData));
                 }
-                recupData.TechHeaterTubeRowsOnDepth -= AdjustHeaterTubeRowsStep;
-                recupData.TechCoolerTubeRowsOnDepth -= AdjustCoolerTubeRowsStep;
-                OnConfigurationChange(new ConfigurationChangeResult(recupData));
+                if (recupData.TechHeaterTubeRowsOnDepth != maxRows)
+                {
+                    recupData.TechHeaterTubeRowsOnDepth -= AdjustHeaterTubeRowsStep;
+                    recupData.TechCoolerTubeRowsOnDepth -= AdjustCoolerTubeRowsStep;
+                    OnConfigurationChange(new ConfigurationChangeResult(recupData));
+                }
             }
             else
             {
