@@ -270,5 +270,18 @@ namespace BELLENO.RecuperatorTests
             Assert.Throws<RecuperatorException>(() => recuperator.CheckAgentTemp());
             recuperator.CheckAgentTemp(0.25);
         }
+
+        [Fact]
+        public void FindIntersection_FindsWhereAHorizontalSegmentCrossesASlopedOne()
+        {
+            var horizontal = new RecuperatorLine { X1 = 0, Y1 = 0.7, X2 = 3, Y2 = 0.7 };
+            var sloped = new RecuperatorLine { X1 = 0, Y1 = 0, X2 = 3, Y2 = 7 };
+
+            var point = RecuperatorHelper.FindIntersection(horizontal, sloped);
+
+            Assert.NotNull(point);
+            Assert.Equal(0.3, point.X, 9);
+            Assert.Equal(0.7, point.Y, 9);
+        }
     }
 }
