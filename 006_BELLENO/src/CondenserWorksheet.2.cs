@@ -812,7 +812,7 @@ namespace BELLENO
 				// D574. The lookup finds B262 in C262:G271 and takes the fourth column of that
 				// range. For x = 1: 1 - e^-1 is about 0.632, and its fourth root is about 0.892.
 				// For positive x the result stays between 0 and 1, and it approaches 1 as x grows.
-				cache["J22"] = Math.Pow(1 - Excel.Exp(-D64 * Excel.Vlookup(B262, Range("C262:G271"), 4, null) / D574), 0.25);
+				cache["J22"] = Math.Pow(1 - Excel.Exp(-(double)D64 * Excel.Vlookup(B262, Range("C262:G271"), 4, null) / D574), 0.25);
 				OnPropertyCached("J22");
 				return cache["J22"];
 			}
