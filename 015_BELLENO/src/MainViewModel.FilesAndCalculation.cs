@@ -166,7 +166,7 @@ namespace BELLENO
         /// Raises PropertyChanged for every public property marked with RefreshAttribute, so
         /// bindings that depend on them are re-read.
         /// </summary>
-        protected void RefreshPropetyChanged()
+        protected void RefreshPropertyChanged()
         {
             foreach (var propertyName in GetType().GetProperties().Select((PropertyInfo p) => new { p, Attr = Attribute.GetCustomAttribute(p, typeof(RefreshAttribute)) as RefreshAttribute }).Where((item) => item.Attr != null).Select((item) => item.p.Name))
             {

@@ -82,7 +82,7 @@ namespace BELLENO
             recuperator.Data.Agent = recuperator.Data.Table.Agents.FirstOrDefault(x => x.Index == 2);
 
             // These values go straight into backing fields and skip the property setters, so the
-            // UI is not notified until RefreshPropetyChanged runs at the end.
+            // UI is not notified until RefreshPropertyChanged runs at the end.
             mSummerAirHumidHeaterInletTemp = recuperator.Data.FastSummerWorksheet.I13;
             mSummerAirHumidHeaterInletRelativeHumidity = recuperator.Data.FastSummerWorksheet.I14;
             mSummerAirHumidTempAfterAdiabaticCooling = recuperator.Data.FastSummerWorksheet.I15;
@@ -443,7 +443,7 @@ namespace BELLENO
 
             // Raises change notifications for all the backing fields that were assigned directly
             // above.
-            RefreshPropetyChanged();
+            RefreshPropertyChanged();
         }
 
         #endregion
