@@ -190,8 +190,8 @@ namespace BELLENO
                 return;
             }
 
-            string messsage = File.ReadAllText(path);
-            provider.ImportHeh(messsage);
+            string message = File.ReadAllText(path);
+            provider.ImportHeh(message);
 
             if (autoRefresh)
             {
