@@ -88,12 +88,12 @@ namespace BELLENO
                         // The bounds come from the Y values of both series, with 1 unit of padding
                         // on each side, and X is fixed to 0..1. For example, agent Y 10..40 and
                         // air Y 20..35 give a Y range of 9..41.
-                        var minAgentX = agent.Select(p => p.Y).Min();
-                        var maxAgentX = agent.Select(p => p.Y).Max();
-                        var minAirHumidX = airHumid.Select(p => p.Y).Min();
-                        var maxAirHumidX = airHumid.Select(p => p.Y).Max();
+                        var minAgentY = agent.Select(p => p.Y).Min();
+                        var maxAgentY = agent.Select(p => p.Y).Max();
+                        var minAirHumidY = airHumid.Select(p => p.Y).Min();
+                        var maxAirHumidY = airHumid.Select(p => p.Y).Max();
 
-                        viewModel.UpdateBounds(0, 1, Math.Min(minAgentX, minAirHumidX) - 1, Math.Max(maxAgentX, maxAirHumidX) + 1);
+                        viewModel.UpdateBounds(0, 1, Math.Min(minAgentY, minAirHumidY) - 1, Math.Max(maxAgentY, maxAirHumidY) + 1);
 
                         foreach (var p in airHumid)
                         {
