@@ -472,7 +472,7 @@ namespace BELLENO
 		/// can reorder or filter it without touching either source.
 		/// </summary>
 		public List<CondenserAgent> CondenserAgents => ( IsChangeoverRefrigerantsDataset ?
-			(IEnumerable<CondenserAgent>)Database.CondenserAgents
+			Database.CondenserAgents
 			: Condenser.Data.AgentTable ).ToList ();
 
 		/// <summary>
@@ -480,7 +480,7 @@ namespace BELLENO
 		/// read.
 		/// </summary>
 		public List<EvaporatorAgent> EvaporatorAgents => ( IsChangeoverRefrigerantsDataset ?
-			((IEnumerable<EvaporatorAgent>)Database.EvaporatorAgents)
+			Database.EvaporatorAgents
 			: Evaporator.Data.AgentTable ).ToList();
 
 		/// <summary>
@@ -489,7 +489,7 @@ namespace BELLENO
 		/// </summary>
 		public List<Velocity> SteamVelocities =>
 			( SelectedLibrary == ExchangerLibrary.Condenser ?
-			(IEnumerable<Velocity>)Condenser.Data.SteamVelocityTable
+			Condenser.Data.SteamVelocityTable
 			: ( SelectedLibrary == ExchangerLibrary.Evaporator ? Evaporator.Data.SteamVelocityTable : Condenser.Data.SteamVelocityTable ) ).ToList ();
 
 		/// <summary>
