@@ -1103,7 +1103,7 @@ namespace BELLENO
             set
             {
                 // The int from the UI is stored as a double, so only whole values can be set here.
-                this.recuperator.Data.HeaterHeatTransferCoefficient_VDI_1955_84 = (double)value;
+                this.recuperator.Data.HeaterHeatTransferCoefficient_VDI_1955_84 = value;
                 this.OnPropertyChanged("HeaterHeatTransferCoefficient_VDI_1955_84");
             }
         }
@@ -1124,7 +1124,7 @@ namespace BELLENO
 
             set
             {
-                this.recuperator.Data.HeaterHeatTransferCoefficient_VDI_1985_97 = (double)value;
+                this.recuperator.Data.HeaterHeatTransferCoefficient_VDI_1985_97 = value;
                 this.OnPropertyChanged("HeaterHeatTransferCoefficient_VDI_1985_97");
             }
         }
@@ -1145,7 +1145,7 @@ namespace BELLENO
 
             set
             {
-                this.recuperator.Data.HeaterHeatTransferCoefficient_VDI_1998 = (double)value;
+                this.recuperator.Data.HeaterHeatTransferCoefficient_VDI_1998 = value;
                 this.OnPropertyChanged("HeaterHeatTransferCoefficient_VDI_1998");
             }
         }
@@ -1341,7 +1341,7 @@ namespace BELLENO
             set
             {
                 // Only whole values reach Data through this property.
-                this.recuperator.Data.CoolerHeatTransferCoefficient_VDI_1955_84 = (double)value;
+                this.recuperator.Data.CoolerHeatTransferCoefficient_VDI_1955_84 = value;
                 this.OnPropertyChanged("CoolerHeatTransferCoefficient_VDI_1955_84");
             }
         }
@@ -1362,7 +1362,7 @@ namespace BELLENO
 
             set
             {
-                this.recuperator.Data.CoolerHeatTransferCoefficient_VDI_1985_97 = (double)value;
+                this.recuperator.Data.CoolerHeatTransferCoefficient_VDI_1985_97 = value;
                 this.OnPropertyChanged("CoolerHeatTransferCoefficient_VDI_1985_97");
             }
         }
@@ -1383,7 +1383,7 @@ namespace BELLENO
 
             set
             {
-                this.recuperator.Data.CoolerHeatTransferCoefficient_VDI_1998 = (double)value;
+                this.recuperator.Data.CoolerHeatTransferCoefficient_VDI_1998 = value;
                 this.OnPropertyChanged("CoolerHeatTransferCoefficient_VDI_1998");
             }
         }
