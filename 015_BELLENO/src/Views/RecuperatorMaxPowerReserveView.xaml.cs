@@ -212,11 +212,11 @@ namespace BELLENO.Views
                 // fine-tuning view follow the iterations in order.
                 p.OnBeforeIterationCalculation = () =>
                 {
-                    Dispatcher.Invoke((Action)(() =>
+                    Dispatcher.Invoke(() =>
                     {
                         UpdateChartData();
                         ctlFineTuning.Refresh();
-                    }));
+                    });
                 };
 
                 double maxPressureDropHeater = ViewModel.Params.MaxPressureDropWithTolerance;
@@ -338,7 +338,7 @@ namespace BELLENO.Views
                 };
                 worker.RunWorkerCompleted += (object a, RunWorkerCompletedEventArgs b) =>
                 {
-                    Dispatcher.Invoke((Action)(() =>
+                    Dispatcher.Invoke(() =>
                     {
                         try
                         {
@@ -451,7 +451,7 @@ namespace BELLENO.Views
                             // unlocks after completion.
                             ViewModel.IsCalculatingMaxPowerReserve = false;
                         }
-                    }));
+                    });
                 };
                 worker.RunWorkerAsync(p);
             }
@@ -563,10 +563,10 @@ namespace BELLENO.Views
                     // The search precision is a quarter of the heater range's Delta. It replaces
                     // the default of 1.5 only on this path.
                     precision = heaterRange.Delta / 4.0;
-                    this.Dispatcher.Invoke((Action)(() =>
+                    this.Dispatcher.Invoke(() =>
                     {
                         chart.ViewModel.UpdateBounds(heaterOutletTemp, coolerInletTemp, heaterInletTemp, coolerOutletTemp);
-                    }));
+                    });
                 }
                 else
                 {
@@ -606,7 +606,7 @@ namespace BELLENO.Views
                     List<RecuperatorPoint> heaterZeroPointsUnfiltered = points.Where(x => x.Unit == RecuperatorUnit.Heater).ToList();
                     List<RecuperatorPoint> coolerZeroPointsUnfiltered = points.Where(x => x.Unit == RecuperatorUnit.Cooler).ToList();
 
-                    this.Dispatcher.Invoke((Action)(() =>
+                    this.Dispatcher.Invoke(() =>
                     {
                         StringBuilder sb = new StringBuilder();
                         sb.AppendLine("Heater");
@@ -633,7 +633,7 @@ namespace BELLENO.Views
                                 .AppendLine();
                         }
                         ViewModel.CalculatedPointsText = sb.ToString();
-                    }));
+                    });
 
                     RecuperatorPoint first;
                     
@@ -754,7 +754,7 @@ namespace BELLENO.Views
                         }
                     }
 
-                    this.Dispatcher.Invoke((Action)(() =>
+                    this.Dispatcher.Invoke(() =>
                     {
                         // Both candidates are evaluated on the clone, one after the other. Clear
                         // is called between them so each surface reserve reflects the temperatures
@@ -805,12 +805,12 @@ namespace BELLENO.Views
                         ViewModel.Recuperator.Data.TechCoolerNumberOfCircuits = rec.Data.TechCoolerNumberOfCircuits;
                         ViewModel.Recuperator.Data.Clear();
                         ViewModel.Refresh(true, false, true, null, false);
-                    }));
+                    });
                 }
             };
             worker.RunWorkerCompleted += (object a, RunWorkerCompletedEventArgs b) =>
             {
-                Dispatcher.Invoke((Action)(() =>
+                Dispatcher.Invoke(() =>
                 {
                     try
                     {
@@ -830,7 +830,7 @@ namespace BELLENO.Views
                     {
                         ViewModel.IsCalculatingChartPoints = false;
                     }
-                }));
+                });
             };
 
             worker.RunWorkerAsync();
