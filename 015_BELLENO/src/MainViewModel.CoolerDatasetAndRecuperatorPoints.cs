@@ -383,7 +383,7 @@ namespace BELLENO
 
                 // Index 10 marks the user-defined fin material. Only that entry lets the density
                 // and conductivity fields be edited.
-                return this.recuperator.Data.CoolerFin.Index == 10;
+                return this.recuperator.Data.CoolerFin.Index == Material.CustomIndex;
             }
         }
 
@@ -584,7 +584,7 @@ namespace BELLENO
 
                 // Index 10 marks the user-defined frame material. This check expects CoolerFrame
                 // to be present whenever Data is.
-                return this.recuperator.Data.CoolerFrame.Index == 10;
+                return this.recuperator.Data.CoolerFrame.Index == Material.CustomIndex;
             }
         }
 
@@ -805,7 +805,7 @@ namespace BELLENO
 
                 // Index 10 marks the user-defined tube material, whose density, conductivity and
                 // roughness can be edited.
-                return this.recuperator.Data.CoolerTube.Index == 10;
+                return this.recuperator.Data.CoolerTube.Index == Material.CustomIndex;
             }
         }
 

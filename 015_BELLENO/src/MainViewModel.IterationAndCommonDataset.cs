@@ -1230,7 +1230,7 @@ namespace BELLENO
         }
         // This throws if Fin is null while CommonData is set; FinIndex guards that case but this
         // getter does not.
-        return CommonData.Fin.Index == 10;
+        return CommonData.Fin.Index == Material.CustomIndex;
       }
     }
 
@@ -1393,7 +1393,7 @@ namespace BELLENO
         {
           return false;
         }
-        return CommonData.Frame.Index == 10;
+        return CommonData.Frame.Index == Material.CustomIndex;
       }
     }
 

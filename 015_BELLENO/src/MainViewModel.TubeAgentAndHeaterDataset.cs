@@ -106,7 +106,7 @@ namespace BELLENO
 	    {
 	        // Index 10 marks the user-defined tube material. This throws if CommonData.Tube is
 	        // null.
-	        get { return (CommonData != null) && (CommonData.Tube.Index == 10); }
+	        get { return (CommonData != null) && (CommonData.Tube.Index == Material.CustomIndex); }
 	    }
 	    #endregion
 
@@ -919,7 +919,7 @@ namespace BELLENO
 		[Refresh]
         public bool IsHeaterFinCustom
         {
-			get { return (recuperator.Data == null) ?  false : (recuperator.Data.HeaterFin.Index == 10);} 
+			get { return (recuperator.Data == null) ?  false : (recuperator.Data.HeaterFin.Index == Material.CustomIndex);} 
         }
 
 		/// <summary>
@@ -1093,7 +1093,7 @@ namespace BELLENO
         {
 			// Index 10 marks a user-entered frame material, the same convention used for tubes and
 			// fins.
-			get { return (recuperator.Data == null) ? false : (recuperator.Data.HeaterFrame.Index == 10); } 
+			get { return (recuperator.Data == null) ? false : (recuperator.Data.HeaterFrame.Index == Material.CustomIndex); } 
         }
 
 		/// <summary>
@@ -1290,7 +1290,7 @@ namespace BELLENO
 		[Refresh]
         public bool IsHeaterTubeCustom
         {
-            get { return (recuperator.Data == null) ? false : (recuperator.Data.HeaterTube.Index == 10); }
+            get { return (recuperator.Data == null) ? false : (recuperator.Data.HeaterTube.Index == Material.CustomIndex); }
         }
 
 		/// <summary>
