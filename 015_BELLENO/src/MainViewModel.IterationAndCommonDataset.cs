@@ -1040,7 +1040,7 @@ namespace BELLENO
 
         // Position 6 (Index 7) is the custom entry, which is also the fallback position the getter
         // returns for values not in the table.
-        IsCoolingOilPartCustom = (value + 1) == 7;
+        IsCoolingOilPartCustom = (value + 1) == CoolingOilPart.CustomIndex;
 
         OnPropertyChanged("CoolingOilPartIndex");
       }

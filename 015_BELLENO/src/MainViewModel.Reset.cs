@@ -141,7 +141,7 @@ namespace BELLENO
             // Cooling oil parts are matched by Name, not by Comment, because this entry sets no
             // Comment.
             if (!database.CoolingOilParts.Any(x => x.Name == "Custom"))
-                database.CoolingOilParts.Add(new CoolingOilPart { Index = 7, Name = "Custom", Value = 0.03 });
+                database.CoolingOilParts.Add(new CoolingOilPart { Index = CoolingOilPart.CustomIndex, Name = "Custom", Value = 0.03 });
 
             #endregion
 
