@@ -121,7 +121,6 @@ namespace BELLENO.Views
                 var cell = DataGridExtensions.GetSelectedCell(grid);
                 if (cell != null && (cell.Column is DataGridTemplateColumn) && (cell.DataContext is ExcelRowModel))
                 {
-                    var row = cell.DataContext as ExcelRowModel;
                     var name = DataGridExtensions.GetCellName(cell);
 
                     ViewModel.LastEditCellName = name;
