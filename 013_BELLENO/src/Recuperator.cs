@@ -2123,10 +2123,9 @@ namespace BELLENO
         /// </summary>
         public void Calculate()
         {
-            var clazz = this;
-            var data = clazz.Data;
+            var data = Data;
             
-            clazz.CheckSize();
+            CheckSize();
 
             // Errors are reset on each run, so they only describe this calculation.
             data.Errors.Clear();
@@ -3425,9 +3424,7 @@ namespace BELLENO
         
         public void CheckAgentTemp(double offset = 1)
         {
-            var clazz = this;
-            var data = clazz.Data;
-            data.CheckAgentTemp(offset);
+            Data.CheckAgentTemp(offset);
         }
 
         /// <summary>
