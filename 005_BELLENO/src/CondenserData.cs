@@ -1516,8 +1516,8 @@ namespace BELLENO {
 						// material's own name and density are copied into row 213. A custom
 						// material is therefore described by those cells rather than by its index.
 						// The index line above runs first and is then overwritten here.
-						if (mCollector != null && mCollector.Index >= 10) {
-							worksheet.B204 = fw.B204 = 10;
+						if (mCollector != null && mCollector.Index >= Material.CustomIndex) {
+							worksheet.B204 = fw.B204 = Material.CustomIndex;
 							worksheet.D213 = mCollector.Name;
 							worksheet.E213 = fw.E213 = mCollector.Density;
 						}
@@ -1756,8 +1756,8 @@ namespace BELLENO {
 						worksheet.B248 = fw.B248 = mConnection != null ? mConnection.Index : (int) global::BELLENO.Data.Variable.Default;
 
 						// Connection copies only the name into its custom row 257.
-						if (mConnection != null && mConnection.Index >= 10) {
-							worksheet.B248 = fw.B248 = 10;
+						if (mConnection != null && mConnection.Index >= Material.CustomIndex) {
+							worksheet.B248 = fw.B248 = Material.CustomIndex;
 							worksheet.D257 = mConnection.Name;
 						}
 
@@ -1795,8 +1795,8 @@ namespace BELLENO {
 						worksheet.B262 = fw.B262 = mFin != null ? mFin.Index : (int) global::BELLENO.Data.Variable.Default;
 
 						// Fin also copies heat conductivity into its custom row 271.
-						if (mFin != null && mFin.Index >= 10) {
-							worksheet.B262 = fw.B262 = 10;
+						if (mFin != null && mFin.Index >= Material.CustomIndex) {
+							worksheet.B262 = fw.B262 = Material.CustomIndex;
 							worksheet.D271 = mFin.Name;
 							worksheet.E271 = fw.E271 = mFin.Density;
 							worksheet.F271 = fw.F271 = mFin.HeatCond;
@@ -1854,8 +1854,8 @@ namespace BELLENO {
 					Action update = () => {
 						worksheet.B292 = fw.B292 = mFrame != null ? mFrame.Index : (int) global::BELLENO.Data.Variable.Default;
 
-						if (mFrame != null && mFrame.Index >= 10) {
-							worksheet.B292 = fw.B292 = 10;
+						if (mFrame != null && mFrame.Index >= Material.CustomIndex) {
+							worksheet.B292 = fw.B292 = Material.CustomIndex;
 							worksheet.D301 = mFrame.Name;
 							worksheet.E301 = fw.E301 = mFrame.Density;
 						}
@@ -1970,8 +1970,8 @@ namespace BELLENO {
 
 						// Tube copies density, heat conductivity and roughness into its custom row
 						// 176.
-						if (mTube != null && mTube.Index >= 10) {
-							worksheet.B167 = fw.B167 = 10;
+						if (mTube != null && mTube.Index >= Material.CustomIndex) {
+							worksheet.B167 = fw.B167 = Material.CustomIndex;
 							worksheet.D176 = mTube.Name;
 							worksheet.E176 = fw.E176 = mTube.Density;
 							worksheet.F176 = fw.F176 = mTube.HeatCond;

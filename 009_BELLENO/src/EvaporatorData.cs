@@ -1133,9 +1133,9 @@ namespace BELLENO
 						this.Worksheet.B204 = (this.FastWorksheet.B204 = mCondensateConnection != null ? mCondensateConnection.Index : (int)Variable.Default);
 						// Material indices from 10 up collapse into custom slot 10. The name goes
 						// only to the full worksheet; the density goes to both.
-						if (mCondensateConnection != null && mCondensateConnection.Index >= 10)
+						if (mCondensateConnection != null && mCondensateConnection.Index >= Material.CustomIndex)
 						{
-							this.Worksheet.B204 = (this.FastWorksheet.B204 = 10d);
+							this.Worksheet.B204 = (this.FastWorksheet.B204 = Material.CustomIndex);
 							this.Worksheet.D213 = mCondensateConnection.Name;
 							this.Worksheet.E213 = (this.FastWorksheet.E213 = mCondensateConnection.Density);
 						}
@@ -1182,9 +1182,9 @@ namespace BELLENO
 					{
 						this.Worksheet.B218 = (this.FastWorksheet.B218 = mSteamCollector != null ? mSteamCollector.Index : (int)Variable.Default);
 						// Custom slot for the steam collector, filling row 227.
-						if (mSteamCollector != null && mSteamCollector.Index >= 10)
+						if (mSteamCollector != null && mSteamCollector.Index >= Material.CustomIndex)
 						{
-							this.Worksheet.B218 = (this.FastWorksheet.B218 = 10d);
+							this.Worksheet.B218 = (this.FastWorksheet.B218 = Material.CustomIndex);
 							this.Worksheet.D227 = mSteamCollector.Name;
 							this.Worksheet.E227 = (this.FastWorksheet.E227 = mSteamCollector.Density);
 						}
@@ -1297,9 +1297,9 @@ namespace BELLENO
 						this.Worksheet.B246 = (this.FastWorksheet.B246 = mConnection != null ? mConnection.Index : (int)Variable.Default);
 						// The Connection custom slot takes only the name, and only in the full
 						// worksheet.
-						if (mConnection != null && mConnection.Index >= 10)
+						if (mConnection != null && mConnection.Index >= Material.CustomIndex)
 						{
-							this.Worksheet.B246 = (this.FastWorksheet.B246 = 10d);
+							this.Worksheet.B246 = (this.FastWorksheet.B246 = Material.CustomIndex);
 							this.Worksheet.D255 = mConnection.Name;
 						}
 
@@ -1346,9 +1346,9 @@ namespace BELLENO
 						this.Worksheet.B260 = (this.FastWorksheet.B260 = mFin != null ? mFin.Index : (int)Variable.Default);
 						// The fin custom slot takes density and heat conductivity in both
 						// worksheets; the name goes only to the full one.
-						if (mFin != null && mFin.Index >= 10)
+						if (mFin != null && mFin.Index >= Material.CustomIndex)
 						{
-							this.Worksheet.B260 = (this.FastWorksheet.B260 = 10d);
+							this.Worksheet.B260 = (this.FastWorksheet.B260 = Material.CustomIndex);
 							this.Worksheet.D269 = mFin.Name;
 							this.Worksheet.E269 = (this.FastWorksheet.E269 = mFin.Density);
 							this.Worksheet.F269 = (this.FastWorksheet.F269 = mFin.HeatCond);
@@ -1422,9 +1422,9 @@ namespace BELLENO
 					Action update = () =>
 					{
 						this.Worksheet.B290 = (this.FastWorksheet.B290 = mFrame != null ? mFrame.Index : (int)Variable.Default);
-						if (mFrame != null && mFrame.Index >= 10)
+						if (mFrame != null && mFrame.Index >= Material.CustomIndex)
 						{
-							this.Worksheet.B290 = (this.FastWorksheet.B290 = 10d);
+							this.Worksheet.B290 = (this.FastWorksheet.B290 = Material.CustomIndex);
 							this.Worksheet.D299 = mFrame.Name;
 							this.Worksheet.E299 = (this.FastWorksheet.E299 = mFrame.Density);
 						}
@@ -1558,9 +1558,9 @@ namespace BELLENO
 					{
 						this.Worksheet.B167 = (this.FastWorksheet.B167 = mTube != null ? mTube.Index : (int)Variable.Default);
 						// The tube custom slot also carries roughness, in G176.
-						if (mTube != null && mTube.Index >= 10)
+						if (mTube != null && mTube.Index >= Material.CustomIndex)
 						{
-							this.Worksheet.B167 = (this.FastWorksheet.B167 = 10d);
+							this.Worksheet.B167 = (this.FastWorksheet.B167 = Material.CustomIndex);
 							this.Worksheet.D176 = mTube.Name;
 							this.Worksheet.E176 = (this.FastWorksheet.E176 = mTube.Density);
 							this.Worksheet.F176 = (this.FastWorksheet.F176 = mTube.HeatCond);

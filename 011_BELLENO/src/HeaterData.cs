@@ -532,9 +532,9 @@ namespace BELLENO
 				SetMaterial(ref mTube, value, nameof(Tube), m =>
 				{
 					this.Worksheet.B141 = (this.FastWorksheet.B141 = m != null ? m.Index : (int)Variable.Default);
-					if (m != null && m.Index >= 10)
+					if (m != null && m.Index >= Material.CustomIndex)
 					{
-						this.Worksheet.B141 = (this.FastWorksheet.B141 = 10d);
+						this.Worksheet.B141 = (this.FastWorksheet.B141 = Material.CustomIndex);
 						this.Worksheet.D150 = m.Name;
 						this.Worksheet.E150 = (this.FastWorksheet.E150 = m.Density);
 						this.Worksheet.F150 = (this.FastWorksheet.F150 = m.HeatCond);
@@ -554,9 +554,9 @@ namespace BELLENO
 				SetMaterial(ref mCollector, value, nameof(Collector), m =>
 				{
 					this.Worksheet.B178 = (this.FastWorksheet.B178 = m != null ? m.Index : (int)Variable.Default);
-					if (m != null && m.Index >= 10)
+					if (m != null && m.Index >= Material.CustomIndex)
 					{
-						this.Worksheet.B178 = (this.FastWorksheet.B178 = 10d);
+						this.Worksheet.B178 = (this.FastWorksheet.B178 = Material.CustomIndex);
 						this.Worksheet.D187 = m.Name;
 						this.Worksheet.E187 = (this.FastWorksheet.E187 = m.Density);
 					}
@@ -575,9 +575,9 @@ namespace BELLENO
 				{
 					this.Worksheet.B199 = (this.FastWorksheet.B199 = m != null ? m.Index : (int)Variable.Default);
 					// The connection's custom slot takes only the name, in the full worksheet.
-					if (m != null && m.Index >= 10)
+					if (m != null && m.Index >= Material.CustomIndex)
 					{
-						this.Worksheet.B199 = (this.FastWorksheet.B199 = 10d);
+						this.Worksheet.B199 = (this.FastWorksheet.B199 = Material.CustomIndex);
 						this.Worksheet.D208 = m.Name;
 					}
 				});
@@ -594,9 +594,9 @@ namespace BELLENO
 				SetMaterial(ref mFin, value, nameof(Fin), m =>
 				{
 					this.Worksheet.B213 = (this.FastWorksheet.B213 = m != null ? m.Index : (int)Variable.Default);
-					if (m != null && m.Index >= 10)
+					if (m != null && m.Index >= Material.CustomIndex)
 					{
-						this.Worksheet.B213 = (this.FastWorksheet.B213 = 10d);
+						this.Worksheet.B213 = (this.FastWorksheet.B213 = Material.CustomIndex);
 						this.Worksheet.D222 = m.Name;
 						this.Worksheet.E222 = (this.FastWorksheet.E222 = m.Density);
 						this.Worksheet.F222 = (this.FastWorksheet.F222 = m.HeatCond);
@@ -615,9 +615,9 @@ namespace BELLENO
 				SetMaterial(ref mFrame, value, nameof(Frame), m =>
 				{
 					this.Worksheet.B243 = (this.FastWorksheet.B243 = m != null ? m.Index : (int)Variable.Default);
-					if (m != null && m.Index >= 10)
+					if (m != null && m.Index >= Material.CustomIndex)
 					{
-						this.Worksheet.B243 = (this.FastWorksheet.B243 = 10d);
+						this.Worksheet.B243 = (this.FastWorksheet.B243 = Material.CustomIndex);
 						this.Worksheet.D252 = m.Name;
 						this.Worksheet.E252 = (this.FastWorksheet.E252 = m.Density);
 					}
