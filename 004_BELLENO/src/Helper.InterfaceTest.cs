@@ -100,7 +100,7 @@ namespace BELLENO
                             string dirType = match.Groups[2].Value;
                             string name = match.Groups[1].Value;
                             string value = match.Groups[3].Value;
-                            object oValue = (object)value;
+                            object oValue = value;
 
                             // integer
                             if (Regex.IsMatch(value, @"^-?\d+$"))

@@ -497,12 +497,12 @@ namespace BELLENO {
 					// In unified mode the upper bound is the length of the unified list matching
 					// the collector material, not the fixed 12.
 					var maxIndex = (fw.IsCopperCollectorMaterial ? fw.UnifiedCopperConnectorSizes : fw.UnifiedOtherConnectorSizes).Count;
-					fw.E49 = value >= 1 && value <= maxIndex ? (double) value.Value : double.NaN;
+					fw.E49 = value >= 1 && value <= maxIndex ? value.Value : double.NaN;
 				}
 				else {
 					worksheet.E49 = value;
 					// 12 matches the twelve entries of each connector table below.
-					fw.E49 = value >= 1 && value <= 12 ? (double) value.Value : double.NaN;
+					fw.E49 = value >= 1 && value <= 12 ? value.Value : double.NaN;
 				}
 			}
 		}
@@ -519,11 +519,11 @@ namespace BELLENO {
 				if (fw.UseUnifiedConnectorSizes) {
 					worksheet.E50 = value;
 					var maxIndex = (fw.IsCopperCollectorMaterial ? fw.UnifiedCopperConnectorSizes : fw.UnifiedOtherConnectorSizes).Count;
-					fw.E50 = value >= 1 && value <= maxIndex ? (double) value.Value : double.NaN;
+					fw.E50 = value >= 1 && value <= maxIndex ? value.Value : double.NaN;
 				}
 				else {
 					worksheet.E50 = value;
-					fw.E50 = value >= 1 && value <= 12 ? (double) value.Value : double.NaN;
+					fw.E50 = value >= 1 && value <= 12 ? value.Value : double.NaN;
 				}
 			}
 		}
@@ -1499,8 +1499,8 @@ namespace BELLENO {
 			set {
 				// The object cast forces a reference comparison, so an overloaded equality on
 				// Material cannot stop a distinct instance from being stored.
-				if ((object) mCollector != value) {
-					if ((object) mCollector != null) {
+				if (mCollector != value) {
+					if (mCollector != null) {
 						mCollector.PropertyChanged -= mCollectorHandler;
 					}
 					
@@ -1525,7 +1525,7 @@ namespace BELLENO {
 						OnPropertyChanged("Collector");
 					};
 					
-					if ((object) mCollector != null) {
+					if (mCollector != null) {
 						// Subscribing makes later edits to the material's properties rerun update,
 						// which rewrites the cells and raises Collector again.
 						mCollectorHandler = (sender, e) => update();
@@ -1745,8 +1745,8 @@ namespace BELLENO {
 				return mConnection != null ? mConnection : Table.Materials.FirstOrDefault(x => x.Index == fw.B248);
 			}
 			set {
-				if ((object) mConnection != value) {
-					if ((object) mConnection != null) {
+				if (mConnection != value) {
+					if (mConnection != null) {
 						mConnection.PropertyChanged -= mConnectionHandler;
 					}
 					
@@ -1764,7 +1764,7 @@ namespace BELLENO {
 						OnPropertyChanged("Connection");
 					};
 					
-					if ((object) mConnection != null) {
+					if (mConnection != null) {
 						mConnectionHandler = (sender, e) => update();
 						mConnection.PropertyChanged += mConnectionHandler;
 					}
@@ -1784,8 +1784,8 @@ namespace BELLENO {
 				return mFin != null ? mFin : Table.Materials.FirstOrDefault(x => x.Index == fw.B262);
 			}
 			set {
-				if ((object) mFin != value) {
-					if ((object) mFin != null) {
+				if (mFin != value) {
+					if (mFin != null) {
 						mFin.PropertyChanged -= mFinHandler;
 					}
 					
@@ -1805,7 +1805,7 @@ namespace BELLENO {
 						OnPropertyChanged("Fin");
 					};
 					
-					if ((object) mFin != null) {
+					if (mFin != null) {
 						mFinHandler = (sender, e) => update();
 						mFin.PropertyChanged += mFinHandler;
 					}
@@ -1844,8 +1844,8 @@ namespace BELLENO {
 				return mFrame != null ? mFrame : Table.Materials.FirstOrDefault(x => x.Index == fw.B292);
 			}
 			set {
-				if ((object) mFrame != value) {
-					if ((object) mFrame != null) {
+				if (mFrame != value) {
+					if (mFrame != null) {
 						mFrame.PropertyChanged -= mFrameHandler;
 					}
 					
@@ -1863,7 +1863,7 @@ namespace BELLENO {
 						OnPropertyChanged("Frame");
 					};
 					
-					if ((object) mFrame != null) {
+					if (mFrame != null) {
 						mFrameHandler = (sender, e) => update();
 						mFrame.PropertyChanged += mFrameHandler;
 					}
@@ -1913,8 +1913,8 @@ namespace BELLENO {
 				return mProtection != null ? mProtection : Table.Protections.FirstOrDefault(x => x.Index == fw.B313);
 			}
 			set {
-				if ((object) mProtection != value) {
-					if ((object) mProtection != null) {
+				if (mProtection != value) {
+					if (mProtection != null) {
 						mProtection.PropertyChanged -= mProtectionHandler;
 					}
 					
@@ -1938,7 +1938,7 @@ namespace BELLENO {
 						OnPropertyChanged("Protection");
 					};
 					
-					if ((object) mProtection != null) {
+					if (mProtection != null) {
 						mProtectionHandler = (sender, e) => update();
 						mProtection.PropertyChanged += mProtectionHandler;
 					}
@@ -1958,8 +1958,8 @@ namespace BELLENO {
 				return mTube != null ? mTube : Table.Materials.FirstOrDefault(x => x.Index == fw.B167);
 			}
 			set {
-				if ((object) mTube != value) {
-					if ((object) mTube != null) {
+				if (mTube != value) {
+					if (mTube != null) {
 						mTube.PropertyChanged -= mTubeHandler;
 					}
 					
@@ -1981,7 +1981,7 @@ namespace BELLENO {
 						OnPropertyChanged("Tube");
 					};
 					
-					if ((object) mTube != null) {
+					if (mTube != null) {
 						mTubeHandler = (sender, e) => update();
 						mTube.PropertyChanged += mTubeHandler;
 					}
@@ -2041,8 +2041,8 @@ namespace BELLENO {
 				return mAgent != null ? mAgent : Table.CondenserAgents.FirstOrDefault(x => x.Index == fw.B120);
 			}
 			set {
-				if ((object) mAgent != value) {
-					if ((object) mAgent != null) {
+				if (mAgent != value) {
+					if (mAgent != null) {
 						mAgent.PropertyChanged -= mAgentHandler;
 					}
 					
@@ -2077,7 +2077,7 @@ namespace BELLENO {
 						OnPropertyChanged("Agent");
 					};
 					
-					if ((object) mAgent != null) {
+					if (mAgent != null) {
 						mAgentHandler = (sender, e) => update();
 						mAgent.PropertyChanged += mAgentHandler;
 					}
@@ -2618,8 +2618,8 @@ namespace BELLENO {
 				return mCoolingOilType != null ? mCoolingOilType : Table.CoolingOilTypes.FirstOrDefault(x => x.Index == fw.B150);
 			}
 			set {
-				if ((object) mCoolingOilType != value) {
-					if ((object) mCoolingOilType != null) {
+				if (mCoolingOilType != value) {
+					if (mCoolingOilType != null) {
 						mCoolingOilType.PropertyChanged -= mCoolingOilTypeHandler;
 					}
 					
@@ -2632,7 +2632,7 @@ namespace BELLENO {
 						OnPropertyChanged("CoolingOilType");
 					};
 					
-					if ((object) mCoolingOilType != null) {
+					if (mCoolingOilType != null) {
 						mCoolingOilTypeHandler = (sender, e) => update();
 						mCoolingOilType.PropertyChanged += mCoolingOilTypeHandler;
 					}

@@ -2915,7 +2915,7 @@ namespace BELLENO
             };
 
             clearCache();
-            if (ws.A113 == (double)2)
+            if (ws.A113 == 2)
             {
                 throw new MacroException("Agent temperatures out of range!");
             }
@@ -3129,7 +3129,7 @@ namespace BELLENO
             clearCache();
             // When SkipAgentTempTest is set, the out-of-range check on the agent temperatures is
             // bypassed.
-            if (ws.A113 == (double)2 && !SkipAgentTempTest)
+            if (ws.A113 == 2 && !SkipAgentTempTest)
             {
                 throw new MacroException("Agent temperatures out of range!");
             }
@@ -3141,7 +3141,7 @@ namespace BELLENO
             // to satisfy the compiler
             double heaterEf = double.NaN;
             double heaterStep = double.NaN;
-            double capDif = (double)0;
+            double capDif = 0;
             double num9 = options.MinTemperatureStepLimit;
             double minEfficiencyStepLimit = options.MinEfficiencyStepLimit;
             double num11 = options.HeaterSurfaceReserveGoal;
@@ -3272,7 +3272,7 @@ namespace BELLENO
                             {
                                 break;
                             }
-                            if (b3 >= (double)0)
+                            if (b3 >= 0)
                             {
                                 num18 -= b1;
                                 b1 *= stepFactor;

@@ -650,7 +650,7 @@ namespace BELLENO.Data
 			if (d.mBool != null)
                 return d.mBool.Value ? 1 : 0;
 			if (d.mInt32 != null)
-                return (double)d.mInt32.Value;
+                return d.mInt32.Value;
 			
             if (d.mString != null)
 				return (double)ParseNumeric(d.mString);
