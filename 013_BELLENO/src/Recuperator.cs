@@ -2818,11 +2818,9 @@ namespace BELLENO
         /// </summary>
         public double CalculateCoolerEfficiency()
         {
-            var clone = Data as RecuperatorData;
-
             // create clone where calculation won't affect the local vars
             var pool = new RecuperatorData();
-            pool.CopyFrom(clone, false);
+            pool.CopyFrom(Data, false);
             pool.Clear();
 
             return pool.CalculateCoolerEfficiency();
