@@ -765,9 +765,8 @@ namespace BELLENO
         /// </summary>
         public void Calculate()
         {
-            var evaporator = this;
-            EvaporatorData data = evaporator.Data;
-            evaporator.FixSize(); 
+            EvaporatorData data = Data;
+            FixSize(); 
             
             data.Errors.Clear();
             data.Clear();
