@@ -4,7 +4,7 @@ namespace BELLENO
 {
     public partial class CondenserWorksheet : Spreadsheet
     {
-        // Backing fields of the input cells; the constants are the initialisers of the same cells in FastCondenserWorksheet.8.cs.
+        // Backing fields of the input cells; the constants are the initialisers of the same cells in FastCondenserWorksheet.CellFields.cs.
         private Variable _M2;
         private Variable _P2 = 1;
         private Variable _C3;

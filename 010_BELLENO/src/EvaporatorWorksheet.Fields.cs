@@ -4,7 +4,7 @@ namespace BELLENO
 {
     public partial class EvaporatorWorksheet : Spreadsheet
     {
-        // Backing fields of the input cells; the constants are the initialisers of the same cells in FastEvaporatorWorksheet.18.cs.
+        // Backing fields of the input cells; the constants are the initialisers of the same cells in FastEvaporatorWorksheet.CellFields.cs.
         private Variable _V1 = 1000.7327;
         private Variable _W1;
         private Variable _P2;

@@ -2465,7 +2465,7 @@ namespace BELLENO
         public double vO1699;
 
         // Fit coefficients (columns A to K and N, rows 36 to 1699) that no copy of this sheet holds: only
-        // FastEvaporatorRefrigerantsWorksheet.31.cs (A-K from row 1676) and .36.cs (N from row 1644) hold any; these read NaN.
+        // FastEvaporatorRefrigerantsWorksheet.Rows1699-1737.cs (A-K from row 1676) and FastEvaporatorRefrigerantsWorksheet.RangeFunctions1644-1721.cs (N from row 1644) hold any; these read NaN.
         public double A36 = double.NaN;
         public double A62 = double.NaN, F62 = double.NaN, G62 = double.NaN;
         public double A66 = double.NaN, B66 = double.NaN, C66 = double.NaN, D66 = double.NaN, E66 = double.NaN, F66 = double.NaN, G66 = double.NaN, H66 = double.NaN, I66 = double.NaN, J66 = double.NaN, K66 = double.NaN;

@@ -6,7 +6,7 @@ namespace BELLENO.VELRANEX
 	{
 		/// <summary>
 		/// Each cell has a value field and a computed flag (declared in RAHyWorksheet.cs and
-		/// RAHyWorksheet.15.cs). The flag is set before the formula runs, so a read that loops back
+		/// RAHyWorksheet.CellFields.cs). The flag is set before the formula runs, so a read that loops back
 		/// into the same cell gets the current field (NaN on the first pass) instead of recursing.
 		/// If the formula throws, the catch leaves the field as it was. Clear resets the public
 		/// flags, so the next read computes the cell again.

@@ -4,7 +4,7 @@ using BELLENO.Data;
 namespace BELLENO.VELRANEX
 {
     /// <summary>
-    /// Rows 439 to 451, N5 and J68, which this sheet reads and did not hold: the same cells as SACo2Worksheet's (SACo2Worksheet.9.cs).
+    /// Rows 439 to 451, N5 and J68, which this sheet reads and did not hold: the same cells as SACo2Worksheet's (SACo2Worksheet.Rows439-451.cs).
     /// </summary>
     public partial class SACoWorksheet : FastSpreadsheet
     {
