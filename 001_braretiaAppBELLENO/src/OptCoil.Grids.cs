@@ -99,7 +99,6 @@ namespace braretia.App.BELLENO
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -269,7 +268,6 @@ namespace braretia.App.BELLENO
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -460,11 +458,10 @@ namespace braretia.App.BELLENO
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				mbLoad = false;
 				if (SplashScreenManager1.IsSplashFormVisible)
 					SplashScreenManager1.CloseWaitForm();
-				Interaction.MsgBox(ex2.Message, MsgBoxStyle.Information);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Information);
 				ProjectData.ClearProjectError();
 				return false;
 			}
@@ -500,7 +497,6 @@ namespace braretia.App.BELLENO
 						catch (Exception ex)
 						{
 							ProjectData.SetProjectError(ex);
-							Exception ex2 = ex;
 							SharedMessenger.MessageLog("Error on creating layout for ouput grid", MsgBoxStyle.Information);
 							ProjectData.ClearProjectError();
 						}
@@ -516,8 +512,7 @@ namespace braretia.App.BELLENO
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				throw ex2;
+				throw ex;
 			}
 		}
 

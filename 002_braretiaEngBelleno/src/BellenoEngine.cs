@@ -238,8 +238,7 @@ namespace braretia.Eng.Belleno
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var Exception = ex;
-                SystemMessage = Exception.Message;
+                SystemMessage = ex.Message;
                 mbStarted = false;
                 result = 9012;
                 ProjectData.ClearProjectError();
@@ -628,7 +627,6 @@ namespace braretia.Eng.Belleno
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var Exception = ex;
                 try
                 {
                     sDLLName = System.IO.Path.Combine(sDataPath, sDLLName);
@@ -639,11 +637,10 @@ namespace braretia.Eng.Belleno
                 catch (Exception ex1)
                 {
                     ProjectData.SetProjectError(ex1);
-                    var InnerException = ex1;
                     // Load failures are returned as text instead of thrown. ServiceStart treats
                     // any non-empty text as failure 9012.
                     ErrorString.AppendLine("Pipe Load Fatal Error: " + sDLLName);
-                    ErrorString.AppendLine("Detail Error: " + InnerException.Message);
+                    ErrorString.AppendLine("Detail Error: " + ex1.Message);
                     
                     ProjectData.ClearProjectError();
 
