@@ -456,8 +456,8 @@ namespace braretia.App.BELLENO
 
         {
             string[] asX = GetPar(sKey);
-            return (object)(Operators.CompareString(asX[0], "", false) == 0
-                ? oDefault :  Conversion.Val(asX[iIndex]));
+            return Operators.CompareString(asX[0], "", false) == 0
+                ? oDefault :  Conversion.Val(asX[iIndex]);
         }
 
         /// <summary>

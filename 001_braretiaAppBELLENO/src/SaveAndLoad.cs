@@ -24,7 +24,7 @@ namespace braretia.App.BELLENO
                 }
                 else
                 {
-                    sCaption = ((object)oRet.ResultData).ToString();
+                    sCaption = oRet.ResultData.ToString();
                 }
             }
             return AddNewPosition;
@@ -55,13 +55,13 @@ namespace braretia.App.BELLENO
                 SharedMessenger.SystemMessageLog(oRet.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on loading caption"));
                 return false;
             }
-            sCaption = ((object)oRet.ResultData).ToString();
+            sCaption = oRet.ResultData.ToString();
 
             dRbBaseFactor = Conversions.ToDouble(oDB.ReadRebatteFactor(sMode, sPosRID).ResultData);
             // A non-zero stored factor is turned into a percent rounded to three decimals, so 0.85
             // gives Fix(15000.5)/1000 = 15.0. A stored 0 stays 0 and is not turned into 100.
             if (dRbBaseFactor != 0d) dRbBaseFactor = Conversion.Fix((1d - dRbBaseFactor) * 100000.0d + 0.5d) / 1000.0d;
-            sZone = ((object)oDB.ReadRebatteInfo("ZONE", sPosRID).ResultData).ToString();
+            sZone = oDB.ReadRebatteInfo("ZONE", sPosRID).ResultData.ToString();
             dSurfaceFactor = Conversions.ToDouble(oDB.ReadRebatteParameter("SFACTOR", sPosRID).ResultData);
             dAgentFactor = Conversions.ToDouble(oDB.ReadRebatteParameter("AFACTOR", sPosRID).ResultData);
 
@@ -104,7 +104,7 @@ namespace braretia.App.BELLENO
 
             dRbBaseFactor = Conversions.ToDouble(oDB.ReadRebatteFactor(sMode, sPosRID).ResultData);
             if (dRbBaseFactor != 0) dRbBaseFactor = Conversion.Fix((1 - dRbBaseFactor) * 100000.0d + 0.5d) / 1000.0d;
-            sZone = ((object)oDB.ReadRebatteInfo("ZONE", sPosRID).ResultData).ToString();
+            sZone = oDB.ReadRebatteInfo("ZONE", sPosRID).ResultData.ToString();
             dSurfaceFactor = Conversions.ToDouble(oDB.ReadRebatteParameter("SFACTOR", sPosRID).ResultData);
             dAgentFactor = Conversions.ToDouble(oDB.ReadRebatteParameter("AFACTOR", sPosRID).ResultData);
 
@@ -136,11 +136,11 @@ namespace braretia.App.BELLENO
                 SharedMessenger.SystemMessageLog(oRet.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on loading caption"));
                 return false;
             }
-            sCaption = ((object)oRet.ResultData).ToString();
+            sCaption = oRet.ResultData.ToString();
 
             dRbBaseFactor = Conversions.ToDouble(oDB.ReadRebatteFactor(sMode, sPosRID).ResultData);
             if (dRbBaseFactor != 0d) dRbBaseFactor = Conversion.Fix((1d - dRbBaseFactor) * 100000.0d + 0.5d) / 1000.0d;
-            sZone = ((object)oDB.ReadRebatteInfo("ZONE", sPosRID).ResultData).ToString();
+            sZone = oDB.ReadRebatteInfo("ZONE", sPosRID).ResultData.ToString();
             dSurfaceFactor = Conversions.ToDouble(oDB.ReadRebatteParameter("SFACTOR", sPosRID).ResultData);
             dAgentFactor = Conversions.ToDouble(oDB.ReadRebatteParameter("AFACTOR", sPosRID).ResultData);
 

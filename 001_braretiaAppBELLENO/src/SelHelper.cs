@@ -450,11 +450,11 @@ namespace braretia.App.BELLENO
 					{
 						if (sVal.Trim().Length == 0)
 						{
-							ret = (object) System.DBNull.Value;
+							ret = System.DBNull.Value;
 						}
 						else
 						{
-							ret = (object) Convert.ToSingle(sVal, CultureInfo.InvariantCulture);
+							ret = Convert.ToSingle(sVal, CultureInfo.InvariantCulture);
 						}
 					}
 					else if (withBlock == typeof(long))
@@ -472,11 +472,11 @@ namespace braretia.App.BELLENO
 					{
 						if (sVal.Trim().Length == 0)
 						{
-							ret = (object) System.DBNull.Value;
+							ret = System.DBNull.Value;
 						}
 						else
 						{
-							ret = (object) System.Convert.ToInt32(sVal, System.Globalization.CultureInfo.InvariantCulture);
+							ret = System.Convert.ToInt32(sVal, System.Globalization.CultureInfo.InvariantCulture);
                         }
 					}
 					else if (withBlock == typeof(System.DateTime))

@@ -318,9 +318,9 @@ namespace braretia.App.BELLENO
             SelectedNotes = "";
             foreach (DataRow row in ((DataTable)this.viewNotes.DataSource).Rows)
             {
-                if (Operators.ConditionalCompareObjectEqual(row["Active"], (object) true, false))
+                if (Operators.ConditionalCompareObjectEqual(row["Active"], true, false))
                 {
-                    SelectedNotes = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject((object)SelectedNotes, Interaction.IIf(Operators.CompareString(SelectedNotes, "", false) == 0, (object) "", (object) "-")), row["NKey"]));
+                    SelectedNotes = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(SelectedNotes, Interaction.IIf(Operators.CompareString(SelectedNotes, "", false) == 0, "", "-")), row["NKey"]));
                 }
             }
             Status = "OK";

@@ -128,7 +128,7 @@ namespace braretia.App.BELLENO {
 				// oSel is optional, is it passed
 				if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(oSel))) {
 					// not passed, select the item with value 0
-					if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateIndexGet(oRadios[i], new object[] { 0 }, null), (object)0, false)) {
+					if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateIndexGet(oRadios[i], new object[] { 0 }, null), 0, false)) {
 						// With oSel DBNull, the item whose value equals 0 is preselected. If
 						// several match, the last one wins because the loop keeps going.
 						this.rgrpMain.SelectedIndex = i + iIndLocal;
