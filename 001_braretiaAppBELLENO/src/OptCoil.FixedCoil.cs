@@ -233,38 +233,37 @@ namespace braretia.App.BELLENO {
             object tResult = null;
             if (string.Compare(sVal, "!NULL", false) == 0) { sVal = ""; }
             try {
-                Type tType = oValBase;
-                if (tType == typeof(double)) {
+                if (oValBase == typeof(double)) {
                     if (sVal.Trim().Length == 0) {
                         tResult = DBNull.Value;
                     } else {
                         tResult = Convert.ToDouble(sVal, CultureInfo.InvariantCulture);
                     }
-                } else if (tType == typeof(float)) {
+                } else if (oValBase == typeof(float)) {
                     if (sVal.Trim().Length == 0) {
                         tResult = DBNull.Value;
                     } else {
                         tResult = Convert.ToSingle(sVal, CultureInfo.InvariantCulture);
                     }
-                } else if (tType == typeof(long)) {
+                } else if (oValBase == typeof(long)) {
                     if (sVal.Trim().Length == 0) {
                         tResult = DBNull.Value;
                     } else {
                         tResult = Convert.ToInt64(sVal, CultureInfo.InvariantCulture);
                     }
-                } else if (tType == typeof(int)) {
+                } else if (oValBase == typeof(int)) {
                     if (sVal.Trim().Length == 0) {
                         tResult = DBNull.Value;
                     } else {
                         tResult = Convert.ToInt32(sVal, CultureInfo.InvariantCulture);
                     }
-                } else if (tType == typeof(DateTime)) {
+                } else if (oValBase == typeof(DateTime)) {
                     if (sVal.Trim().Length == 0) {
                         tResult = DBNull.Value;
                     } else {
                         tResult = Convert.ToDateTime(sVal, CultureInfo.InvariantCulture);
                     }
-                } else if (tType == typeof(bool)) {
+                } else if (oValBase == typeof(bool)) {
                     if (sVal.Trim().Length == 0) {
                         tResult = DBNull.Value;
                     } else if (string.Compare(sVal, "1", false) == 0) {
@@ -274,7 +273,7 @@ namespace braretia.App.BELLENO {
                     } else {
                         tResult = Convert.ToBoolean(sVal, CultureInfo.InvariantCulture);
                     }
-                } else if (tType == typeof(byte[])) {
+                } else if (oValBase == typeof(byte[])) {
                     if (sVal.Trim().Length == 0) {
                         tResult = DBNull.Value;
                     } else {

@@ -542,27 +542,24 @@ namespace braretia.App.BELLENO
                 // The same sequence runs for input, output and comparison grids: SetUnitSet must
                 // come before RefreshUnits so the refresh uses the new set. BeginUpdate and
                 // EndUpdate batch the redraw into one pass.
-                var withBlock = lGridInp;
-                withBlock.BeginUpdate();
-                withBlock.SetUnitSet(msUnitSet);
-                withBlock.RefreshUnits(false);
-                withBlock.EndUpdate();
+                lGridInp.BeginUpdate();
+                lGridInp.SetUnitSet(msUnitSet);
+                lGridInp.RefreshUnits(false);
+                lGridInp.EndUpdate();
             }
 
             {
-                var withBlock1 = lGridOut;
-                withBlock1.BeginUpdate();
-                withBlock1.SetUnitSet(msUnitSet);
-                withBlock1.RefreshUnits(false);
-                withBlock1.EndUpdate();
+                lGridOut.BeginUpdate();
+                lGridOut.SetUnitSet(msUnitSet);
+                lGridOut.RefreshUnits(false);
+                lGridOut.EndUpdate();
             }
 
             {
-                var withBlock2 = bGridSel;
-                withBlock2.BeginUpdate();
-                withBlock2.SetUnitSet(msUnitSet);
-                withBlock2.RefreshUnits(false);
-                withBlock2.EndUpdate();
+                bGridSel.BeginUpdate();
+                bGridSel.SetUnitSet(msUnitSet);
+                bGridSel.RefreshUnits(false);
+                bGridSel.EndUpdate();
             }
         }
         // 32_Display_units

@@ -434,8 +434,7 @@ namespace braretia.App.BELLENO
 			try
 			{
 				{
-					var withBlock = oValBase;
-					if (withBlock == typeof(double))
+					if (oValBase == typeof(double))
 					{
 						if (sVal.Trim().Length == 0)
 						{
@@ -446,7 +445,7 @@ namespace braretia.App.BELLENO
 							ret = System.Convert.ToDouble(sVal, System.Globalization.CultureInfo.InvariantCulture);
 						}
 					}
-					else if (withBlock == typeof(float))
+					else if (oValBase == typeof(float))
 					{
 						if (sVal.Trim().Length == 0)
 						{
@@ -457,7 +456,7 @@ namespace braretia.App.BELLENO
 							ret = Convert.ToSingle(sVal, CultureInfo.InvariantCulture);
 						}
 					}
-					else if (withBlock == typeof(long))
+					else if (oValBase == typeof(long))
 					{
 						if (sVal.Trim().Length == 0)
 						{
@@ -468,7 +467,7 @@ namespace braretia.App.BELLENO
 							ret = System.Convert.ToInt64(sVal, System.Globalization.CultureInfo.InvariantCulture);
 						}
 					}
-					else if (withBlock == typeof(int))
+					else if (oValBase == typeof(int))
 					{
 						if (sVal.Trim().Length == 0)
 						{
@@ -479,7 +478,7 @@ namespace braretia.App.BELLENO
 							ret = System.Convert.ToInt32(sVal, System.Globalization.CultureInfo.InvariantCulture);
                         }
 					}
-					else if (withBlock == typeof(System.DateTime))
+					else if (oValBase == typeof(System.DateTime))
 					{
 						if (sVal.Trim().Length == 0)
 						{
@@ -490,7 +489,7 @@ namespace braretia.App.BELLENO
 							ret = System.Convert.ToDateTime(sVal, System.Globalization.CultureInfo.InvariantCulture);
 						}
 					}
-					else if (withBlock == typeof(bool))
+					else if (oValBase == typeof(bool))
 					{
 						// "1" and "0" are accepted as booleans in addition to the forms
 						// Convert.ToBoolean understands.
@@ -511,7 +510,7 @@ namespace braretia.App.BELLENO
 							ret = System.Convert.ToBoolean(sVal, System.Globalization.CultureInfo.InvariantCulture);
 						}
 					}
-					else if (withBlock == typeof(byte[]))
+					else if (oValBase == typeof(byte[]))
 					{
 						if (sVal.Trim().Length == 0)
 						{
