@@ -58,7 +58,7 @@ namespace braretia.App.BELLENO
         #region "Methodes"
         internal void Startup(string sMode)
         {
-            object sFunction;
+            object oControl;
             Bitmap oImage;
             ImageConverter imgCon = new ImageConverter();
             int lLoop;
@@ -76,19 +76,19 @@ namespace braretia.App.BELLENO
 
             for (lLoop = 1; lLoop <= 12; lLoop++)
             {
-                sFunction = base.Controls["cmdBt" + Conversions.ToString(lLoop)];
+                oControl = base.Controls["cmdBt" + Conversions.ToString(lLoop)];
                 // (mode is CX or DX and loop is 5) or loop is 6: button 6 is disabled in every
                 // mode, button 5 only in CX and DX. Disabled buttons get no image and no Tag.
                 if ((((sMode == "CX") | (sMode == "DX")) && lLoop == 5) || lLoop == 6)
                 {
-                    ((DevExpress.XtraEditors.SimpleButton)sFunction).Enabled = false;
+                    ((DevExpress.XtraEditors.SimpleButton)oControl).Enabled = false;
                 }
                 else
                 {
                     // For example mode "HW" and button 3 give "ISAPO_HW_V3.png".
                     sfileName = string.Format("ISAPO_{0}_{1}.png",sMode, sPart[lLoop-1]);
                     {
-                        var withBlock = ((DevExpress.XtraEditors.SimpleButton)sFunction);
+                        var oButton = ((DevExpress.XtraEditors.SimpleButton)oControl);
 
                         try
                         {
@@ -101,13 +101,13 @@ namespace braretia.App.BELLENO
                             oImage = (Bitmap)(imgCon.ConvertFrom(SharedMessenger.STO.GetAsByteArray("No_image.png", "", braretia.Storage.Storage.StoragePlace.Resource)) as Image);
                         }
 
-                        withBlock.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+                        oButton.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
                         // The picture is scaled to 10 pixels less than the button in each
                         // direction, 121 by 123 for the 131 by 133 buttons.
-                        withBlock.Image = new Bitmap(oImage, withBlock.Width - 10, withBlock.Height - 10);
-                        withBlock.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+                        oButton.Image = new Bitmap(oImage, oButton.Width - 10, oButton.Height - 10);
+                        oButton.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
                         // The Tag becomes Status when the button is clicked.
-                        withBlock.Tag = sPart[lLoop - 1];
+                        oButton.Tag = sPart[lLoop - 1];
                     }
                 }
 
