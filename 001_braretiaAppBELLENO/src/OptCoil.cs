@@ -471,7 +471,6 @@ namespace braretia.App.BELLENO
             // Add any initialization after the InitializeComponent() call.
 
             moRebateHelper = oRebateHelper; 
-            //32_display_units
             // В этом объекте мы переопределим(выгрузим) единицы измерения
             Dictionary<string, object> reunith = null;
             // If nothing is stored, or USERUNITSET is absent, the "user" set is not reloaded and
@@ -491,7 +490,6 @@ namespace braretia.App.BELLENO
                     SharedMessenger.UHSET = SharedMessenger.UH.GetUnitSet("user");
                 }
             }
-            //32_display_units
 
             // Initially we should hide third tab page
             tbSel.PageEnabled = false;
@@ -526,7 +524,6 @@ namespace braretia.App.BELLENO
             return true;
         }
 
-        // 32_Display_units
         /// <summary>
         // Метод refreshUnits нужен как синхронный передаватль (в контроллы текущей формы) единиц измерения, замененных пользователем 
         // через форму "Временная линейка"
@@ -562,7 +559,6 @@ namespace braretia.App.BELLENO
                 bGridSel.EndUpdate();
             }
         }
-        // 32_Display_units
 
         #region Handlers for clicking on data sheet on 3rd page
 
