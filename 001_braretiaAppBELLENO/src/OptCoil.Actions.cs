@@ -191,7 +191,7 @@ namespace braretia.App.BELLENO {
             tabSel.SelectedTabPage = tbProd;
 
             if (msMode == "TW" && iActive != -1) {
-                foreach (DevExpress.XtraLayout.BaseLayoutItem item in ((DevExpress.XtraLayout.LayoutControl)lGridInp.BaseLayoutControl).Items) {
+                foreach (DevExpress.XtraLayout.BaseLayoutItem item in lGridInp.BaseLayoutControl.Items) {
                     if (item.Name != "MIActiveCO") {
                         continue;
                     }
@@ -385,7 +385,7 @@ namespace braretia.App.BELLENO {
 
         private void SaveOptions() {
             try {
-                foreach (DevExpress.XtraLayout.BaseLayoutItem item in ((DevExpress.XtraLayout.LayoutControl)lGridInp.BaseLayoutControl).Items) {
+                foreach (DevExpress.XtraLayout.BaseLayoutItem item in lGridInp.BaseLayoutControl.Items) {
                     DevExpress.XtraLayout.LayoutControlItem controlItem = item as DevExpress.XtraLayout.LayoutControlItem;
 
                     if (controlItem != null && controlItem.Control != null) {

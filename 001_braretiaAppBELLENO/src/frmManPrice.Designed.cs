@@ -57,14 +57,14 @@ namespace braretia.App.BELLENO
             LabelControl8 = new DevExpress.XtraEditors.LabelControl();
             cmdCancel = new DevExpress.XtraEditors.SimpleButton();
             ((global::System.ComponentModel.ISupportInitialize)GroupControl1).BeginInit();
-            ((global::System.Windows.Forms.Control)GroupControl1).SuspendLayout();
+            GroupControl1.SuspendLayout();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit9.Properties).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit4.Properties).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit3.Properties).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit2.Properties).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit1.Properties).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)GroupControl2).BeginInit();
-            ((global::System.Windows.Forms.Control)GroupControl2).SuspendLayout();
+            GroupControl2.SuspendLayout();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit10.Properties).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit8.Properties).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit7.Properties).BeginInit();
@@ -74,299 +74,299 @@ namespace braretia.App.BELLENO
             // 
             // cmdOK
             // 
-            ((global::System.Windows.Forms.Control)cmdOK).Location = new global::System.Drawing.Point(247, 449);
-            ((global::System.Windows.Forms.Control)cmdOK).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)cmdOK).Name = "cmdOK";
-            ((global::System.Windows.Forms.Control)cmdOK).Size = new global::System.Drawing.Size(121, 28);
-            ((global::System.Windows.Forms.Control)cmdOK).TabIndex = 0;
+            cmdOK.Location = new global::System.Drawing.Point(247, 449);
+            cmdOK.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            cmdOK.Name = "cmdOK";
+            cmdOK.Size = new global::System.Drawing.Size(121, 28);
+            cmdOK.TabIndex = 0;
             cmdOK.Text = "Accept";
             // 
             // LabelControl1
             // 
-            ((global::System.Windows.Forms.Control)LabelControl1).Location = new global::System.Drawing.Point(28, 46);
-            ((global::System.Windows.Forms.Control)LabelControl1).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl1).Name = "LabelControl1";
-            ((global::System.Windows.Forms.Control)LabelControl1).Size = new global::System.Drawing.Size(53, 16);
-            ((global::System.Windows.Forms.Control)LabelControl1).TabIndex = 1;
+            LabelControl1.Location = new global::System.Drawing.Point(28, 46);
+            LabelControl1.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl1.Name = "LabelControl1";
+            LabelControl1.Size = new global::System.Drawing.Size(53, 16);
+            LabelControl1.TabIndex = 1;
             LabelControl1.Text = "Coil price";
             // 
             // LabelControl2
             // 
-            ((global::System.Windows.Forms.Control)LabelControl2).Location = new global::System.Drawing.Point(28, 78);
-            ((global::System.Windows.Forms.Control)LabelControl2).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl2).Name = "LabelControl2";
-            ((global::System.Windows.Forms.Control)LabelControl2).Size = new global::System.Drawing.Size(70, 16);
-            ((global::System.Windows.Forms.Control)LabelControl2).TabIndex = 3;
+            LabelControl2.Location = new global::System.Drawing.Point(28, 78);
+            LabelControl2.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl2.Name = "LabelControl2";
+            LabelControl2.Size = new global::System.Drawing.Size(70, 16);
+            LabelControl2.TabIndex = 3;
             LabelControl2.Text = "Casing price";
             // 
             // LabelControl3
             // 
-            ((global::System.Windows.Forms.Control)LabelControl3).Location = new global::System.Drawing.Point(28, 110);
-            ((global::System.Windows.Forms.Control)LabelControl3).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl3).Name = "LabelControl3";
-            ((global::System.Windows.Forms.Control)LabelControl3).Size = new global::System.Drawing.Size(120, 16);
-            ((global::System.Windows.Forms.Control)LabelControl3).TabIndex = 5;
+            LabelControl3.Location = new global::System.Drawing.Point(28, 110);
+            LabelControl3.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl3.Name = "LabelControl3";
+            LabelControl3.Size = new global::System.Drawing.Size(120, 16);
+            LabelControl3.TabIndex = 5;
             LabelControl3.Text = "Drop eliminator price";
             // 
             // LabelControl4
             // 
-            ((global::System.Windows.Forms.Control)LabelControl4).Location = new global::System.Drawing.Point(28, 142);
-            ((global::System.Windows.Forms.Control)LabelControl4).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl4).Name = "LabelControl4";
-            ((global::System.Windows.Forms.Control)LabelControl4).Size = new global::System.Drawing.Size(87, 16);
-            ((global::System.Windows.Forms.Control)LabelControl4).TabIndex = 7;
+            LabelControl4.Location = new global::System.Drawing.Point(28, 142);
+            LabelControl4.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl4.Name = "LabelControl4";
+            LabelControl4.Size = new global::System.Drawing.Size(87, 16);
+            LabelControl4.TabIndex = 7;
             LabelControl4.Text = "Drain pan price";
             // 
             // GroupControl1
             // 
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)LabelControl9);
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)CalcEdit9);
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)CalcEdit4);
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)CalcEdit3);
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)CalcEdit2);
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)CalcEdit1);
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)LabelControl1);
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)LabelControl2);
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)LabelControl3);
-            ((global::System.Windows.Forms.Control)GroupControl1).Controls.Add((global::System.Windows.Forms.Control)LabelControl4);
-            ((global::System.Windows.Forms.Control)GroupControl1).Location = new global::System.Drawing.Point(14, 15);
-            ((global::System.Windows.Forms.Control)GroupControl1).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)GroupControl1).Name = "GroupControl1";
-            ((global::System.Windows.Forms.Control)GroupControl1).Size = new global::System.Drawing.Size(355, 210);
-            ((global::System.Windows.Forms.Control)GroupControl1).TabIndex = 19;
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)LabelControl9);
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)CalcEdit9);
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)CalcEdit4);
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)CalcEdit3);
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)CalcEdit2);
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)CalcEdit1);
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)LabelControl1);
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)LabelControl2);
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)LabelControl3);
+            GroupControl1.Controls.Add((global::System.Windows.Forms.Control)LabelControl4);
+            GroupControl1.Location = new global::System.Drawing.Point(14, 15);
+            GroupControl1.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            GroupControl1.Name = "GroupControl1";
+            GroupControl1.Size = new global::System.Drawing.Size(355, 210);
+            GroupControl1.TabIndex = 19;
             GroupControl1.Text = "Heating coil";
             // 
             // LabelControl9
             // 
-            ((global::System.Windows.Forms.Control)LabelControl9).Location = new global::System.Drawing.Point(28, 174);
-            ((global::System.Windows.Forms.Control)LabelControl9).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl9).Name = "LabelControl9";
-            ((global::System.Windows.Forms.Control)LabelControl9).Size = new global::System.Drawing.Size(137, 16);
-            ((global::System.Windows.Forms.Control)LabelControl9).TabIndex = 16;
+            LabelControl9.Location = new global::System.Drawing.Point(28, 174);
+            LabelControl9.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl9.Name = "LabelControl9";
+            LabelControl9.Size = new global::System.Drawing.Size(137, 16);
+            LabelControl9.TabIndex = 16;
             LabelControl9.Text = "Elecotrofin coating price";
             // 
             // CalcEdit9
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit9).Location = new global::System.Drawing.Point(220, 170);
-            ((global::System.Windows.Forms.Control)CalcEdit9).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit9).Name = "CalcEdit9";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit9.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit9.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit9.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit9.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit9).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit9).TabIndex = 17;
+            CalcEdit9.Location = new global::System.Drawing.Point(220, 170);
+            CalcEdit9.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit9.Name = "CalcEdit9";
+            CalcEdit9.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit9.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit9.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit9.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit9.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit9.TabIndex = 17;
             // 
             // CalcEdit4
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit4).Location = new global::System.Drawing.Point(220, 138);
-            ((global::System.Windows.Forms.Control)CalcEdit4).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit4).Name = "CalcEdit4";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit4.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit4.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit4.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit4.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit4).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit4).TabIndex = 11;
+            CalcEdit4.Location = new global::System.Drawing.Point(220, 138);
+            CalcEdit4.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit4.Name = "CalcEdit4";
+            CalcEdit4.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit4.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit4.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit4.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit4.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit4.TabIndex = 11;
             // 
             // CalcEdit3
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit3).Location = new global::System.Drawing.Point(220, 106);
-            ((global::System.Windows.Forms.Control)CalcEdit3).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit3).Name = "CalcEdit3";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit3.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit3.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit3.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit3.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit3).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit3).TabIndex = 10;
+            CalcEdit3.Location = new global::System.Drawing.Point(220, 106);
+            CalcEdit3.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit3.Name = "CalcEdit3";
+            CalcEdit3.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit3.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit3.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit3.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit3.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit3.TabIndex = 10;
             // 
             // CalcEdit2
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit2).Location = new global::System.Drawing.Point(220, 74);
-            ((global::System.Windows.Forms.Control)CalcEdit2).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit2).Name = "CalcEdit2";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit2.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit2.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit2.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit2.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit2).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit2).TabIndex = 9;
+            CalcEdit2.Location = new global::System.Drawing.Point(220, 74);
+            CalcEdit2.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit2.Name = "CalcEdit2";
+            CalcEdit2.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit2.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit2.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit2.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit2.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit2.TabIndex = 9;
             // 
             // CalcEdit1
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit1).Location = new global::System.Drawing.Point(220, 42);
-            ((global::System.Windows.Forms.Control)CalcEdit1).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit1).Name = "CalcEdit1";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit1.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit1.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit1.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit1.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit1).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit1).TabIndex = 8;
+            CalcEdit1.Location = new global::System.Drawing.Point(220, 42);
+            CalcEdit1.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit1.Name = "CalcEdit1";
+            CalcEdit1.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit1.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit1.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit1.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit1.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit1.TabIndex = 8;
             // 
             // GroupControl2
             // 
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)CalcEdit10);
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)LabelControl10);
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)CalcEdit8);
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)CalcEdit7);
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)CalcEdit6);
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)CalcEdit5);
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)LabelControl5);
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)LabelControl6);
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)LabelControl7);
-            ((global::System.Windows.Forms.Control)GroupControl2).Controls.Add((global::System.Windows.Forms.Control)LabelControl8);
-            ((global::System.Windows.Forms.Control)GroupControl2).Location = new global::System.Drawing.Point(16, 233);
-            ((global::System.Windows.Forms.Control)GroupControl2).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)GroupControl2).Name = "GroupControl2";
-            ((global::System.Windows.Forms.Control)GroupControl2).Size = new global::System.Drawing.Size(355, 209);
-            ((global::System.Windows.Forms.Control)GroupControl2).TabIndex = 20;
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)CalcEdit10);
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)LabelControl10);
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)CalcEdit8);
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)CalcEdit7);
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)CalcEdit6);
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)CalcEdit5);
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)LabelControl5);
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)LabelControl6);
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)LabelControl7);
+            GroupControl2.Controls.Add((global::System.Windows.Forms.Control)LabelControl8);
+            GroupControl2.Location = new global::System.Drawing.Point(16, 233);
+            GroupControl2.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            GroupControl2.Name = "GroupControl2";
+            GroupControl2.Size = new global::System.Drawing.Size(355, 209);
+            GroupControl2.TabIndex = 20;
             GroupControl2.Text = "Cooling Coil";
             // 
             // CalcEdit10
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit10).Location = new global::System.Drawing.Point(218, 170);
-            ((global::System.Windows.Forms.Control)CalcEdit10).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit10).Name = "CalcEdit10";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit10.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit10.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit10.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit10.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit10).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit10).TabIndex = 13;
+            CalcEdit10.Location = new global::System.Drawing.Point(218, 170);
+            CalcEdit10.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit10.Name = "CalcEdit10";
+            CalcEdit10.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit10.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit10.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit10.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit10.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit10.TabIndex = 13;
             // 
             // LabelControl10
             // 
-            ((global::System.Windows.Forms.Control)LabelControl10).Location = new global::System.Drawing.Point(26, 174);
-            ((global::System.Windows.Forms.Control)LabelControl10).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl10).Name = "LabelControl10";
-            ((global::System.Windows.Forms.Control)LabelControl10).Size = new global::System.Drawing.Size(130, 16);
-            ((global::System.Windows.Forms.Control)LabelControl10).TabIndex = 12;
+            LabelControl10.Location = new global::System.Drawing.Point(26, 174);
+            LabelControl10.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl10.Name = "LabelControl10";
+            LabelControl10.Size = new global::System.Drawing.Size(130, 16);
+            LabelControl10.TabIndex = 12;
             LabelControl10.Text = "Electrofin coating price";
             // 
             // CalcEdit8
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit8).Location = new global::System.Drawing.Point(220, 138);
-            ((global::System.Windows.Forms.Control)CalcEdit8).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit8).Name = "CalcEdit8";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit8.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit8.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit8.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit8.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit8).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit8).TabIndex = 15;
+            CalcEdit8.Location = new global::System.Drawing.Point(220, 138);
+            CalcEdit8.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit8.Name = "CalcEdit8";
+            CalcEdit8.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit8.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit8.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit8.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit8.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit8.TabIndex = 15;
             // 
             // CalcEdit7
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit7).Location = new global::System.Drawing.Point(220, 106);
-            ((global::System.Windows.Forms.Control)CalcEdit7).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit7).Name = "CalcEdit7";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit7.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit7.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit7.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit7.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit7).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit7).TabIndex = 14;
+            CalcEdit7.Location = new global::System.Drawing.Point(220, 106);
+            CalcEdit7.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit7.Name = "CalcEdit7";
+            CalcEdit7.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit7.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit7.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit7.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit7.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit7.TabIndex = 14;
             // 
             // CalcEdit6
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit6).Location = new global::System.Drawing.Point(220, 74);
-            ((global::System.Windows.Forms.Control)CalcEdit6).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit6).Name = "CalcEdit6";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit6.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit6.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit6.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit6.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit6).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit6).TabIndex = 13;
+            CalcEdit6.Location = new global::System.Drawing.Point(220, 74);
+            CalcEdit6.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit6.Name = "CalcEdit6";
+            CalcEdit6.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit6.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit6.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit6.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit6.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit6.TabIndex = 13;
             // 
             // CalcEdit5
             // 
-            ((global::System.Windows.Forms.Control)CalcEdit5).Location = new global::System.Drawing.Point(220, 42);
-            ((global::System.Windows.Forms.Control)CalcEdit5).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)CalcEdit5).Name = "CalcEdit5";
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit5.Properties).AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)CalcEdit5.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit5.Properties).DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::DevExpress.XtraEditors.Repository.RepositoryItem)CalcEdit5.Properties).EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
-            ((global::System.Windows.Forms.Control)CalcEdit5).Size = new global::System.Drawing.Size(117, 22);
-            ((global::System.Windows.Forms.Control)CalcEdit5).TabIndex = 12;
+            CalcEdit5.Location = new global::System.Drawing.Point(220, 42);
+            CalcEdit5.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            CalcEdit5.Name = "CalcEdit5";
+            CalcEdit5.Properties.AllowNullInput = global::DevExpress.Utils.DefaultBoolean.False;
+            CalcEdit5.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] { new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            CalcEdit5.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit5.Properties.EditFormat.FormatType = global::DevExpress.Utils.FormatType.Numeric;
+            CalcEdit5.Size = new global::System.Drawing.Size(117, 22);
+            CalcEdit5.TabIndex = 12;
             // 
             // LabelControl5
             // 
-            ((global::System.Windows.Forms.Control)LabelControl5).Location = new global::System.Drawing.Point(28, 46);
-            ((global::System.Windows.Forms.Control)LabelControl5).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl5).Name = "LabelControl5";
-            ((global::System.Windows.Forms.Control)LabelControl5).Size = new global::System.Drawing.Size(53, 16);
-            ((global::System.Windows.Forms.Control)LabelControl5).TabIndex = 1;
+            LabelControl5.Location = new global::System.Drawing.Point(28, 46);
+            LabelControl5.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl5.Name = "LabelControl5";
+            LabelControl5.Size = new global::System.Drawing.Size(53, 16);
+            LabelControl5.TabIndex = 1;
             LabelControl5.Text = "Coil price";
             // 
             // LabelControl6
             // 
-            ((global::System.Windows.Forms.Control)LabelControl6).Location = new global::System.Drawing.Point(28, 78);
-            ((global::System.Windows.Forms.Control)LabelControl6).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl6).Name = "LabelControl6";
-            ((global::System.Windows.Forms.Control)LabelControl6).Size = new global::System.Drawing.Size(70, 16);
-            ((global::System.Windows.Forms.Control)LabelControl6).TabIndex = 3;
+            LabelControl6.Location = new global::System.Drawing.Point(28, 78);
+            LabelControl6.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl6.Name = "LabelControl6";
+            LabelControl6.Size = new global::System.Drawing.Size(70, 16);
+            LabelControl6.TabIndex = 3;
             LabelControl6.Text = "Casing price";
             // 
             // LabelControl7
             // 
-            ((global::System.Windows.Forms.Control)LabelControl7).Location = new global::System.Drawing.Point(28, 110);
-            ((global::System.Windows.Forms.Control)LabelControl7).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl7).Name = "LabelControl7";
-            ((global::System.Windows.Forms.Control)LabelControl7).Size = new global::System.Drawing.Size(120, 16);
-            ((global::System.Windows.Forms.Control)LabelControl7).TabIndex = 5;
+            LabelControl7.Location = new global::System.Drawing.Point(28, 110);
+            LabelControl7.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl7.Name = "LabelControl7";
+            LabelControl7.Size = new global::System.Drawing.Size(120, 16);
+            LabelControl7.TabIndex = 5;
             LabelControl7.Text = "Drop eliminator price";
             // 
             // LabelControl8
             // 
-            ((global::System.Windows.Forms.Control)LabelControl8).Location = new global::System.Drawing.Point(28, 142);
-            ((global::System.Windows.Forms.Control)LabelControl8).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)LabelControl8).Name = "LabelControl8";
-            ((global::System.Windows.Forms.Control)LabelControl8).Size = new global::System.Drawing.Size(87, 16);
-            ((global::System.Windows.Forms.Control)LabelControl8).TabIndex = 7;
+            LabelControl8.Location = new global::System.Drawing.Point(28, 142);
+            LabelControl8.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            LabelControl8.Name = "LabelControl8";
+            LabelControl8.Size = new global::System.Drawing.Size(87, 16);
+            LabelControl8.TabIndex = 7;
             LabelControl8.Text = "Drain pan price";
             // 
             // cmdCancel
             // 
-            ((global::DevExpress.XtraEditors.BaseButton)cmdCancel).DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-            ((global::System.Windows.Forms.Control)cmdCancel).Location = new global::System.Drawing.Point(122, 449);
-            ((global::System.Windows.Forms.Control)cmdCancel).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)cmdCancel).Name = "cmdCancel";
-            ((global::System.Windows.Forms.Control)cmdCancel).Size = new global::System.Drawing.Size(118, 28);
-            ((global::System.Windows.Forms.Control)cmdCancel).TabIndex = 0;
+            cmdCancel.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
+            cmdCancel.Location = new global::System.Drawing.Point(122, 449);
+            cmdCancel.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            cmdCancel.Name = "cmdCancel";
+            cmdCancel.Size = new global::System.Drawing.Size(118, 28);
+            cmdCancel.TabIndex = 0;
             cmdCancel.Text = "Cancel";
             // 
             // frmManPrice
             // 
-            ((global::DevExpress.XtraEditors.XtraForm)this).AcceptButton = cmdOK;
-            ((global::System.Windows.Forms.ContainerControl)this).AutoScaleDimensions = new global::System.Drawing.SizeF(7f, 16f);
-            ((global::System.Windows.Forms.ContainerControl)this).AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
-            ((global::DevExpress.XtraEditors.XtraForm)this).CancelButton = cmdCancel;
-            ((global::System.Windows.Forms.Form)this).ClientSize = new global::System.Drawing.Size(385, 491);
-            ((global::System.Windows.Forms.Form)this).ControlBox = false;
-            ((global::System.Windows.Forms.Control)this).Controls.Add((global::System.Windows.Forms.Control)GroupControl2);
-            ((global::System.Windows.Forms.Control)this).Controls.Add((global::System.Windows.Forms.Control)GroupControl1);
-            ((global::System.Windows.Forms.Control)this).Controls.Add((global::System.Windows.Forms.Control)cmdCancel);
-            ((global::System.Windows.Forms.Control)this).Controls.Add((global::System.Windows.Forms.Control)cmdOK);
-            ((global::System.Windows.Forms.Form)this).FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.AcceptButton = cmdOK;
+            this.AutoScaleDimensions = new global::System.Drawing.SizeF(7f, 16f);
+            this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = cmdCancel;
+            this.ClientSize = new global::System.Drawing.Size(385, 491);
+            this.ControlBox = false;
+            this.Controls.Add((global::System.Windows.Forms.Control)GroupControl2);
+            this.Controls.Add((global::System.Windows.Forms.Control)GroupControl1);
+            this.Controls.Add((global::System.Windows.Forms.Control)cmdCancel);
+            this.Controls.Add((global::System.Windows.Forms.Control)cmdOK);
+            this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedSingle;
             ((global::System.Windows.Forms.Control)this).Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            ((global::System.Windows.Forms.Control)this).Name = "frmManPrice";
-            ((global::System.Windows.Forms.Form)this).StartPosition = global::System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Name = "frmManPrice";
+            this.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterParent;
             Text = "Single manual price";
             ((global::System.ComponentModel.ISupportInitialize)GroupControl1).EndInit();
-            ((global::System.Windows.Forms.Control)GroupControl1).ResumeLayout(false);
-            ((global::System.Windows.Forms.Control)GroupControl1).PerformLayout();
+            GroupControl1.ResumeLayout(false);
+            GroupControl1.PerformLayout();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit9.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit4.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit3.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit2.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit1.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)GroupControl2).EndInit();
-            ((global::System.Windows.Forms.Control)GroupControl2).ResumeLayout(false);
-            ((global::System.Windows.Forms.Control)GroupControl2).PerformLayout();
+            GroupControl2.ResumeLayout(false);
+            GroupControl2.PerformLayout();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit10.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit8.Properties).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)CalcEdit7.Properties).EndInit();

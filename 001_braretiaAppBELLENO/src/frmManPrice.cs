@@ -46,7 +46,7 @@ namespace braretia.App.BELLENO
 			// Controls must exist before TranslateForm below walks them.
 			InitializeComponent();
 			Singleton instance = Singleton.GetInstance();
-			moFormInformation.Add("Form_Name", ((Control)this).Name);
+			moFormInformation.Add("Form_Name", this.Name);
 			moFormInformation.Add("Form_RID", "{B6E0F214-73CB-4632-B407-742D1D01CBE2}");
 			moFormInformation.Add("Form_Version", "001");
 			// Substring(0, 2) throws if CultureInfoUser is shorter than two characters.
@@ -186,14 +186,14 @@ namespace braretia.App.BELLENO
 			if (Operators.CompareString(sMode, "SC", TextCompare: false) == 0)
 			{
 				GroupControl1.Text = braretia.pluginmanager.Messenger.SharedMessenger.Translate("Please enter the list price", "user", "", "", false, "");
-				((Control)GroupControl2).Visible = false;
+				GroupControl2.Visible = false;
 				// The gap between the cooling group and the buttons. The buttons move up to the
 				// group's position and the form shrinks by the same gap; checked arithmetic throws
 				// on overflow.
-				int num = checked(((Control)cmdCancel).Top - ((Control)GroupControl2).Top);
-				((Control)cmdCancel).Top = ((Control)GroupControl2).Top;
-				((Control)cmdOK).Top = ((Control)GroupControl2).Top;
-				((Form)this).Height = checked(((Form)this).Height - num);
+				int num = checked(cmdCancel.Top - GroupControl2.Top);
+				cmdCancel.Top = GroupControl2.Top;
+				cmdOK.Top = GroupControl2.Top;
+				this.Height = checked(this.Height - num);
 				// The coil price is always shown. Each part below appears only when its flag is
 				// non-zero, and is otherwise hidden together with its label.
 				CalcEdit1.Value = Conversions.ToDecimal(oRs["OPriceA"]);
@@ -203,8 +203,8 @@ namespace braretia.App.BELLENO
 				}
 				else
 				{
-					((Control)CalcEdit2).Visible = false;
-					((Control)LabelControl2).Visible = false;
+					CalcEdit2.Visible = false;
+					LabelControl2.Visible = false;
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(oRs["IElimTp"], 0, TextCompare: false))
 				{
@@ -212,8 +212,8 @@ namespace braretia.App.BELLENO
 				}
 				else
 				{
-					((Control)CalcEdit3).Visible = false;
-					((Control)LabelControl3).Visible = false;
+					CalcEdit3.Visible = false;
+					LabelControl3.Visible = false;
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(oRs["IPanTp"], 0, TextCompare: false))
 				{
@@ -221,8 +221,8 @@ namespace braretia.App.BELLENO
 				}
 				else
 				{
-					((Control)CalcEdit4).Visible = false;
-					((Control)LabelControl4).Visible = false;
+					CalcEdit4.Visible = false;
+					LabelControl4.Visible = false;
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(oRs["ICoilProt"], 0, TextCompare: false))
 				{
@@ -230,8 +230,8 @@ namespace braretia.App.BELLENO
 					// Returns early so the two-coil loading below never runs in "SC" mode.
 					return;
 				}
-				((Control)CalcEdit9).Visible = false;
-				((Control)LabelControl9).Visible = false;
+				CalcEdit9.Visible = false;
+				LabelControl9.Visible = false;
 				return;
 			}
 			// Two-coil mode: both groups stay visible, and each part follows the same flag rule
@@ -243,8 +243,8 @@ namespace braretia.App.BELLENO
 			}
 			else
 			{
-				((Control)CalcEdit2).Visible = false;
-				((Control)LabelControl2).Visible = false;
+				CalcEdit2.Visible = false;
+				LabelControl2.Visible = false;
 			}
 			if (Operators.ConditionalCompareObjectNotEqual(oRs["HIElimTp"], 0, TextCompare: false))
 			{
@@ -252,8 +252,8 @@ namespace braretia.App.BELLENO
 			}
 			else
 			{
-				((Control)CalcEdit3).Visible = false;
-				((Control)LabelControl3).Visible = false;
+				CalcEdit3.Visible = false;
+				LabelControl3.Visible = false;
 			}
 			if (Operators.ConditionalCompareObjectNotEqual(oRs["HIPanTp"], 0, TextCompare: false))
 			{
@@ -261,8 +261,8 @@ namespace braretia.App.BELLENO
 			}
 			else
 			{
-				((Control)CalcEdit4).Visible = false;
-				((Control)LabelControl4).Visible = false;
+				CalcEdit4.Visible = false;
+				LabelControl4.Visible = false;
 			}
 			if (Operators.ConditionalCompareObjectNotEqual(oRs["HICoilProt"], 0, TextCompare: false))
 			{
@@ -270,8 +270,8 @@ namespace braretia.App.BELLENO
 			}
 			else
 			{
-				((Control)CalcEdit9).Visible = false;
-				((Control)LabelControl9).Visible = false;
+				CalcEdit9.Visible = false;
+				LabelControl9.Visible = false;
 			}
 			CalcEdit5.Value = Conversions.ToDecimal(oRs["COPriceA"]);
 			if (Operators.ConditionalCompareObjectNotEqual(oRs["CICasIso"], 0, TextCompare: false))
@@ -280,8 +280,8 @@ namespace braretia.App.BELLENO
 			}
 			else
 			{
-				((Control)CalcEdit6).Visible = false;
-				((Control)LabelControl6).Visible = !(0.0 / dValutaCorrection == 0.0);
+				CalcEdit6.Visible = false;
+				LabelControl6.Visible = !(0.0 / dValutaCorrection == 0.0);
 			}
 			if (Operators.ConditionalCompareObjectNotEqual(oRs["CIElimTp"], 0, TextCompare: false))
 			{
@@ -289,8 +289,8 @@ namespace braretia.App.BELLENO
 			}
 			else
 			{
-				((Control)CalcEdit7).Visible = false;
-				((Control)LabelControl7).Visible = false;
+				CalcEdit7.Visible = false;
+				LabelControl7.Visible = false;
 			}
 			if (Operators.ConditionalCompareObjectNotEqual(oRs["CIPanTp"], 0, TextCompare: false))
 			{
@@ -298,16 +298,16 @@ namespace braretia.App.BELLENO
 			}
 			else
 			{
-				((Control)CalcEdit8).Visible = false;
-				((Control)LabelControl8).Visible = false;
+				CalcEdit8.Visible = false;
+				LabelControl8.Visible = false;
 			}
 			if (Operators.ConditionalCompareObjectNotEqual(oRs["CICoilProt"], 0, TextCompare: false))
 			{
 				CalcEdit10.Value = Conversions.ToDecimal(oRs["COPriceE"]);
 				return;
 			}
-			((Control)CalcEdit10).Visible = false;
-			((Control)LabelControl10).Visible = false;
+			CalcEdit10.Visible = false;
+			LabelControl10.Visible = false;
 		}
 	}
 }

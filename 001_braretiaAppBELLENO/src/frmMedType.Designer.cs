@@ -53,7 +53,7 @@ namespace braretia.App.BELLENO
             ((System.ComponentModel.ISupportInitialize)XtraTabControl1).BeginInit();
             XtraTabControl1.SuspendLayout();
             tabType.SuspendLayout();
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)txtFreeze.Properties).BeginInit();
+            txtFreeze.Properties.BeginInit();
             tabSpecMedium.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -77,7 +77,7 @@ namespace braretia.App.BELLENO
             this.rgrpMain.AutoSizeInLayoutControl = true;
             resources.ApplyResources(this.rgrpMain, "rgrpMain");
             this.rgrpMain.Name = "rgrpMain";
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)this.rgrpMain.Properties).NullText = resources.GetString("rgrpMain.Properties.NullText");
+            this.rgrpMain.Properties.NullText = resources.GetString("rgrpMain.Properties.NullText");
             // 
             // cmdCancel
             // 
@@ -88,10 +88,10 @@ namespace braretia.App.BELLENO
             // 
             resources.ApplyResources(txtConcentration, "txtConcentration");
             txtConcentration.Name = "txtConcentration";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)txtConcentration.Properties).Buttons.AddRange(txtConcentration_Properties_Buttons_1);
+            txtConcentration.Properties.Buttons.AddRange(txtConcentration_Properties_Buttons_1);
             txtConcentration.Properties.EMask = "";
             txtConcentration.Properties.LabelText = (string)null;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)txtConcentration.Properties).Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)Conversions.ToInteger(resources.GetObject("txtConcentration.Properties.Mask.MaskType")));
+            txtConcentration.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)Conversions.ToInteger(resources.GetObject("txtConcentration.Properties.Mask.MaskType")));
             txtConcentration.Properties.ShowUnitAlways = false;
             txtConcentration.Properties.TempFieldName = "";
             txtConcentration.Properties.UnitID = "";
@@ -128,10 +128,10 @@ namespace braretia.App.BELLENO
             // 
             resources.ApplyResources(txtFreeze, "txtFreeze");
             txtFreeze.Name = "txtFreeze";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)txtFreeze.Properties).Buttons.AddRange(txtFreeze_Properties_Buttons_1);
+            txtFreeze.Properties.Buttons.AddRange(txtFreeze_Properties_Buttons_1);
             txtFreeze.Properties.EMask = "";
             txtFreeze.Properties.LabelText = (string)null;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)txtFreeze.Properties).Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)Conversions.ToInteger(resources.GetObject("txtFreeze.Properties.Mask.MaskType")));
+            txtFreeze.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)Conversions.ToInteger(resources.GetObject("txtFreeze.Properties.Mask.MaskType")));
             txtFreeze.Properties.ShowUnitAlways = false;
             txtFreeze.Properties.TempFieldName = "";
             txtFreeze.Properties.UnitID = "";
@@ -181,7 +181,7 @@ namespace braretia.App.BELLENO
             XtraTabControl1.ResumeLayout(false);
             tabType.ResumeLayout(false);
             tabType.PerformLayout();
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)txtFreeze.Properties).EndInit();
+            txtFreeze.Properties.EndInit();
             tabSpecMedium.ResumeLayout(false);
             this.ResumeLayout(false);
         }
