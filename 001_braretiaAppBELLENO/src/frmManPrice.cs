@@ -83,89 +83,89 @@ namespace braretia.App.BELLENO
 			// Any other mode writes both the H and C column sets.
 			if (Operators.CompareString(msMode, "SC", TextCompare: false) == 0)
 			{
-				double num = 0.0;
+				double dTotal = 0.0;
 				// The edit groups the price writes; EndEdit commits them together.
 				mRow.BeginEdit();
 				mRow["OPriceA"] = CalcEdit1.Value;
-				num += Conversions.ToDouble(CalcEdit1.Value);
+				dTotal += Conversions.ToDouble(CalcEdit1.Value);
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["ICasIso"], 0, TextCompare: false))
 				{
 					mRow["OPriceB"] = CalcEdit2.Value;
-					num += Conversions.ToDouble(CalcEdit2.Value);
+					dTotal += Conversions.ToDouble(CalcEdit2.Value);
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["IElimTp"], 0, TextCompare: false))
 				{
 					mRow["OPriceC"] = CalcEdit3.Value;
-					num += Conversions.ToDouble(CalcEdit3.Value);
+					dTotal += Conversions.ToDouble(CalcEdit3.Value);
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["IPanTp"], 0, TextCompare: false))
 				{
 					mRow["OPriceD"] = CalcEdit4.Value;
-					num += Conversions.ToDouble(CalcEdit4.Value);
+					dTotal += Conversions.ToDouble(CalcEdit4.Value);
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["ICoilProt"], 0, TextCompare: false))
 				{
 					mRow["OPriceE"] = CalcEdit9.Value;
-					num += Conversions.ToDouble(CalcEdit9.Value);
+					dTotal += Conversions.ToDouble(CalcEdit9.Value);
 				}
 				// The total is recomputed from the visible parts only, replacing any earlier
 				// total.
-				mRow["OPriceT"] = num;
+				mRow["OPriceT"] = dTotal;
 				mRow.EndEdit();
 			}
 			else
 			{
-				double num2 = 0.0;
+				double dTotal = 0.0;
 				mRow.BeginEdit();
 				mRow["HOPriceA"] = CalcEdit1.Value;
-				num2 += Conversions.ToDouble(CalcEdit1.Value);
+				dTotal += Conversions.ToDouble(CalcEdit1.Value);
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["HICasIso"], 0, TextCompare: false))
 				{
 					mRow["HOPriceB"] = CalcEdit2.Value;
-					num2 += Conversions.ToDouble(CalcEdit2.Value);
+					dTotal += Conversions.ToDouble(CalcEdit2.Value);
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["HIElimTp"], 0, TextCompare: false))
 				{
 					mRow["HOPriceC"] = CalcEdit3.Value;
-					num2 += Conversions.ToDouble(CalcEdit3.Value);
+					dTotal += Conversions.ToDouble(CalcEdit3.Value);
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["HIPanTp"], 0, TextCompare: false))
 				{
 					mRow["HOPriceD"] = CalcEdit4.Value;
-					num2 += Conversions.ToDouble(CalcEdit4.Value);
+					dTotal += Conversions.ToDouble(CalcEdit4.Value);
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["HICoilProt"], 0, TextCompare: false))
 				{
 					mRow["HOPriceE"] = CalcEdit9.Value;
-					num2 += Conversions.ToDouble(CalcEdit9.Value);
+					dTotal += Conversions.ToDouble(CalcEdit9.Value);
 				}
-				mRow["HOPriceT"] = num2;
+				mRow["HOPriceT"] = dTotal;
 				// The accumulator is reset here so the cooling total does not include the heating
 				// parts.
-				num2 = 0.0;
+				dTotal = 0.0;
 				mRow["COPriceA"] = CalcEdit5.Value;
-				num2 += Conversions.ToDouble(CalcEdit5.Value);
+				dTotal += Conversions.ToDouble(CalcEdit5.Value);
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["CICasIso"], 0, TextCompare: false))
 				{
 					mRow["COPriceB"] = CalcEdit6.Value;
-					num2 += Conversions.ToDouble(CalcEdit6.Value);
+					dTotal += Conversions.ToDouble(CalcEdit6.Value);
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["CIElimTp"], 0, TextCompare: false))
 				{
 					mRow["COPriceC"] = CalcEdit7.Value;
-					num2 += Conversions.ToDouble(CalcEdit7.Value);
+					dTotal += Conversions.ToDouble(CalcEdit7.Value);
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["CIPanTp"], 0, TextCompare: false))
 				{
 					mRow["COPriceD"] = CalcEdit8.Value;
-					num2 += Conversions.ToDouble(CalcEdit8.Value);
+					dTotal += Conversions.ToDouble(CalcEdit8.Value);
 				}
 				if (Operators.ConditionalCompareObjectNotEqual(mRow["CICoilProt"], 0, TextCompare: false))
 				{
 					mRow["COPriceE"] = CalcEdit10.Value;
-					num2 += Conversions.ToDouble(CalcEdit10.Value);
+					dTotal += Conversions.ToDouble(CalcEdit10.Value);
 				}
-				mRow["COPriceT"] = num2;
+				mRow["COPriceT"] = dTotal;
 				mRow.EndEdit();
 			}
 			// Set before Hide so a caller resuming after the hide sees "OK".
@@ -190,10 +190,10 @@ namespace braretia.App.BELLENO
 				// The gap between the cooling group and the buttons. The buttons move up to the
 				// group's position and the form shrinks by the same gap; checked arithmetic throws
 				// on overflow.
-				int num = checked(cmdCancel.Top - GroupControl2.Top);
+				int iGap = checked(cmdCancel.Top - GroupControl2.Top);
 				cmdCancel.Top = GroupControl2.Top;
 				cmdOK.Top = GroupControl2.Top;
-				this.Height = checked(this.Height - num);
+				this.Height = checked(this.Height - iGap);
 				// The coil price is always shown. Each part below appears only when its flag is
 				// non-zero, and is otherwise hidden together with its label.
 				CalcEdit1.Value = Conversions.ToDecimal(oRs["OPriceA"]);
