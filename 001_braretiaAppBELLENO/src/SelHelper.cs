@@ -1094,7 +1094,7 @@ namespace braretia.App.BELLENO
 									}
 								}
 								// Parameter value 0 is never offered as a medium type.
-								if (iParVal != Conversions.ToDouble("0"))
+								if (iParVal != 0)
 								{
 									itemsMT.Add(new Object[]{iParVal, SharedMessenger.Translate(key2)});
 								}
