@@ -171,8 +171,8 @@ namespace braretia.Eng.Belleno
             {
                 return 9014;
             }
-            string sDoCalculateBuffer = string.Format("{0}§{1}§{2}", "DECODECOILKEY", sKey, sCoilType);
-            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sDoCalculateBuffer }, null, null, null));
+            string sDecodeCoilKeyBuffer = string.Format("{0}§{1}§{2}", "DECODECOILKEY", sKey, sCoilType);
+            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sDecodeCoilKeyBuffer }, null, null, null));
             if (Operators.CompareString(Buffer, "", true) != 0)
             {
                 sBuffer = Strings.Split(Buffer, "§", -1, CompareMethod.Text);
@@ -451,8 +451,8 @@ namespace braretia.Eng.Belleno
             {
                 return 9014;
             }
-            string sDoCalculateBuffer = string.Format("{0}", "GETFIELDSTW");
-            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sDoCalculateBuffer }, null, null, null));
+            string sGetFieldsBuffer = string.Format("{0}", "GETFIELDSTW");
+            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sGetFieldsBuffer }, null, null, null));
             if (Operators.CompareString(Buffer, "", true) != 0)
             {
                 string[] Fields = Strings.Split(Buffer, "§", -1, CompareMethod.Text);
@@ -512,8 +512,8 @@ namespace braretia.Eng.Belleno
             {
                 return 9014;
             }
-            string sDoCalculateBuffer = string.Format("{0}", "GETFIELDSTWDETAIL");
-            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sDoCalculateBuffer }, null, null, null));
+            string sGetFieldsBuffer = string.Format("{0}", "GETFIELDSTWDETAIL");
+            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sGetFieldsBuffer }, null, null, null));
             if (Operators.CompareString(Buffer, "", true) != 0)
             {
                 string[] Fields = Strings.Split(Buffer, "§", -1, CompareMethod.Text);
@@ -544,8 +544,8 @@ namespace braretia.Eng.Belleno
             {
                 return 9014;
             }
-            string sDoCalculateBuffer = string.Format("{0}", "GETPARAMS");
-            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sDoCalculateBuffer }, null, null, null));
+            string sGetParamsBuffer = string.Format("{0}", "GETPARAMS");
+            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sGetParamsBuffer }, null, null, null));
             if (Operators.CompareString(Buffer, "", true) != 0)
             {
                 string[] Fields = Strings.Split(Buffer, "§", -1, CompareMethod.Text);
@@ -573,8 +573,8 @@ namespace braretia.Eng.Belleno
             {
                 return 9014;
             }
-            string sDoCalculateBuffer = string.Format("{0}", "GETFINSPACES");
-            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sDoCalculateBuffer }, null, null, null));
+            string sGetFinSpacesBuffer = string.Format("{0}", "GETFINSPACES");
+            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sGetFinSpacesBuffer }, null, null, null));
             if (Operators.CompareString(Buffer, "", true) != 0)
             {
                 string[] Fields = Strings.Split(Buffer, "§", -1, CompareMethod.Text);
@@ -659,8 +659,8 @@ namespace braretia.Eng.Belleno
             }
             // sCommand is sent as the message name with no checks. Only the status and field 1 of
             // the reply are kept.
-            string sDoCalculateBuffer = string.Format("{0}§{1}", sCommand, sOptions);
-            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sDoCalculateBuffer }, null, null, null));
+            string sCommandBuffer = string.Format("{0}§{1}", sCommand, sOptions);
+            string Buffer = Conversions.ToString(NewLateBinding.LateGet(moPipe, null, "Message", new object[] { sCommandBuffer }, null, null, null));
             if (Operators.CompareString(Buffer, "", true) != 0)
             {
                 string[] Fields = Strings.Split(Buffer, "§", -1, CompareMethod.Text);
