@@ -412,11 +412,11 @@ namespace braretia.eng.Belleno.core
 				{
 					oCoil.set_Value("O_MedTFrz", oCoil.get_Value("I_MedTFrz"));
 				}
-				else if (((BELLENO.ExchangerDataEntityBase)objData.Agent).Index == 2)
+				else if (objData.Agent.Index == 2)
 				{
 					oCoil.set_Value("O_MedTFrz", Helper.GetFreezeTemp(true, System.Math.Round(objData.Agent.Part, 0)));
 				}
-				else if (((BELLENO.ExchangerDataEntityBase)objData.Agent).Index == 3)
+				else if (objData.Agent.Index == 3)
 				{
 					oCoil.set_Value("O_MedTFrz", Helper.GetFreezeTemp(false, System.Math.Round(objData.Agent.Part, 0)));
 				}

@@ -593,11 +593,11 @@ namespace braretia.eng.Belleno.core
 			{
 				oCoil.set_Value("O_MedTFrz", RuntimeHelpers.GetObjectValue(oCoil.get_Value("I_MedTFrz")));
 			}
-			else if (((ExchangerDataEntityBase)oData.Agent).Index == 2)
+			else if (oData.Agent.Index == 2)
 			{
 				oCoil.set_Value("O_MedTFrz", Helper.GetFreezeTemp(true, Math.Round(oData.Agent.Part, 0)));
 			}
-			else if (((ExchangerDataEntityBase)oData.Agent).Index == 3)
+			else if (oData.Agent.Index == 3)
 			{
 				oCoil.set_Value("O_MedTFrz", Helper.GetFreezeTemp(false, Math.Round(oData.Agent.Part, 0)));
 			}

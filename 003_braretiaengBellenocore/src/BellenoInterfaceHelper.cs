@@ -795,13 +795,13 @@ namespace braretia.eng.Belleno.core
                     // must equal a table entry bit for bit.
                     if (iSizeID == 0.0)
                     {
-                        capillarySize1 = oTable.CapillarySizes.First((Func<CapillarySize, bool>)(x => x.Index == 3));
+                        capillarySize1 = oTable.CapillarySizes.First(x => x.Index == 3);
                     }
                     else
                     {
                         // Enumerable.First throws when no diameter matches, so a missing size
                         // lands in the catch and returns null. The null check below never sees it.
-                        capillarySize1 = oTable.CapillarySizes.First((Func<CapillarySize, bool>)(x => x.OutsideDiameter == Convert.ToDouble(dSizeID)));
+                        capillarySize1 = oTable.CapillarySizes.First(x => x.OutsideDiameter == Convert.ToDouble(dSizeID));
                     } // else
                     if (capillarySize1 == null)
                     {

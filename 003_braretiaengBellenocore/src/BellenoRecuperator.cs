@@ -857,7 +857,7 @@ namespace braretia.eng.Belleno.core
 				// For agent indexes 2 and 3 the concentration comes from the freeze temperature
 				// when one is given, otherwise directly from I_MedTCnz. The flag passed to
 				// GetFreezePercent differs between the two.
-				if (((ExchangerDataEntityBase)data.Agent).Index == 2)
+				if (data.Agent.Index == 2)
 				{
 					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrz"), 0, false))
 					{
@@ -868,7 +868,7 @@ namespace braretia.eng.Belleno.core
 						data.Agent.Part = Conversions.ToDouble(oCoil[2].get_Value("I_MedTCnz"));
 					}
 				}
-				else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
+				else if (data.Agent.Index == 3)
 				{
 					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrz"), 0, false))
 					{
@@ -983,7 +983,7 @@ namespace braretia.eng.Belleno.core
 			{
 				if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTypeCO"), 0, false))
 				{
-					if (((ExchangerDataEntityBase)data.Agent).Index == 2)
+					if (data.Agent.Index == 2)
 					{
 						if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrzCO"), 0, false))
 						{
@@ -994,7 +994,7 @@ namespace braretia.eng.Belleno.core
 							data.Agent.Part = Conversions.ToDouble(oCoil[2].get_Value("I_MedTCnzCO"));
 						}
 					}
-					else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
+					else if (data.Agent.Index == 3)
 					{
 						if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrzCO"), 0, false))
 						{
@@ -1006,7 +1006,7 @@ namespace braretia.eng.Belleno.core
 						}
 					}
 				}
-				else if (((ExchangerDataEntityBase)data.Agent).Index == 2)
+				else if (data.Agent.Index == 2)
 				{
 					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrz"), 0, false))
 					{
@@ -1017,7 +1017,7 @@ namespace braretia.eng.Belleno.core
 						data.Agent.Part = Conversions.ToDouble(oCoil[2].get_Value("I_MedTCnz"));
 					}
 				}
-				else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
+				else if (data.Agent.Index == 3)
 				{
 					if (Operators.ConditionalCompareObjectNotEqual(oCoil[2].get_Value("I_MedTFrz"), 0, false))
 					{
@@ -1160,11 +1160,11 @@ namespace braretia.eng.Belleno.core
 			{
 				oCoil[2].set_Value("O_MedTFrz", ((RuntimeHelpers.GetObjectValue(oCoil[2].get_Value("I_MedTFrz")))));
 			}
-			else if (((ExchangerDataEntityBase)data.Agent).Index == 2)
+			else if (data.Agent.Index == 2)
 			{
 				oCoil[2].set_Value("O_MedTFrz", (Helper.GetFreezeTemp(true, Math.Round(data.Agent.Part, 0))));
 			}
-			else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
+			else if (data.Agent.Index == 3)
 			{
 				oCoil[2].set_Value("O_MedTFrz", (Helper.GetFreezeTemp(false, Math.Round(data.Agent.Part, 0))));
 			}
@@ -1230,11 +1230,11 @@ namespace braretia.eng.Belleno.core
 			{
 				oCoil[2].set_Value("O_MedTFrzCO", ((RuntimeHelpers.GetObjectValue(oCoil[2].get_Value("I_MedTFrzCO")))));
 			}
-			else if (((ExchangerDataEntityBase)data.Agent).Index == 2)
+			else if (data.Agent.Index == 2)
 			{
 				oCoil[2].set_Value("O_MedTFrzCO", (Helper.GetFreezeTemp(true, Math.Round(data.Agent.Part, 0))));
 			}
-			else if (((ExchangerDataEntityBase)data.Agent).Index == 3)
+			else if (data.Agent.Index == 3)
 			{
 				oCoil[2].set_Value("O_MedTFrzCO", (Helper.GetFreezeTemp(false, Math.Round(data.Agent.Part, 0))));
 			}

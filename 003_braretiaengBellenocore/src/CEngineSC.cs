@@ -675,7 +675,7 @@ namespace braretia.eng.Belleno.core {
 			int functionReturnValue = 0;
 			double[] dArr = {0, 0.35, 0.4, 0.7};
 			int i = 0;
-			for (i = 0; i <= unchecked((int)(dArr.Length - 1)); i++) {
+			for (i = 0; i <= dArr.Length - 1; i++) {
 				if (dArr[i] == dMM) {
 					functionReturnValue = i;
 					return functionReturnValue;
@@ -691,7 +691,7 @@ namespace braretia.eng.Belleno.core {
 			int functionReturnValue = 0;
 			double[] dArr = {0, 0.11, 0.15, 0.2};
 			int i = 0;
-			for (i = 0; i <= unchecked((int)(dArr.Length - 1)); i++) {
+			for (i = 0; i <= dArr.Length - 1; i++) {
 				if (dArr[i] == dMM) {
 					functionReturnValue = i;
 					return functionReturnValue;
@@ -707,7 +707,7 @@ namespace braretia.eng.Belleno.core {
 			int functionReturnValue = 0;
 			double[] dArr = {0, 1.25, 1.5, 2, 3, 4};
 			int i = 0;
-			for (i = 0; i <= (int)(dArr.Length - 1); i++) {
+			for (i = 0; i <= dArr.Length - 1; i++) {
 				if (dArr[i] == dMM) {
 					functionReturnValue = i;
 					return functionReturnValue;
@@ -865,7 +865,7 @@ namespace braretia.eng.Belleno.core {
 							// The standard thickness table holds pairs (max spacing, thickness).
 							// The first pair whose spacing bound reaches the trial value gives the
 							// thickness. No match skips the trial.
-							for (int ii = 0; ii <= unchecked((int)(dFTMMCodes.Length - 1)); ii = (int)(ii + 2)) {
+							for (int ii = 0; ii <= dFTMMCodes.Length - 1; ii = ii + 2) {
 								if (dFTMMCodes[ii] >= dTrial) {
 									tmpFinThk = dFTMMCodes[ii + 1];
 									break;
@@ -888,7 +888,7 @@ namespace braretia.eng.Belleno.core {
 				for (double dLam = dMinLam; dLamStep >= 0 ? dLam <= dMaxLam : dLam >= dMaxLam; dLam += dLamStep) {
 					double tmpFinThk = dFinThk;
 					if (tmpFinThk == 0) {
-						for (int ii = 0; ii <= unchecked((int)(dFTMMCodes.Length - 1)); ii = (int)(ii + 2)) {
+						for (int ii = 0; ii <= dFTMMCodes.Length - 1; ii = ii + 2) {
 							if (dFTMMCodes[ii] >= dLam) {
 								tmpFinThk = dFTMMCodes[ii + 1];
 								break;
@@ -1750,8 +1750,8 @@ namespace braretia.eng.Belleno.core {
 				for (int bomIdx = 0; bomIdx <= 4; bomIdx++) {
 					dTotalWeight += Math.Round(prices[1, bomIdx],0);
 					dTotalPrice += Math.Round(prices[0, bomIdx],0);
-					oCoilE.set_Value("O_Price" + ((char)((int)'A' + bomIdx)), Math.Round(prices[0, bomIdx], 0));
-					oCoilE.set_Value("O_Weight" + ((char)((int)'A' + bomIdx)), Math.Round(prices[1, bomIdx], 0));
+					oCoilE.set_Value("O_Price" + ((char)('A' + bomIdx)), Math.Round(prices[0, bomIdx], 0));
+					oCoilE.set_Value("O_Weight" + ((char)('A' + bomIdx)), Math.Round(prices[1, bomIdx], 0));
 				}
 				oCoilE.set_Value("O_PriceT", dTotalPrice);
 				oCoilE.set_Value("O_WeightT", dTotalWeight);

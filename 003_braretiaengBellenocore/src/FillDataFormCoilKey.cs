@@ -105,41 +105,41 @@ namespace braretia.eng.Belleno.core
 				{
 					case "HW":
 						f.CreateFields(1);
-						f.set_Value("I_Type", (object)1);
-						f.set_Value("I_DryCooler", (object)0);
+						f.set_Value("I_Type", 1);
+						f.set_Value("I_DryCooler", 0);
 						sCoilType = "HW";
 						break;
 					case "DC":
 						f.CreateFields(1);
-						f.set_Value("I_Type", (object)1);
-						f.set_Value("I_DryCooler", (object)1);
+						f.set_Value("I_Type", 1);
+						f.set_Value("I_DryCooler", 1);
 						sCoilType = "HW";
 						break;
 					case "CD":
 						f.CreateFields(2);
-						f.set_Value("I_Type", (object)2);
-						f.set_Value("I_DryCooler", (object)0);
+						f.set_Value("I_Type", 2);
+						f.set_Value("I_DryCooler", 0);
 						sCoilType = "CD";
 						break;
 					case "AC":
 						f.CreateFields(2);
-						f.set_Value("I_Type", (object)2);
-						f.set_Value("I_DryCooler", (object)1);
+						f.set_Value("I_Type", 2);
+						f.set_Value("I_DryCooler", 1);
 						sCoilType = "AC";
 						break;
 					case "ST":
 						f.CreateFields(3);
-						f.set_Value("I_Type", (object)3);
+						f.set_Value("I_Type", 3);
 						sCoilType = "ST";
 						break;
 					case "CW":
 						f.CreateFields(4);
-						f.set_Value("I_Type", (object)4);
+						f.set_Value("I_Type", 4);
 						sCoilType = "CW";
 						break;
 					case "DX":
 						f.CreateFields(5);
-						f.set_Value("I_Type", (object)5);
+						f.set_Value("I_Type", 5);
 						sCoilType = "DX";
 						break;
 					case "XD":
@@ -147,15 +147,15 @@ namespace braretia.eng.Belleno.core
 						// sCoilMode. An exact "CX" gives type 2 ("CD"), and anything else gives
 						// type 5 ("DX").
 						f.CreateFields(Conversions.ToInteger(Interaction.IIf(Operators.CompareString(sCoilMode, "CX", false) == 0, 2, 5)));
-						f.set_Value("I_ActiveCO", (object)1);
-						f.set_Value("I_Connect3CO", (object)0);
+						f.set_Value("I_ActiveCO", 1);
+						f.set_Value("I_Connect3CO", 0);
 						f.set_Value("I_Type", RuntimeHelpers.GetObjectValue(Interaction.IIf(Operators.CompareString(sCoilMode, "CX", false) == 0, 2, 5)));
 						sCoilType = Conversions.ToString(Interaction.IIf(Operators.CompareString(sCoilMode, "CX", false) == 0, "CD", "DX"));
 						break;
 					case "XT":
 						f.CreateFields(Conversions.ToInteger(Interaction.IIf(Operators.CompareString(sCoilMode, "CX", false) == 0, 2, 5)));
-						f.set_Value("I_ActiveCO", (object)1);
-						f.set_Value("I_Connect3CO", (object)1);
+						f.set_Value("I_ActiveCO", 1);
+						f.set_Value("I_Connect3CO", 1);
 						f.set_Value("I_Type", RuntimeHelpers.GetObjectValue(Interaction.IIf(Operators.CompareString(sCoilMode, "CX", false) == 0, 2, 5)));
 						sCoilType = Conversions.ToString(Interaction.IIf(Operators.CompareString(sCoilMode, "CX", false) == 0, "CD", "DX"));
 						break;

@@ -459,7 +459,7 @@ namespace braretia.eng.Belleno.core
                     if (dHi == 0)
                     {
                         // * iHi not set
-                        dHi = (double)((int)((dHe - result) / dD + 0.01)) * dD + 0.499;
+                        dHi = ((int)((dHe - result) / dD + 0.01)) * dD + 0.499;
                         dHi = Math.Round(dHi, 0);
 
                         if (bUseFullH)
@@ -470,7 +470,7 @@ namespace braretia.eng.Belleno.core
                     else
                     {
                         // * iHi was directly set
-                        double dTemp = (double)((int)(dHi / dD + 0.01)) * dD + 0.499;
+                        double dTemp = ((int)(dHi / dD + 0.01)) * dD + 0.499;
                         dTemp = Math.Round(dTemp, 0);
                         if (bUseFullH)
                         {
@@ -486,7 +486,7 @@ namespace braretia.eng.Belleno.core
                         if (dHi == 0)
                         {
                             // * iHi not set
-                            dHi = (double)((int)((dHe - result) / dDist + 0.01)) * dDist + 0.499;
+                            dHi = ((int)((dHe - result) / dDist + 0.01)) * dDist + 0.499;
                             dHi = Math.Round(dHi, 0);
 
                             if (bUseFullH)
@@ -497,7 +497,7 @@ namespace braretia.eng.Belleno.core
                         else
                         {
                             // * iHi was directly set
-                            double dTemp = (double)((int)(dHi / dDist + 0.01)) * dDist + 0.499;
+                            double dTemp = ((int)(dHi / dDist + 0.01)) * dDist + 0.499;
                             dTemp = Math.Round(dTemp, 0);
 
                             if (bUseFullH)
@@ -691,7 +691,7 @@ namespace braretia.eng.Belleno.core
                     {
                         return 2133;
                     }
-                    else if (I_WidthInt != 0 && I_WidthInt < dFinLen[(int)CEngineSC.VALMIN] | I_WidthInt > dFinLen[(int)CEngineSC.VALMAX])
+                    else if (I_WidthInt != 0 && I_WidthInt < dFinLen[CEngineSC.VALMIN] | I_WidthInt > dFinLen[CEngineSC.VALMAX])
                     {
                         return 2134;
                     }
@@ -714,7 +714,7 @@ namespace braretia.eng.Belleno.core
                     break;
                 case "LAMABS":
                     I_LamAbsFix = Conversions.ToDouble(oValue);
-                    if (I_LamAbsFix < dFinDist[(int)CEngineSC.VALMIN] | I_LamAbsFix > dFinDist[(int)CEngineSC.VALMAX])
+                    if (I_LamAbsFix < dFinDist[CEngineSC.VALMIN] | I_LamAbsFix > dFinDist[CEngineSC.VALMAX])
                     {
                         return 2131;
                     }
@@ -732,7 +732,7 @@ namespace braretia.eng.Belleno.core
                     {
                         return 2133;
                     }
-                    else if (I_WidthInt != 0 && I_WidthInt < dFinLen[(int)CEngineSC.VALMIN] | I_WidthInt > dFinLen[(int)CEngineSC.VALMAX])
+                    else if (I_WidthInt != 0 && I_WidthInt < dFinLen[CEngineSC.VALMIN] | I_WidthInt > dFinLen[CEngineSC.VALMAX])
                     {
                         return 2134;
                     }

@@ -11,15 +11,15 @@ namespace braretia.eng.Belleno.core
       // Arr returns -1 when oVal is found and 0 when it is not, so callers read any non-zero
       // result as "found". oCmp is late bound, so it can be an int[], string[] or double[]. An
       // empty array gives an upper bound of -1, the loop never runs, and the result is 0.
-      int index = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(oCmp, (Type) null, "Length", new object[0], (string[]) null, (Type[]) null, (bool[]) null), (object) 1));
+      int index = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(oCmp, null, "Length", new object[0], null, null, null), 1));
       for (int left = 0; left <= index; ++left)
       {
         // The compare is a VB object equality with binary (not text) comparison. Doubles must
         // match exactly: 2.1 will not match 2.1000001.
         if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateIndexGet(oCmp, new object[1]
         {
-          (object) left
-        }, (string[]) null), oVal, false))
+          left
+        }, null), oVal, false))
         {
           return -1;
         }
@@ -35,13 +35,13 @@ namespace braretia.eng.Belleno.core
       int iGeo,
       int iRowMat)
     {
-      if (!CParams.GetParArrTest("FRAMETHK", (object) iThk, 1, "%"))
+      if (!CParams.GetParArrTest("FRAMETHK", iThk, 1, "%"))
         return 5;
-      if (!CParams.GetParArrTest("FRAMETP", (object) iTyp, 1, "%"))
+      if (!CParams.GetParArrTest("FRAMETP", iTyp, 1, "%"))
         return 12;
-      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATFRAME", iGeo, iRowMat, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, (object) 2, (object) 1)), false, false);
+      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATFRAME", iGeo, iRowMat, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oCmp = filteredMaterialsId;
-      return TestInput.Arr((object) iMat, ref oCmp) != 0 ? 0 : 4;
+      return TestInput.Arr(iMat, ref oCmp) != 0 ? 0 : 4;
     }
 
     public static int MedMassFlowTemp(
@@ -94,15 +94,15 @@ namespace braretia.eng.Belleno.core
       // An explicit fin thickness in mm is accepted only in expert mode.
       if (modGlobal.ExpertMode != 1 && dThk != 0.0)
         return 8;
-      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATFINS", iGeo, iMatRows, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, (object) 2, (object) 1)), false, false);
+      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATFINS", iGeo, iMatRows, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oMaterials = filteredMaterialsId;
-      if (TestInput.Arr((object) iMatFin, ref oMaterials) == 0)
+      if (TestInput.Arr(iMatFin, ref oMaterials) == 0)
         return 7;
       // The thickness ids and the mm values from GetFinThicknessesMM are read as parallel arrays
       // with matching indexes.
       int[] array1 = CParams.GetFinThicknessesID(iMatFin, false);
       object oThicknesses = array1;
-      if (TestInput.Arr((object) iThk, ref oThicknesses) == 0)
+      if (TestInput.Arr(iThk, ref oThicknesses) == 0)
         return 8;
       if (dDist != 0.0 && modGlobal.ExpertMode != 1)
       {
@@ -112,7 +112,7 @@ namespace braretia.eng.Belleno.core
         if (dThk == 0.0)
         {
           double[] finThicknessesMm = CParams.GetFinThicknessesMM(iMatFin, false);
-          int num = checked ((int) System.Linq.Enumerable.Count<int>((System.Collections.Generic.IEnumerable<int>) array1) - 1);
+          int num = checked (System.Linq.Enumerable.Count<int>(array1) - 1);
           for (int index = 0; index <= num; ++index)
           {
             if (array1[index] == thicknessId)
@@ -127,8 +127,8 @@ namespace braretia.eng.Belleno.core
         // of its values exactly.
         double[] array2 = (double[]) CParams.S2ARR(Conversions.ToString(NewLateBinding.LateIndexGet(filteredFinSpace, new object[1]
         {
-          (object) 0
-        }, (string[]) null)), "#");
+          0
+        }, null)), "#");
         object oVal = dDist;
         object oCmp = array2;
         if (TestInput.Arr(oVal, ref oCmp) == 0)
@@ -145,7 +145,7 @@ namespace braretia.eng.Belleno.core
       CEngineSC.COILTYP iCoilType,
       double dThk)
     {
-      if (!CParams.GetParArrTest("PIPETHK", (object) iThk, 1, "%"))
+      if (!CParams.GetParArrTest("PIPETHK", iThk, 1, "%"))
         return 10;
       bool flag = false;
       // Outside expert mode, any explicit tube thickness is discarded. The thickness then comes
@@ -157,10 +157,10 @@ namespace braretia.eng.Belleno.core
       if (dThk != 0.0)
         flag = true;
       if (iThk != 0 & dThk == 0.0)
-        dThk = Conversions.ToDouble(CParams.GetParArrFind("PIPETHK", (object) iThk, 1, 3, "#"));
-      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATROWS", iGeo, 0, Conversions.ToInteger(Interaction.IIf(iCoilType == CEngineSC.COILTYP.CoolingRefrigerant | iCoilType == CEngineSC.COILTYP.HeatingRefrigerant, (object) 2, (object) 1)), false, false);
+        dThk = Conversions.ToDouble(CParams.GetParArrFind("PIPETHK", iThk, 1, 3, "#"));
+      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATROWS", iGeo, 0, Conversions.ToInteger(Interaction.IIf(iCoilType == CEngineSC.COILTYP.CoolingRefrigerant | iCoilType == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oCmp = filteredMaterialsId;
-      if (TestInput.Arr((object) iMat, ref oCmp) == 0)
+      if (TestInput.Arr(iMat, ref oCmp) == 0)
         return 9;
       // The minimum wall thickness depends on geometry, coil type and medium inlet temperature.
       // Example: geometry 1, heating water, inlet 120 needs 0.7; an inlet of 90 needs 0.4.
@@ -170,7 +170,7 @@ namespace braretia.eng.Belleno.core
         switch (iGeo)
         {
           case 1:
-            num1 = iCoilType != CEngineSC.COILTYP.HeatingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingWater ? (iCoilType != CEngineSC.COILTYP.HeatingWater ? 0.7 : Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, (object) 0.4, (object) 0.7))) : 0.4;
+            num1 = iCoilType != CEngineSC.COILTYP.HeatingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingWater ? (iCoilType != CEngineSC.COILTYP.HeatingWater ? 0.7 : Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, 0.4, 0.7))) : 0.4;
             break;
           case 2:
           case 3:
@@ -182,7 +182,7 @@ namespace braretia.eng.Belleno.core
               else if (iCoilType == CEngineSC.COILTYP.CoolingWater)
                 num2 = 0.35;
               else
-                num2 = Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, (object) 0.35, (object) 0.7));
+                num2 = Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, 0.35, 0.7));
             }
             else
               num2 = 0.4;
@@ -202,19 +202,19 @@ namespace braretia.eng.Belleno.core
     public static int Header(int iMat, int iMatRows, int iTyp, int iGeo, CEngineSC.COILTYP iCoilTyp)
     {
       int[] parArr1 = (int[]) CParams.GetParArr("CONTYPE", 1, "%");
-      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATHDR", iGeo, iMatRows, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, (object) 2, (object) 1)), false, false);
+      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATHDR", iGeo, iMatRows, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oMaterials = filteredMaterialsId;
       object oTypes = parArr1;
       int num;
       // The order decides which code wins: material errors (11) are reported before type errors
       // (13).
-      if (TestInput.Arr((object) iMat, ref oMaterials) == 0)
+      if (TestInput.Arr(iMat, ref oMaterials) == 0)
         num = 11;
       else if ((iMatRows == 8 | iMatRows == 9 | iMatRows == 10) & iMat != iMatRows)
         num = 11;
       else if ((iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant) & iMat != 5)
         num = 11;
-      else if (TestInput.Arr((object) iTyp, ref oTypes) == 0)
+      else if (TestInput.Arr(iTyp, ref oTypes) == 0)
         num = 13;
       else
         num = !((iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant) & iTyp != 0) ? 0 : 13;
@@ -231,16 +231,16 @@ namespace braretia.eng.Belleno.core
     {
       // Only iMat is checked here. The other arguments only feed the material filter or are not
       // read.
-      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATCON", iGeo, iMatRows, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, (object) 2, (object) 1)), false, false);
+      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATCON", iGeo, iMatRows, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oCmp = filteredMaterialsId;
-      return TestInput.Arr((object) iMat, ref oCmp) != 0 ? 0 : 40;
+      return TestInput.Arr(iMat, ref oCmp) != 0 ? 0 : 40;
     }
 
     public static int Geometry(int iGeo, CEngineSC.COILTYP iCoilTyp)
     {
       int[] parArr = (int[]) CParams.GetParArr("GEOIDS", 1, "%");
       object oCmp = parArr;
-      return TestInput.Arr((object) iGeo, ref oCmp) != 0 ? 0 : 14;
+      return TestInput.Arr(iGeo, ref oCmp) != 0 ? 0 : 14;
     }
 
     public static int Esapo(string sKey, CEngineSC.COILTYP iCoilTyp)
@@ -248,7 +248,7 @@ namespace braretia.eng.Belleno.core
       // Steam coils take their keys from their own ESAPOSTEAM list.
       string[] parArr = iCoilTyp != CEngineSC.COILTYP.HeatingSteam ? (string[]) CParams.GetParArr("ESAPO", 1, "$") : (string[]) CParams.GetParArr("ESAPOSTEAM", 1, "$");
       object oCmp = parArr;
-      return TestInput.Arr((object) sKey, ref oCmp) != 0 ? 0 : 15;
+      return TestInput.Arr(sKey, ref oCmp) != 0 ? 0 : 15;
     }
 
     public static int ConSize(int iSize, CEngineSC.COILTYP iCoilTyp)
@@ -257,7 +257,7 @@ namespace braretia.eng.Belleno.core
       string id = Helper.CoilTypeFromID(iCoilTyp);
       int[] parArr1 = (int[]) CParams.GetParArr("CONSIZES_" + id, 1, "%");
       object oCmp = parArr1;
-      int num = TestInput.Arr((object) iSize, ref oCmp);
+      int num = TestInput.Arr(iSize, ref oCmp);
       return num != 0 ? 0 : 16;
     }
 
@@ -272,7 +272,7 @@ namespace braretia.eng.Belleno.core
     {
       int[] parArr = (int[]) CParams.GetParArr("CBOX", 1, "%");
       object oCmp = parArr;
-      return TestInput.Arr((object) iVal, ref oCmp) != 0 ? 0 : 18;
+      return TestInput.Arr(iVal, ref oCmp) != 0 ? 0 : 18;
     }
 
     public static int RCon(int iVal)
@@ -280,14 +280,14 @@ namespace braretia.eng.Belleno.core
       int[] parArr = (int[]) CParams.GetParArr("RCON", 1, "%");
       object oCmp = parArr;
       // This shares code 18 with CBox.
-      return TestInput.Arr((object) iVal, ref oCmp) != 0 ? 0 : 18;
+      return TestInput.Arr(iVal, ref oCmp) != 0 ? 0 : 18;
     }
 
     public static int CDir(int iVal, CEngineSC.COILTYP iCoilTyp)
     {
       int[] parArr = (int[]) CParams.GetParArr("CDIR", 1, "%");
       object oCmp = parArr;
-      return TestInput.Arr((object) iVal, ref oCmp) != 0 ? 0 : 20;
+      return TestInput.Arr(iVal, ref oCmp) != 0 ? 0 : 20;
     }
 
     public static int ConFla(int iVal, CEngineSC.COILTYP iCoilTyp, int iTyp)
@@ -298,19 +298,19 @@ namespace braretia.eng.Belleno.core
       object oCmp = parArr;
       // A non-zero flange value with type 0 is error 39, but only after the value itself has
       // passed the list check.
-      return TestInput.Arr((object) iVal, ref oCmp) == 0 ? 21 : (iTyp == 0 & iVal != 0 ? 39 : 0);
+      return TestInput.Arr(iVal, ref oCmp) == 0 ? 21 : (iTyp == 0 & iVal != 0 ? 39 : 0);
     }
 
     public static int Elim(int iTyp, int iMat, CEngineSC.COILTYP iCoilTyp)
     {
       int[] parArr1 = (int[]) CParams.GetParArr("ELIMTP", 1, "%");
-      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("ELIMMAT", 0, 0, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, (object) 2, (object) 1)), false, false);
+      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("ELIMMAT", 0, 0, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oTypes = parArr1;
       object oMaterials = filteredMaterialsId;
       int num;
-      if (TestInput.Arr((object) iTyp, ref oTypes) == 0)
+      if (TestInput.Arr(iTyp, ref oTypes) == 0)
         num = 22;
-      else if (iTyp != 0 && TestInput.Arr((object) iMat, ref oMaterials) == 0)
+      else if (iTyp != 0 && TestInput.Arr(iMat, ref oMaterials) == 0)
         num = 23;
       else
         num = 0;
@@ -320,13 +320,13 @@ namespace braretia.eng.Belleno.core
     public static int DPan(int iTyp, int iMat, CEngineSC.COILTYP iCoilTyp)
     {
       int[] parArr1 = (int[]) CParams.GetParArr("DPANTYP", 1, "%");
-      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("PANMAT", 0, 0, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, (object) 2, (object) 1)), false, false);
+      int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("PANMAT", 0, 0, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oTypes = parArr1;
       object oMaterials = filteredMaterialsId;
       int num;
-      if (TestInput.Arr((object) iTyp, ref oTypes) == 0)
+      if (TestInput.Arr(iTyp, ref oTypes) == 0)
         num = 24;
-      else if (iTyp != 0 && TestInput.Arr((object) iMat, ref oMaterials) == 0)
+      else if (iTyp != 0 && TestInput.Arr(iMat, ref oMaterials) == 0)
         num = 25;
       else
         num = 0;
@@ -343,9 +343,9 @@ namespace braretia.eng.Belleno.core
       // Mode 0 is rejected before the insulation or material is looked at.
       if (iMode == 0)
         num = 28;
-      else if (TestInput.Arr((object) iIso, ref oIsolations) == 0)
+      else if (TestInput.Arr(iIso, ref oIsolations) == 0)
         num = 26;
-      else if (iIso != 0 && TestInput.Arr((object) iMat, ref oMaterials) == 0)
+      else if (iIso != 0 && TestInput.Arr(iMat, ref oMaterials) == 0)
         num = 27;
       else
         num = 0;
@@ -356,7 +356,7 @@ namespace braretia.eng.Belleno.core
     {
       int[] parArr = new int[5]{ 0, 1, 2, 3, 4 };
       object oCmp = parArr;
-      return TestInput.Arr((object) iMode, ref oCmp) != 0 ? 0 : 30;
+      return TestInput.Arr(iMode, ref oCmp) != 0 ? 0 : 30;
     }
 
     /// <summary>
@@ -368,14 +368,14 @@ namespace braretia.eng.Belleno.core
     {
       int[] parArr = (int[]) CParams.GetParArr("MEDTYP", 1, "%");
       object oCmp = parArr;
-      return TestInput.Arr((object) iVal, ref oCmp) == 0 ? 31 : (!(iVal == 2 | iVal == 3 | iGlycol == 0) ? 32 : (iGlycol != 0 && (iGlycol < 0 | iGlycol > 100) ? 32 : 0));
+      return TestInput.Arr(iVal, ref oCmp) == 0 ? 31 : (!(iVal == 2 | iVal == 3 | iGlycol == 0) ? 32 : (iGlycol != 0 && (iGlycol < 0 | iGlycol > 100) ? 32 : 0));
     }
 
     public static int RefTyp(int iVal)
     {
       int[] parArr = (int[]) CParams.GetParArr("REFT", 1, "%");
       object oCmp = parArr;
-      return TestInput.Arr((object) iVal, ref oCmp) != 0 ? 0 : 33;
+      return TestInput.Arr(iVal, ref oCmp) != 0 ? 0 : 33;
     }
 
     public static int MedTemp(
@@ -427,10 +427,10 @@ namespace braretia.eng.Belleno.core
       int[] parArr = (int[]) CParams.GetParArr("PIPETHKNOFINS_" + Conversions.ToString(modGlobal.ExpertMode), 1, "%");
       if (parArr == null)
         parArr = (int[]) CParams.GetParArr("PIPETHKNOFINS", 1, "%");
-      return parArr == null ? 42 : (!System.Linq.Enumerable.Contains<int>((System.Collections.Generic.IEnumerable<int>) parArr, iPipeThk) ? 42 : 0);
+      return parArr == null ? 42 : (!System.Linq.Enumerable.Contains<int>(parArr, iPipeThk) ? 42 : 0);
     }
 
-    public static int Dimensions(double dWi, double dHi, double dWe, double dHe, int iRowsH) => dWi == 0.0 || dHi == 0.0 || dWe + dHe + (double) iRowsH != 0.0 ? (dWe == 0.0 || dHe == 0.0 || dWi + dHi + (double) iRowsH != 0.0 ? 0 : 0) : 0;
+    public static int Dimensions(double dWi, double dHi, double dWe, double dHe, int iRowsH) => dWi == 0.0 || dHi == 0.0 || dWe + dHe + iRowsH != 0.0 ? (dWe == 0.0 || dHe == 0.0 || dWi + dHi + iRowsH != 0.0 ? 0 : 0) : 0;
 
     public static int TWOptiMode(
       double dEta,
