@@ -571,74 +571,73 @@ namespace braretia.eng.Belleno.core {
 					sTyp = "DX";
 					break;
 			}
-			SFields args = oCoilOrg;
-			args.set_Value("O_AirflowCO", oCoilCO.get_Value("O_Airflow"));
-			args.set_Value("O_AirHumInCO", oCoilCO.get_Value("O_AirHumIn"));
-			args.set_Value("O_AirHumOutCO", oCoilCO.get_Value("O_AirHumOut"));
-			args.set_Value("O_AirMassCO", oCoilCO.get_Value("O_AirMass"));
-			args.set_Value("O_AirPaFCO", oCoilCO.get_Value("O_AirPaF"));
-			args.set_Value("O_AirPaTCO", oCoilCO.get_Value("O_AirPaT"));
-			args.set_Value("O_AirSpecCO", oCoilCO.get_Value("O_AirSpec"));
-			args.set_Value("O_AirTempInCO", oCoilCO.get_Value("O_AirTempIn"));
-			args.set_Value("O_AirTempOutCO", oCoilCO.get_Value("O_AirTempOut"));
-			args.set_Value("O_AirVeloInCO", oCoilCO.get_Value("O_AirVeloIn"));
-			args.set_Value("O_AirVeloOutCO", oCoilCO.get_Value("O_AirVeloOut"));
-			args.set_Value("O_AResCO", oCoilCO.get_Value("O_ARes"));
-			args.set_Value("O_CalcCO", oCoilCO.get_Value("O_Calc"));
-			args.set_Value("O_LResCO", oCoilCO.get_Value("O_LRes"));
-			args.set_Value("O_TotCapCO", oCoilCO.get_Value("O_TotCap"));
-			args.set_Value("O_ErrArg1CO", oCoilCO.get_Value("O_ErrArg1"));
-			args.set_Value("O_ErrArg2CO", oCoilCO.get_Value("O_ErrArg2"));
-			args.set_Value("O_ErrorCO", oCoilCO.get_Value("O_Error"));
-			args.set_Value("O_ErrTextCO", oCoilCO.get_Value("O_ErrText"));
-			args.set_Value("O_WarningCO", oCoilCO.get_Value("O_Warning"));
+			oCoilOrg.set_Value("O_AirflowCO", oCoilCO.get_Value("O_Airflow"));
+			oCoilOrg.set_Value("O_AirHumInCO", oCoilCO.get_Value("O_AirHumIn"));
+			oCoilOrg.set_Value("O_AirHumOutCO", oCoilCO.get_Value("O_AirHumOut"));
+			oCoilOrg.set_Value("O_AirMassCO", oCoilCO.get_Value("O_AirMass"));
+			oCoilOrg.set_Value("O_AirPaFCO", oCoilCO.get_Value("O_AirPaF"));
+			oCoilOrg.set_Value("O_AirPaTCO", oCoilCO.get_Value("O_AirPaT"));
+			oCoilOrg.set_Value("O_AirSpecCO", oCoilCO.get_Value("O_AirSpec"));
+			oCoilOrg.set_Value("O_AirTempInCO", oCoilCO.get_Value("O_AirTempIn"));
+			oCoilOrg.set_Value("O_AirTempOutCO", oCoilCO.get_Value("O_AirTempOut"));
+			oCoilOrg.set_Value("O_AirVeloInCO", oCoilCO.get_Value("O_AirVeloIn"));
+			oCoilOrg.set_Value("O_AirVeloOutCO", oCoilCO.get_Value("O_AirVeloOut"));
+			oCoilOrg.set_Value("O_AResCO", oCoilCO.get_Value("O_ARes"));
+			oCoilOrg.set_Value("O_CalcCO", oCoilCO.get_Value("O_Calc"));
+			oCoilOrg.set_Value("O_LResCO", oCoilCO.get_Value("O_LRes"));
+			oCoilOrg.set_Value("O_TotCapCO", oCoilCO.get_Value("O_TotCap"));
+			oCoilOrg.set_Value("O_ErrArg1CO", oCoilCO.get_Value("O_ErrArg1"));
+			oCoilOrg.set_Value("O_ErrArg2CO", oCoilCO.get_Value("O_ErrArg2"));
+			oCoilOrg.set_Value("O_ErrorCO", oCoilCO.get_Value("O_Error"));
+			oCoilOrg.set_Value("O_ErrTextCO", oCoilCO.get_Value("O_ErrText"));
+			oCoilOrg.set_Value("O_WarningCO", oCoilCO.get_Value("O_Warning"));
 			if (Operators.CompareString(sTyp, "HW", false) == 0 | Operators.CompareString(sTyp, "CW", false) == 0) {
 				//water
-				args.set_Value("O_MedFlowCO", oCoilCO.get_Value("O_MedFlow"));
-				args.set_Value("O_MedKPaCO", oCoilCO.get_Value("O_MedKPa"));
-				args.set_Value("O_MedMassCO", oCoilCO.get_Value("O_MedMass"));
-				args.set_Value("O_MedTCnzCO", oCoilCO.get_Value("O_MedTCnz"));
-				args.set_Value("O_MedTempInCO", oCoilCO.get_Value("O_MedTempIn"));
-				args.set_Value("O_MedTempOutCO", oCoilCO.get_Value("O_MedTempOut"));
-				args.set_Value("O_MedTFrzCO", oCoilCO.get_Value("O_MedTFrz"));
-				args.set_Value("O_MedTGewCO", oCoilCO.get_Value("O_MedTGew"));
-				args.set_Value("O_MedTLeitCO", oCoilCO.get_Value("O_MedTLeit"));
-				args.set_Value("O_MedTNameCO", oCoilCO.get_Value("O_MedTName"));
-				args.set_Value("O_MedTViskCO", oCoilCO.get_Value("O_MedTVisk"));
-				args.set_Value("O_MedTWaerCO", oCoilCO.get_Value("O_MedTWaer"));
-				args.set_Value("O_MedVeloCO", oCoilCO.get_Value("O_MedVelo"));
-				args.set_Value("O_MedVeloColCO", oCoilCO.get_Value("O_MedVeloCol"));
-				args.set_Value("O_MedVeloConCO", oCoilCO.get_Value("O_MedVeloCon"));
-				args.set_Value("O_MedVeloInCO", oCoilCO.get_Value("O_MedVeloIn"));
-				args.set_Value("O_MedVeloOutCO", oCoilCO.get_Value("O_MedVeloOut"));
+				oCoilOrg.set_Value("O_MedFlowCO", oCoilCO.get_Value("O_MedFlow"));
+				oCoilOrg.set_Value("O_MedKPaCO", oCoilCO.get_Value("O_MedKPa"));
+				oCoilOrg.set_Value("O_MedMassCO", oCoilCO.get_Value("O_MedMass"));
+				oCoilOrg.set_Value("O_MedTCnzCO", oCoilCO.get_Value("O_MedTCnz"));
+				oCoilOrg.set_Value("O_MedTempInCO", oCoilCO.get_Value("O_MedTempIn"));
+				oCoilOrg.set_Value("O_MedTempOutCO", oCoilCO.get_Value("O_MedTempOut"));
+				oCoilOrg.set_Value("O_MedTFrzCO", oCoilCO.get_Value("O_MedTFrz"));
+				oCoilOrg.set_Value("O_MedTGewCO", oCoilCO.get_Value("O_MedTGew"));
+				oCoilOrg.set_Value("O_MedTLeitCO", oCoilCO.get_Value("O_MedTLeit"));
+				oCoilOrg.set_Value("O_MedTNameCO", oCoilCO.get_Value("O_MedTName"));
+				oCoilOrg.set_Value("O_MedTViskCO", oCoilCO.get_Value("O_MedTVisk"));
+				oCoilOrg.set_Value("O_MedTWaerCO", oCoilCO.get_Value("O_MedTWaer"));
+				oCoilOrg.set_Value("O_MedVeloCO", oCoilCO.get_Value("O_MedVelo"));
+				oCoilOrg.set_Value("O_MedVeloColCO", oCoilCO.get_Value("O_MedVeloCol"));
+				oCoilOrg.set_Value("O_MedVeloConCO", oCoilCO.get_Value("O_MedVeloCon"));
+				oCoilOrg.set_Value("O_MedVeloInCO", oCoilCO.get_Value("O_MedVeloIn"));
+				oCoilOrg.set_Value("O_MedVeloOutCO", oCoilCO.get_Value("O_MedVeloOut"));
 				if (Operators.CompareString(sTyp, "CW", false) == 0) {
 					//cooling water
-					args.set_Value("O_CondQtaCO", oCoilCO.get_Value("O_CondQta"));
-					args.set_Value("O_LatCapCO", oCoilCO.get_Value("O_LatCap"));
-					args.set_Value("O_SenCapCO", oCoilCO.get_Value("O_SenCap"));
-					args.set_Value("O_SHRCO", oCoilCO.get_Value("O_SHR"));
+					oCoilOrg.set_Value("O_CondQtaCO", oCoilCO.get_Value("O_CondQta"));
+					oCoilOrg.set_Value("O_LatCapCO", oCoilCO.get_Value("O_LatCap"));
+					oCoilOrg.set_Value("O_SenCapCO", oCoilCO.get_Value("O_SenCap"));
+					oCoilOrg.set_Value("O_SHRCO", oCoilCO.get_Value("O_SHR"));
 				}
 			}
 			if (Operators.CompareString(sTyp, "DX", false) == 0 | Operators.CompareString(sTyp, "CX", false) == 0) {
 				//refrigerant
-				args.set_Value("O_CoTCO", oCoilCO.get_Value("O_CoT"));
-				args.set_Value("O_PressDropCO", oCoilCO.get_Value("O_PressDrop"));
-				args.set_Value("O_PressDropSCO", oCoilCO.get_Value("O_PressDropS"));
-				args.set_Value("O_RefMassCO", oCoilCO.get_Value("O_RefMass"));
+				oCoilOrg.set_Value("O_CoTCO", oCoilCO.get_Value("O_CoT"));
+				oCoilOrg.set_Value("O_PressDropCO", oCoilCO.get_Value("O_PressDrop"));
+				oCoilOrg.set_Value("O_PressDropSCO", oCoilCO.get_Value("O_PressDropS"));
+				oCoilOrg.set_Value("O_RefMassCO", oCoilCO.get_Value("O_RefMass"));
 				if (Operators.CompareString(sTyp, "CX", false) == 0) {
-					args.set_Value("O_RefVolGCO", oCoilCO.get_Value("O_RefVolG"));
-					args.set_Value("O_RefVolCCO", oCoilCO.get_Value("O_RefVolC"));
+					oCoilOrg.set_Value("O_RefVolGCO", oCoilCO.get_Value("O_RefVolG"));
+					oCoilOrg.set_Value("O_RefVolCCO", oCoilCO.get_Value("O_RefVolC"));
 				}
 				if (Operators.CompareString(sTyp, "DX", false) == 0) {
-					args.set_Value("O_CapDiaCO", oCoilCO.get_Value("O_CapDia"));
-					args.set_Value("O_CapLenCO", oCoilCO.get_Value("O_CapLen"));
-					args.set_Value("O_CondQtaCO", oCoilCO.get_Value("O_CondQta"));
-					args.set_Value("O_DisTpCO", oCoilCO.get_Value("O_DisTp"));
-					args.set_Value("O_LatCapCO", oCoilCO.get_Value("O_LatCap"));
-					args.set_Value("O_PressDropCCO", oCoilCO.get_Value("O_PressDropC"));
-					args.set_Value("O_RefVolSCO", oCoilCO.get_Value("O_RefVolS"));
-					args.set_Value("O_SenCapCO", oCoilCO.get_Value("O_SenCap"));
-					args.set_Value("O_VeloEvapCO", oCoilCO.get_Value("O_VeloEvap"));
+					oCoilOrg.set_Value("O_CapDiaCO", oCoilCO.get_Value("O_CapDia"));
+					oCoilOrg.set_Value("O_CapLenCO", oCoilCO.get_Value("O_CapLen"));
+					oCoilOrg.set_Value("O_CondQtaCO", oCoilCO.get_Value("O_CondQta"));
+					oCoilOrg.set_Value("O_DisTpCO", oCoilCO.get_Value("O_DisTp"));
+					oCoilOrg.set_Value("O_LatCapCO", oCoilCO.get_Value("O_LatCap"));
+					oCoilOrg.set_Value("O_PressDropCCO", oCoilCO.get_Value("O_PressDropC"));
+					oCoilOrg.set_Value("O_RefVolSCO", oCoilCO.get_Value("O_RefVolS"));
+					oCoilOrg.set_Value("O_SenCapCO", oCoilCO.get_Value("O_SenCap"));
+					oCoilOrg.set_Value("O_VeloEvapCO", oCoilCO.get_Value("O_VeloEvap"));
 				}
 			}
 			// Only an evaporator change-over pass was priced, so only then are the prices,
@@ -646,25 +645,24 @@ namespace braretia.eng.Belleno.core {
 			// higher of both duties.
 			if (Operators.CompareString(sTyp, "DX", false) == 0) {
 				for (int iCnt = 0; iCnt <= 4; iCnt++) {
-					args.set_Value("O_Price" + Strings.Chr(65 + iCnt), oCoilCO.get_Value("O_Price" + Strings.Chr(65 + iCnt)));
-					args.set_Value("O_Weight" + Strings.Chr(65 + iCnt), oCoilCO.get_Value("O_Weight" + Strings.Chr(65 + iCnt)));
+					oCoilOrg.set_Value("O_Price" + Strings.Chr(65 + iCnt), oCoilCO.get_Value("O_Price" + Strings.Chr(65 + iCnt)));
+					oCoilOrg.set_Value("O_Weight" + Strings.Chr(65 + iCnt), oCoilCO.get_Value("O_Weight" + Strings.Chr(65 + iCnt)));
 				}
-				args.set_Value("O_PriceT", oCoilCO.get_Value("O_PriceT"));
-				args.set_Value("O_WeightT", oCoilCO.get_Value("O_WeightT"));
+				oCoilOrg.set_Value("O_PriceT", oCoilCO.get_Value("O_PriceT"));
+				oCoilOrg.set_Value("O_WeightT", oCoilCO.get_Value("O_WeightT"));
 				ArrayList arr = oCoilCO.GetAllGeoFields;
 				foreach (object fieldName in arr) {
 					string sField = Conversions.ToString(fieldName);
-					args.set_Value(sField, oCoilCO.get_Value(sField));
+					oCoilOrg.set_Value(sField, oCoilCO.get_Value(sField));
 				}
-				args.set_Value("O_MaxMedTemp", Helper.MAX(args.get_Value("O_MaxMedTemp"), oCoilCO.get_Value("O_MaxMedTemp")));
-				args.set_Value("O_MaxWorkPress", Helper.MAX(args.get_Value("O_MaxWorkPress"), oCoilCO.get_Value("O_MaxWorkPress")));
-				args.set_Value("O_TestPress", Helper.MAX(args.get_Value("O_TestPress"), oCoilCO.get_Value("O_TestPress")));
-				args.set_Value("O_PedClass", Helper.MAX(args.get_Value("O_PedClass"), oCoilCO.get_Value("O_PedClass")));
-				args.set_Value("O_FrameThk", oCoilCO.get_Value("O_FrameThk"));
-				args.set_Value("O_DepthExt", oCoilCO.get_Value("O_DepthExt"));
-				args.set_Value("O_Code", oCoilCO.get_Value("O_Code"));
+				oCoilOrg.set_Value("O_MaxMedTemp", Helper.MAX(oCoilOrg.get_Value("O_MaxMedTemp"), oCoilCO.get_Value("O_MaxMedTemp")));
+				oCoilOrg.set_Value("O_MaxWorkPress", Helper.MAX(oCoilOrg.get_Value("O_MaxWorkPress"), oCoilCO.get_Value("O_MaxWorkPress")));
+				oCoilOrg.set_Value("O_TestPress", Helper.MAX(oCoilOrg.get_Value("O_TestPress"), oCoilCO.get_Value("O_TestPress")));
+				oCoilOrg.set_Value("O_PedClass", Helper.MAX(oCoilOrg.get_Value("O_PedClass"), oCoilCO.get_Value("O_PedClass")));
+				oCoilOrg.set_Value("O_FrameThk", oCoilCO.get_Value("O_FrameThk"));
+				oCoilOrg.set_Value("O_DepthExt", oCoilCO.get_Value("O_DepthExt"));
+				oCoilOrg.set_Value("O_Code", oCoilCO.get_Value("O_Code"));
 			}
-			args = null;
 		}
 
 		/// <summary>
@@ -738,9 +736,7 @@ namespace braretia.eng.Belleno.core {
 		}
 
 		public string MessageText(long MessageID) {
-			string functionReturnValue = null;
-			functionReturnValue = MessageHandler.MessageStore((int)MessageID);
-			return functionReturnValue;
+			return MessageHandler.MessageStore((int)MessageID);
 		}
 		public string RetrieveFields(int iCoilType, bool bDetail = false) {
 			string RetrieveFields = "";

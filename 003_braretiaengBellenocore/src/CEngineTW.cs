@@ -186,7 +186,6 @@ namespace braretia.eng.Belleno.core
         // calculate
         public int Calculate(string InputDataCommon, string InputDataHeater, string InputDataCooler)
 		{
-			int argo = 0;
 			SFields[] oCoilS = new SFields[3];
 
 			// Test valid startup
@@ -312,8 +311,7 @@ namespace braretia.eng.Belleno.core
 				}
 			}
 
-			argo = iRetVal;
-			return argo;
+			return iRetVal;
 		}
 
 		// ---------------------------------------------------------
@@ -361,7 +359,6 @@ namespace braretia.eng.Belleno.core
 		private int CalculateStep2(SFields[] oCoil, int[] aiGeoS, int iStep)
 		{
 			int x = 0;
-			int argo;
 			int lOrder;
 			int[] aiFinS = maiFinS;
 			int lThkClass = Conversions.ToInteger(oCoil[iStep].get_Value("I_FinType"));
@@ -385,14 +382,12 @@ namespace braretia.eng.Belleno.core
 					}
 				}
 			}
-			argo = x;
-			return argo;
+			return x;
 		}
 		// ---------------------------------------------------------
 		private int CalculateStep2A(SFields[] oCoil, int[] aiGeoS, int[] aiFinS, int iStep)
 		{
 			int x = 0;
-			int argo;
 			int lFinMat;
 			double dAbsMax;
 			double dAbsMin;
@@ -579,8 +574,7 @@ namespace braretia.eng.Belleno.core
 					}
 				}
 			}
-			argo = x;
-			return argo;
+			return x;
 		}
 		// ---------------------------------------------------------
 		private int CalculateStep3(SFields[] oCoilS, int[] aiGeo, int[] aiFin, double[] adLam, double[] adFinThk, int iStep)
@@ -1337,8 +1331,7 @@ namespace braretia.eng.Belleno.core
 		// ---------------------------------------------------------
 		public string MessageText(long MessageID)
 		{
-			string argsMessageText = MessageHandler.MessageStore((int)MessageID);
-			return argsMessageText;
+			return MessageHandler.MessageStore((int)MessageID);
 		}
 
 		// ---------------------------------------------------------
@@ -1440,7 +1433,6 @@ namespace braretia.eng.Belleno.core
 		// ---------------------------------------------------------
 		private int TestInputFields(SFields[] oCoil)
 		{
-            int argo;
 			int ret;
 			ret = 0;
 
@@ -1563,8 +1555,7 @@ namespace braretia.eng.Belleno.core
 				ret = TestInput.TWOptiMode(Conversions.ToDouble(oCoil[2].get_Value("I_EtaT")), Conversions.ToInteger(oCoil[0].get_Value("I_Rows")), Conversions.ToInteger(oCoil[0].get_Value("I_Circuits")), Conversions.ToInteger(oCoil[1].get_Value("I_Rows")), Conversions.ToInteger(oCoil[1].get_Value("I_Circuits")), Conversions.ToDouble(oCoil[2].get_Value("I_MedTempIn")), Conversions.ToDouble(oCoil[2].get_Value("I_MedTempOut")), Conversions.ToDouble(oCoil[2].get_Value("I_MedFlow")));
 			}
 
-			argo = ret;
-			return argo;
+			return ret;
 		}
 
 		private int TestInputFieldsCO(SFields oCoilE)

@@ -1353,7 +1353,6 @@ namespace braretia.eng.Belleno.core
 				// Every exception, including a missing token or a short substring, ends here.
 				// sData then names the step that failed.
 				ProjectData.SetProjectError(ex);
-				Exception e = ex;
 				sData = sFunk;
 				DecodeCoilKeyRet = 3999;
 				ProjectData.ClearProjectError();

@@ -299,10 +299,7 @@ namespace braretia.eng.Belleno.core
 
                     // The triple coil engine is always read for coils 1, 2 and 3, giving three
                     // "§"-separated field blocks.
-                    string S010 = mTW.RetrieveFields(1,false);
-                    string S011 = mTW.RetrieveFields(2,false);
-                    string S012 = mTW.RetrieveFields(3,false);
-                    functionReturnValue = ("0" + "§" + S010 + "§" + S011 + "§" + S012);
+                    functionReturnValue = ("0" + "§" + mTW.RetrieveFields(1,false) + "§" + mTW.RetrieveFields(2,false) + "§" + mTW.RetrieveFields(3,false));
                     break;
 
                     case "GETFIELDSSCDETAIL":
@@ -367,10 +364,7 @@ namespace braretia.eng.Belleno.core
                     #region "Field-Daten holen"
                     case "GETFIELDSTWDETAIL":
 
-                    string S013 = mTW.RetrieveFields(1,true);
-                    string S014 = mTW.RetrieveFields(2,true);
-                    string S015 = mTW.RetrieveFields(3,true);
-                    functionReturnValue = ("0" + "§" + S013 + "§" + S014 + "§" + S015);
+                    functionReturnValue = ("0" + "§" + mTW.RetrieveFields(1,true) + "§" + mTW.RetrieveFields(2,true) + "§" + mTW.RetrieveFields(3,true));
                     break;
 
                         #endregion

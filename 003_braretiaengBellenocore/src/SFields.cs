@@ -55,7 +55,6 @@ namespace braretia.eng.Belleno.core
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception exx = ex;
                     Debugger.Break();
                     ProjectData.ClearProjectError();
                 }
@@ -361,7 +360,6 @@ namespace braretia.eng.Belleno.core
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exI = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -756,7 +754,6 @@ namespace braretia.eng.Belleno.core
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception exxx = ex;
                         Debugger.Break();
                         ProjectData.ClearProjectError();
                     }

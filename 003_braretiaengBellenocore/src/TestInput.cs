@@ -106,7 +106,6 @@ namespace braretia.eng.Belleno.core
         return 8;
       if (dDist != 0.0 && modGlobal.ExpertMode != 1)
       {
-        int thicknessId = iThk;
         // Without an explicit mm value, the mm thickness is taken from the entry whose id matches
         // iThk. If no id matches, dThk stays 0.
         if (dThk == 0.0)
@@ -115,7 +114,7 @@ namespace braretia.eng.Belleno.core
           int num = checked (System.Linq.Enumerable.Count<int>(array1) - 1);
           for (int index = 0; index <= num; ++index)
           {
-            if (array1[index] == thicknessId)
+            if (array1[index] == iThk)
             {
               dThk = finThicknessesMm[index];
               break;
@@ -129,9 +128,8 @@ namespace braretia.eng.Belleno.core
         {
           0
         }, null)), "#");
-        object oVal = dDist;
         object oCmp = array2;
-        if (TestInput.Arr(oVal, ref oCmp) == 0)
+        if (TestInput.Arr(dDist, ref oCmp) == 0)
           return 6;
       }
       return 0;
@@ -254,11 +252,9 @@ namespace braretia.eng.Belleno.core
     public static int ConSize(int iSize, CEngineSC.COILTYP iCoilTyp)
     {
       // The size list is chosen per coil type through the "CONSIZES_" key suffix.
-      string id = Helper.CoilTypeFromID(iCoilTyp);
-      int[] parArr1 = (int[]) CParams.GetParArr("CONSIZES_" + id, 1, "%");
+      int[] parArr1 = (int[]) CParams.GetParArr("CONSIZES_" + Helper.CoilTypeFromID(iCoilTyp), 1, "%");
       object oCmp = parArr1;
-      int num = TestInput.Arr(iSize, ref oCmp);
-      return num != 0 ? 0 : 16;
+      return TestInput.Arr(iSize, ref oCmp) != 0 ? 0 : 16;
     }
 
     public static int CSheet(int iVal)
