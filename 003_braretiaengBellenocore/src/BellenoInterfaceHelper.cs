@@ -451,7 +451,7 @@ namespace braretia.eng.Belleno.core
                         CoilID = Conversions.ToInteger(oCoil.get_Value("I_MatFins"));
                         CoilIDS = Conversions.ToString(oCoil.get_Value("I_MatFinsS"));
                         // Fin type 4 always forces fin material 4 and drops any custom fin spec.
-                        if (iFinType == 4)
+                        if (iFinType == (int)CEngineSC.FINTYP.tFinWire)
                         {
                             // this is a hack: FinstockLouvered_HVAC is overwritten by Fins, which should be 4
                             CoilIDS = "";
@@ -555,7 +555,7 @@ namespace braretia.eng.Belleno.core
                 switch (i)
                 {
                     case 1: // fins
-                        if (iFinType == 4)
+                        if (iFinType == (int)CEngineSC.FINTYP.tFinWire)
                         {
                             // this is a hack: FinstockLouvered_HVAC is overwritten by Fins, which should be 4
                             CoilID = 4;
@@ -651,7 +651,7 @@ namespace braretia.eng.Belleno.core
                 switch (i)
                 {
                     case 1: // fins
-                        if (iFinType == 4)
+                        if (iFinType == (int)CEngineSC.FINTYP.tFinWire)
                         {
                             // this is a hack: FinstockLouvered_HVAC is overwritten by Fins, which should be 4
                             CoilID = 4;
@@ -839,7 +839,7 @@ namespace braretia.eng.Belleno.core
         public static bool SetGeometryData(dynamic oBellenoData, int iGeometryID, int iFinTypeID, double dReqFinnedHeight, double dReqFinnedWidth, string sEsapo, CEngineSC.COILTYP iCoilType)
         {
             // get BaseGeometryParameters according to TubeArrangement:
-            if (iGeometryID == 1 | iGeometryID == 2)
+            if (iGeometryID == (int)CEngineSC.GEOTYP.tGeoA | iGeometryID == (int)CEngineSC.GEOTYP.tGeoB)
             {
                 oBellenoData.TubeArrangement = TubeArrangements.Staggered;
             } // fi
@@ -921,7 +921,7 @@ namespace braretia.eng.Belleno.core
         public static bool SetGeometryDataTWC(RecuperatorData oBellenoData, int iGeometryID, int iFinTypeID, double dReqFinnedHeight, double dReqFinnedWidth, string sEsapo, CEngineSC.COILTYP iCoilType)
         {
             // get BaseGeometryParameters according to TubeArrangement:
-            if (iGeometryID == 1 | iGeometryID == 2)
+            if (iGeometryID == (int)CEngineSC.GEOTYP.tGeoA | iGeometryID == (int)CEngineSC.GEOTYP.tGeoB)
             {
                 oBellenoData.CoolerTubeArrangement = TubeArrangements.Staggered;
             } // fi
@@ -991,7 +991,7 @@ namespace braretia.eng.Belleno.core
         public static bool SetGeometryDataTWH(RecuperatorData oBellenoData, int iGeometryID, int iFinTypeID, double dReqFinnedHeight, double dReqFinnedWidth, string sEsapo, CEngineSC.COILTYP iCoilType)
         {
             // get BaseGeometryParameters according to TubeArrangement:
-            if (iGeometryID == 1 | iGeometryID == 2)
+            if (iGeometryID == (int)CEngineSC.GEOTYP.tGeoA | iGeometryID == (int)CEngineSC.GEOTYP.tGeoB)
             {
                 oBellenoData.HeaterTubeArrangement = TubeArrangements.Staggered;
             } // fi

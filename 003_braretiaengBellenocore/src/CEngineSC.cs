@@ -787,8 +787,8 @@ namespace braretia.eng.Belleno.core {
 			int[] finTyps = { };
 			// Fin type 4 is tried alone. In other cases each fin type of the geometry is tried.
 			// With automatic selection (0), only types listed for wave optimisation are used.
-			if (iFinTyp == 4) {
-				finTyps = new int[] { 4 };
+			if (iFinTyp == (int)FINTYP.tFinWire) {
+				finTyps = new int[] { (int)FINTYP.tFinWire };
 			} else {
 				finTyps = (int[])CParams.GetParArr("FINTYPES_" + iGeo.ToString(), 1, "%");
 			}
@@ -817,13 +817,13 @@ namespace braretia.eng.Belleno.core {
 
 			double[] dFTMMCodes = (double[])CParams.GetParArr("FINTHKSTD_M" + iMat.ToString(), 1, "#");
 
-			if (iFinType == 4) {
+			if (iFinType == (int)FINTYP.tFinWire) {
 				iMat = 4;
 			}
 			object tmpArr = CParams.GetFilteredFinSpaces(iGeo, iMat, dFinThk);
 			double[] daS = (double[])CParams.S2ARR(NewLateBinding.LateIndexGet(tmpArr, new object[] { 0 }, null).ToString(), "#");
 
-			if (iFinType == 4) {
+			if (iFinType == (int)FINTYP.tFinWire) {
 				dMinLam = 0.0;
 				dMaxLam = 0.0;
 				dLamFix = 0.0;
@@ -856,7 +856,7 @@ namespace braretia.eng.Belleno.core {
 			if (dLamStep == 0) {
 				foreach (double dTrial in daS) {
 					double tmpFinThk = dFinThk;
-					if (iFinType == 4 | (dTrial != 0.0d && (dMinLam <= dTrial && dMaxLam >= dTrial || dTrial == dLamFix))){
+					if (iFinType == (int)FINTYP.tFinWire | (dTrial != 0.0d && (dMinLam <= dTrial && dMaxLam >= dTrial || dTrial == dLamFix))){
 						if (tmpFinThk == 0) {
 							// The standard thickness table holds pairs (max spacing, thickness).
 							// The first pair whose spacing bound reaches the trial value gives the
@@ -964,7 +964,7 @@ namespace braretia.eng.Belleno.core {
 			}
 
 			//Geo rules
-			if (iGeo == 1) {
+			if (iGeo == (int)GEOTYP.tGeoA) {
 				if (dFrameTR < 60) {
 					dFrameTR = 60;
 				}
@@ -975,7 +975,7 @@ namespace braretia.eng.Belleno.core {
 				}
 			}
 			
-			if (iGeo == 1) {
+			if (iGeo == (int)GEOTYP.tGeoA) {
 				if (dFrameTL < 50) {
 					dFrameTL = 50;
 				}
@@ -992,7 +992,7 @@ namespace braretia.eng.Belleno.core {
 			if (dFrameL == 0) {
 				dFrameL = dFrameTL;
 			}
-			if (iGeo == 1) {
+			if (iGeo == (int)GEOTYP.tGeoA) {
 				if (dFrameTL < 60) {
 					dFrameTL = 60;
 				}

@@ -405,7 +405,7 @@ namespace braretia.eng.Belleno.core
 			// Fin type 4 forces fin material 4 and, further down, a single spacing of 0. The later
 			// check for type 4 must stay after the fixed-spacing and default handling so that it
 			// overrides them.
-			if (aiFinS[iStep] == 4)
+			if (aiFinS[iStep] == (int)CEngineSC.FINTYP.tFinWire)
 			{
 				lFinMat = 4;
 			}
@@ -439,7 +439,7 @@ namespace braretia.eng.Belleno.core
 					dAbsMax = Conversions.ToDouble(NewLateBinding.LateIndexGet(oTmpO, new object[] { 2 }, null));
 				}
 			}
-			if (aiFinS[iStep] == 4)
+			if (aiFinS[iStep] == (int)CEngineSC.FINTYP.tFinWire)
 			{
 				dAbsMin = 0D;
 				dAbsMax = 0D;
@@ -456,7 +456,7 @@ namespace braretia.eng.Belleno.core
 						// The thickness starts from the given value on every pass, so each spacing
 						// looks up its own standard thickness when none is given.
 						double dTmpThk = dFinThkGiven;
-						if (aiFinS[iStep] == 4 || dLamAbs != 0D && (dAbsMin <= dLamAbs & dAbsMax >= dLamAbs || dLamAbs == dAbsFix))
+						if (aiFinS[iStep] == (int)CEngineSC.FINTYP.tFinWire || dLamAbs != 0D && (dAbsMin <= dLamAbs & dAbsMax >= dLamAbs || dLamAbs == dAbsFix))
 						{
 							if (dTmpThk == 0D)
 							{
@@ -642,7 +642,7 @@ namespace braretia.eng.Belleno.core
 			// applied, and default to the minimum when no value was entered.
 			double dFrameRO = dFrameR;
 			double dFrameLO = dFrameL;
-			if (aiGeo[iStep] == 1)
+			if (aiGeo[iStep] == (int)CEngineSC.GEOTYP.tGeoA)
 			{
 				if (dFrameR < 60D)
 				{
@@ -653,7 +653,7 @@ namespace braretia.eng.Belleno.core
 			{
 				dFrameR = 50D;
 			}
-			if (aiGeo[iStep] == 1)
+			if (aiGeo[iStep] == (int)CEngineSC.GEOTYP.tGeoA)
 			{
 				if (dFrameL < 50D)
 				{
@@ -677,7 +677,7 @@ namespace braretia.eng.Belleno.core
 			// The left frame is raised a second time, to 60 or 50. This happens after dFrameLO has
 			// taken the 50/40 value, so the length calculation and the reported left frame start
 			// from different minimums.
-			if (aiGeo[iStep] == 1)
+			if (aiGeo[iStep] == (int)CEngineSC.GEOTYP.tGeoA)
 			{
 				if (dFrameL < 60D)
 				{

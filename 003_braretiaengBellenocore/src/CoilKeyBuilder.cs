@@ -43,7 +43,7 @@ namespace braretia.eng.Belleno.core
 			// geometry, fin letter and fin spacing
 			int iGeo = (int)Num(oCoil, "O_Geometry");
 			int iFinType = (int)Num(oCoil, "O_FinType");
-			sb.Append(iGeo == 1 ? " 16 6030" : (iGeo == 2 ? " 12 3329" : " 12 3333"));
+			sb.Append(iGeo == (int)CEngineSC.GEOTYP.tGeoA ? " 16 6030" : (iGeo == (int)CEngineSC.GEOTYP.tGeoB ? " 12 3329" : " 12 3333"));
 			sb.Append("FSVN".Substring(Math.Max(iFinType, 1) - 1, 1));
 			sb.Append(Fmt(Num(oCoil, "O_LamAbs")));
 
@@ -83,7 +83,7 @@ namespace braretia.eng.Belleno.core
 
 			// thicknesses: pipe.fin.frame in hundredths / tenths of mm
 			double dFrameThk = bFinal ? Num(oCoil, "O_FrameThk") : Conversion.Val(CParams.GetParArrFind("FRAMETHK", (int)Num(oCoil, "I_FrameThk"), 1, 3, "#"));
-			sb.Append(" " + Two(Math.Round(Num(oCoil, "O_PipeThk") * 100)) + "." + Two(iFinType == 4 ? 0 : Math.Round(Num(oCoil, "O_FinThk") * 100)) + "." + Two(Conversion.Fix(dFrameThk * 10 + 0.001)));
+			sb.Append(" " + Two(Math.Round(Num(oCoil, "O_PipeThk") * 100)) + "." + Two(iFinType == (int)CEngineSC.FINTYP.tFinWire ? 0 : Math.Round(Num(oCoil, "O_FinThk") * 100)) + "." + Two(Conversion.Fix(dFrameThk * 10 + 0.001)));
 
 			// coil mode, frame type, cover sheet, box, round connection, direction
 			sb.Append(" " + "KDABC".Substring((int)Num(oCoil, "I_Mode"), 1));

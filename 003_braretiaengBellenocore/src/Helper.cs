@@ -19,7 +19,7 @@ namespace braretia.eng.Belleno.core
 
         public static bool IsCoilSplit(double dDepth, int iFinType, int iSplit, double dLamAbs, int iGeo)
         {
-            if (iSplit == 0 | iFinType == 4 | dLamAbs == 0)
+            if (iSplit == 0 | iFinType == (int)CEngineSC.FINTYP.tFinWire | dLamAbs == 0)
             {
                 return false;
             }
@@ -27,7 +27,7 @@ namespace braretia.eng.Belleno.core
             {
                 return true;
             }
-            else if (Conversion.Fix(Conversions.ToDouble(CParams.GetParVal("SPLIT2COILS_" + Interaction.IIf(iGeo == 1 | iGeo == 2, "V", "F"), 1, 9999)) * dLamAbs) < dDepth)
+            else if (Conversion.Fix(Conversions.ToDouble(CParams.GetParVal("SPLIT2COILS_" + Interaction.IIf(iGeo == (int)CEngineSC.GEOTYP.tGeoA | iGeo == (int)CEngineSC.GEOTYP.tGeoB, "V", "F"), 1, 9999)) * dLamAbs) < dDepth)
             {
                 return true;
             }
@@ -182,7 +182,7 @@ namespace braretia.eng.Belleno.core
             }
 
             int dDepth = (int)Math.Round(GetCoilDepthInt(iGeometry, iRows));
-            if (iGeometry == 3)
+            if (iGeometry == (int)CEngineSC.GEOTYP.tGeoC)
                 dDepth += 60;
 
             double dTemp = dMin[iConSize];
@@ -191,7 +191,7 @@ namespace braretia.eng.Belleno.core
                 dTemp = (int)Math.Round(Math.Round(GeoDistD(iGeometry) * (iRows + 2), 0));
             }
 
-            if (iGeometry == 3)
+            if (iGeometry == (int)CEngineSC.GEOTYP.tGeoC)
             {
                 if (dDepth < dTemp)
                 {

@@ -85,9 +85,9 @@ namespace braretia.eng.Belleno.core
       int iFinTyp)
     {
       // Fin type 4 must have no fin material. Any material given with it is error 41.
-      if (iMatFin == 0 & iFinTyp == 4)
+      if (iMatFin == 0 & iFinTyp == (int)CEngineSC.FINTYP.tFinWire)
         return 0;
-      if (iMatFin != 0 & iFinTyp == 4)
+      if (iMatFin != 0 & iFinTyp == (int)CEngineSC.FINTYP.tFinWire)
         return 41;
       if (iMatFin == 0)
         return 7;
@@ -167,11 +167,11 @@ namespace braretia.eng.Belleno.core
         double num1;
         switch (iGeo)
         {
-          case 1:
+          case (int)CEngineSC.GEOTYP.tGeoA:
             num1 = iCoilType != CEngineSC.COILTYP.HeatingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingWater ? (iCoilType != CEngineSC.COILTYP.HeatingWater ? 0.7 : Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, 0.4, 0.7))) : 0.4;
             break;
-          case 2:
-          case 3:
+          case (int)CEngineSC.GEOTYP.tGeoB:
+          case (int)CEngineSC.GEOTYP.tGeoC:
             double num2;
             if (iCoilType != CEngineSC.COILTYP.HeatingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingRefrigerant)
             {
@@ -416,7 +416,7 @@ namespace braretia.eng.Belleno.core
     public static int PipeThk(int iFinType, int iPipeThk)
     {
       // The pipe thickness is restricted only for fin type 4.
-      if (iFinType != 4)
+      if (iFinType != (int)CEngineSC.FINTYP.tFinWire)
         return 0;
       // The expert-mode-specific list is tried first, then the general list. If neither exists,
       // the result is 42.
