@@ -475,7 +475,7 @@ namespace braretia.eng.Belleno.core
             // negative values pass through unchanged.
             if (iCoilTyp > 0)
             {
-                iCoilTyp=(int)   Interaction.IIf(iCoilTypBase == 2 | iCoilTypBase == 5, 2, 1);
+                iCoilTyp=(int)   Interaction.IIf(iCoilTypBase == (int)CEngineSC.COILTYP.HeatingRefrigerant | iCoilTypBase == (int)CEngineSC.COILTYP.CoolingRefrigerant, 2, 1);
             }
 
 

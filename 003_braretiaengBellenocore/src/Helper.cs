@@ -276,11 +276,11 @@ namespace braretia.eng.Belleno.core
             switch (iGeo)
             {
                 case (int)CEngineSC.GEOTYP.tGeoA:
-                    if (iType == 2 | iType == 5 | iType == 4 | bTwin)
+                    if (iType == (int)CEngineSC.COILTYP.HeatingRefrigerant | iType == (int)CEngineSC.COILTYP.CoolingRefrigerant | iType == (int)CEngineSC.COILTYP.CoolingWater | bTwin)
                     {
                         calcTemp = 0.4;
                     }
-                    else if (iType == 1)
+                    else if (iType == (int)CEngineSC.COILTYP.HeatingWater)
                     {
                         calcTemp = Conversions.ToDouble(Interaction.IIf((Conversions.ToDouble(oCoil.get_Value("I_MedTempIn")) <= 100d), 0.4, 0.7));
                     }
@@ -292,15 +292,15 @@ namespace braretia.eng.Belleno.core
                     break;
                 case (int)CEngineSC.GEOTYP.tGeoB:
                 case (int)CEngineSC.GEOTYP.tGeoC:
-                    if (iType == 2 | iType == 5)
+                    if (iType == (int)CEngineSC.COILTYP.HeatingRefrigerant | iType == (int)CEngineSC.COILTYP.CoolingRefrigerant)
                     {
                         calcTemp = 0.4;
                     }
-                    else if (iType == 3)
+                    else if (iType == (int)CEngineSC.COILTYP.HeatingSteam)
                     {
                         calcTemp = 0.7;
                     }
-                    else if (iType == 4 | bTwin)
+                    else if (iType == (int)CEngineSC.COILTYP.CoolingWater | bTwin)
                     {
                         calcTemp = 0.35;
                     }
