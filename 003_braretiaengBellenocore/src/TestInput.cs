@@ -172,19 +172,17 @@ namespace braretia.eng.Belleno.core
             break;
           case (int)CEngineSC.GEOTYP.tGeoB:
           case (int)CEngineSC.GEOTYP.tGeoC:
-            double num2;
             if (iCoilType != CEngineSC.COILTYP.HeatingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingRefrigerant)
             {
               if (iCoilType == CEngineSC.COILTYP.HeatingSteam)
-                num2 = 0.7;
+                num1 = 0.7;
               else if (iCoilType == CEngineSC.COILTYP.CoolingWater)
-                num2 = 0.35;
+                num1 = 0.35;
               else
-                num2 = Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, 0.35, 0.7));
+                num1 = Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, 0.35, 0.7));
             }
             else
-              num2 = 0.4;
-            num1 = num2;
+              num1 = 0.4;
             break;
           // Other geometries give a minimum of 0, so any thickness passes.
           default:
