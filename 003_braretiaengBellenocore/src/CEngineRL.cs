@@ -123,17 +123,17 @@ namespace braretia.eng.Belleno.core
             // I_FinBlock set "C", both set "E".
             if (iCoilTyp == CEngineSC.COILTYP.CoolingWater | iCoilTyp == CEngineSC.COILTYP.HeatingWater)
             {
-                int win5XValue = Conversions.ToInteger(oCoil.get_Value("I_EtaMax"));
+                int iEtaMax = Conversions.ToInteger(oCoil.get_Value("I_EtaMax"));
                 if (Conversions.ToInteger(oCoil.get_Value("I_FinBlock")) == 0)
                 {
-                    if (win5XValue == 0)
+                    if (iEtaMax == 0)
                         TempVar[19] = "-";
                     else
                         TempVar[19] = "F";
                 }
                 else
                 {
-                    if (win5XValue == 0)
+                    if (iEtaMax == 0)
                         TempVar[19] = "C";
                     else
                         TempVar[19] = "E";

@@ -318,7 +318,7 @@ namespace braretia.eng.Belleno.core
 		private int CalculateStep1(SFields[] oCoil, int iStep)
 		{
 			int x = default;
-			int argo;
+			int functionReturnValue;
 			int[] aiGeoList = (int[])CParams.GetParArr("GEOIDS", 1, "%");
 			int lGeo = Conversions.ToInteger(oCoil[iStep].get_Value("I_Geometry"));
 			int[] aiGeoS = maiGeoS;
@@ -347,13 +347,13 @@ namespace braretia.eng.Belleno.core
 			// change result after changeover selection
 			if (moCol.Count == 0)
 			{
-				argo = Conversions.ToInteger(Interaction.IIf(x == 1, 0x66, x));
+				functionReturnValue = Conversions.ToInteger(Interaction.IIf(x == 1, 0x66, x));
 			}
 			else
 			{
-				argo = 0;
+				functionReturnValue = 0;
 			}
-			return argo;
+			return functionReturnValue;
 		}
 		// ---------------------------------------------------------
 		private int CalculateStep2(SFields[] oCoil, int[] aiGeoS, int iStep)
@@ -1059,7 +1059,7 @@ namespace braretia.eng.Belleno.core
 		// calculate with defined dimensions
 		private int CalculateStep4(SFields[] oCoilS, ref SFields[] oCoilES, int[] aiGeo, int[] aiFin, double[] adLam, double[] adWi, double[] adHi, int[] aiConI, int[] aiConO, double[] adFinThk, double[] adTubeThk)
 		{
-			int argo;
+			int functionReturnValue;
 			int iRetVal = 0;
 
 			int iEtaMode = Conversions.ToInteger(oCoilS[2].get_Value("I_EtaMode"));
@@ -1074,11 +1074,11 @@ namespace braretia.eng.Belleno.core
 
 			if (!moInfTW.ConfigureBELLENOStructure(oCoilS, aiGeo, adLam, adWi, adHi, aiConI, aiConO, aiFin, mdSafety, adFinThk, adTubeThk))
 			{
-				argo = 1;
+				functionReturnValue = 1;
 			}
 			else if (!moInfTW.Calculate(false))
 			{
-				argo = 1;
+				functionReturnValue = 1;
 			}
 			else
 			{
@@ -1234,24 +1234,24 @@ namespace braretia.eng.Belleno.core
 						}
 					}
 				}
-				argo =iRetVal;
+				functionReturnValue =iRetVal;
 			}
-			return argo;
+			return functionReturnValue;
 		}
 		// ---------------------------------------------------------
 		// calculate changeover select
 		private int CalculateChangeOver(SFields[] oCoilES)
 		{
-			int argo;
+			int functionReturnValue;
 			int iRetVal = 0;
 			BellenoRecuperator oCalc;
 			if (!moInfTW.ConfigureBELLENOStructureCO(oCoilES, mdSafety))
 			{
-				argo = 1;
+				functionReturnValue = 1;
 			}
 			else if (!moInfTW.Calculate(true))
 			{
-				argo = 1;
+				functionReturnValue = 1;
 			}
 			else
 			{
@@ -1293,9 +1293,9 @@ namespace braretia.eng.Belleno.core
 				}
 
 				oCalc = null;
-				argo = iRetVal;
+				functionReturnValue = iRetVal;
 			}
-			return argo;
+			return functionReturnValue;
 		}
 
 		// ---------------------------------------------------------
@@ -1304,7 +1304,7 @@ namespace braretia.eng.Belleno.core
 			CommonData = "";
 			HeaterData = "";
 			CoolerData = "";
-            int argo;
+            int functionReturnValue;
 			// Index counts from 1, as in the Collection. Index 0 or a negative index passes this
 			// test and then fails the Collection lookup.
 			if (miResults >= Index & mbStarted)
@@ -1313,13 +1313,13 @@ namespace braretia.eng.Belleno.core
 				CommonData = oCoil[2].get_DataString(bReturnAllFields ? 1 : 0);
 				HeaterData = oCoil[0].get_DataString(bReturnAllFields ? 1 : 0);
 				CoolerData = oCoil[1].get_DataString(bReturnAllFields ? 1 : 0);
-				argo = 0;
+				functionReturnValue = 0;
 			}
 			else
 			{
-				argo = 0x66;
+				functionReturnValue = 0x66;
 			}
-			return argo;
+			return functionReturnValue;
 		}
 
 		// ---------------------------------------------------------
@@ -1337,24 +1337,24 @@ namespace braretia.eng.Belleno.core
 		// ---------------------------------------------------------
 		public string RetrieveFields(int iMode, bool bDetail = false)
 		{
-			string argsRetrieveFields;
+			string functionReturnValue;
 			SFields oCoilE = new SFields();
 			if (bDetail)
 			{
-				argsRetrieveFields = oCoilE.GetDetailedFieldsInfo(iMode + 5);
+				functionReturnValue = oCoilE.GetDetailedFieldsInfo(iMode + 5);
 			}
 			else
 			{
 				oCoilE.CreateFields(iMode + 5);
-				argsRetrieveFields = oCoilE.FieldsString("");
+				functionReturnValue = oCoilE.FieldsString("");
 			}
-			return argsRetrieveFields;
+			return functionReturnValue;
 		}
 
 		// ---------------------------------------------------------
 		private int MakeCodeAndPrice(SFields oCoilE, int iCoilTyp, SFields oCoilMainTW)
 		{
-			int argo;
+			int functionReturnValue;
 			string sCode = CoilKeyBuilder.GetCoilKey(oCoilE, iCoilTyp, false, oCoilMainTW);
 			oCoilE.set_Value("O_Code",sCode);
 
@@ -1372,7 +1372,7 @@ namespace braretia.eng.Belleno.core
 					oCoilE.set_Value("O_ErrText",oPrices.LastErrorDescription);
 				}
 
-				argo = (int)oPrices.LastErrorNumber;
+				functionReturnValue = (int)oPrices.LastErrorNumber;
 			}
 			else
 			{
@@ -1425,9 +1425,9 @@ namespace braretia.eng.Belleno.core
 				sCode = CoilKeyBuilder.GetCoilKey(oCoilE, iCoilTyp, true, oCoilMainTW);
 				oCoilE.set_Value("O_Code",sCode);
 				oPrices.CloseWorkBook("");
-				argo = 0;
+				functionReturnValue = 0;
 			}
-			return argo;
+			return functionReturnValue;
 		}
 
 		// ---------------------------------------------------------
@@ -1571,20 +1571,20 @@ namespace braretia.eng.Belleno.core
 
 		internal System.Data.DataSet MakeBomList(string sCode, int iCoilID, string sNotes)
 		{
-			System.Data.DataSet argoBomList;
+			System.Data.DataSet functionReturnValue;
 			var oPrices = new CoilPriceBuilder();
 			if (!oPrices.OpenWorkBook(sCode, System.IO.Path.Combine(msDataPath, "bellenoPR.xlsx"), msSecurity, sNotes))
 			{
-				argoBomList = null;
+				functionReturnValue = null;
 			}
 			else
 			{
 				// The BOM list uses rebate slot 0 for coil id 1 and slot 3 for every other id.
 				System.Data.DataSet oDsTmp = oPrices.GetBOMList(iCoilID, msZone, mdRebate[Conversions.ToInteger(Interaction.IIf(iCoilID == 1, 0, 3))], msCustomerID, mdAgent);
 				oPrices.CloseWorkBook("");
-				argoBomList = oDsTmp;
+				functionReturnValue = oDsTmp;
 			}
-			return argoBomList;
+			return functionReturnValue;
 		}
 	}
 }

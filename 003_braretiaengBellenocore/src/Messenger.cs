@@ -59,7 +59,7 @@ namespace braretia.eng.Belleno.core
                 // Invariant upper-casing makes command names case-insensitive whatever the thread
                 // culture.
                 string sMsgCmd = sLine[0].ToUpper(System.Globalization.CultureInfo.InvariantCulture);
-                int X;
+                int iRet;
                 switch (sMsgCmd)
                 {
 
@@ -101,12 +101,12 @@ namespace braretia.eng.Belleno.core
 
                         // The triple coil engine starts only when the single coil engine returned
                         // 0; the first non-zero code is returned.
-                        X = mSC.Startup(sLine[1], plic);
-                        if (X == 0)
+                        iRet = mSC.Startup(sLine[1], plic);
+                        if (iRet == 0)
                         {
-                            X = mTW.Startup(sLine[1], plic);
+                            iRet = mTW.Startup(sLine[1], plic);
                         }
-                        functionReturnValue = X.ToString();
+                        functionReturnValue = iRet.ToString();
                         break;
 
                     #endregion
@@ -115,12 +115,12 @@ namespace braretia.eng.Belleno.core
                     case "GETPRICE":
 
                         // Only columns 0-1 and rows 0-7 are written out.
-                        double[,] fMat = new double[3, 9];
-                        System.Collections.ArrayList colMatStat = null;
-                        int X5 = (int)CEnginePR.GetPrice(sLine[1], sLine[2], sLine[3], ref fMat, ref colMatStat);
-                        if (X5 != 0)
+                        double[,] adResult = new double[3, 9];
+                        System.Collections.ArrayList oDims = null;
+                        int iRetPrice = (int)CEnginePR.GetPrice(sLine[1], sLine[2], sLine[3], ref adResult, ref oDims);
+                        if (iRetPrice != 0)
                         {
-                            functionReturnValue = X5.ToString();
+                            functionReturnValue = iRetPrice.ToString();
                             break;
                         }
 
@@ -134,7 +134,7 @@ namespace braretia.eng.Belleno.core
                             {
                                 // Str always uses "." as decimal point and puts a leading space
                                 // before positive numbers, which Trim removes.
-                                sOut.Append(Conversion.Str(fMat[col, row]).Trim());
+                                sOut.Append(Conversion.Str(adResult[col, row]).Trim());
                                 if (col == 0)
                                     sOut.Append(",");
                             }
@@ -150,22 +150,22 @@ namespace braretia.eng.Belleno.core
                     case "DECODECOILKEY":
 
                         string sOut2 = "";
-                        int X7 = FillDataFormCoilKey.DecodeCoilKey(sLine[1], ref sOut2, sLine[2]);
-                        if (X7 == 0)
+                        int iRetDecode = FillDataFormCoilKey.DecodeCoilKey(sLine[1], ref sOut2, sLine[2]);
+                        if (iRetDecode == 0)
                         {
                             functionReturnValue = ("0" + "§" + sOut2);
                         }
-                        else if (X7 == 3999)
+                        else if (iRetDecode == 3999)
                         {
                             // For 3999 the decoder detail follows the text, e.g. "3999§Coil key
                             // not valid!: detail".
-                            functionReturnValue = ("3999" + "§" + MessageHandler.MessageStore(X7) + ": " + sOut2);
+                            functionReturnValue = ("3999" + "§" + MessageHandler.MessageStore(iRetDecode) + ": " + sOut2);
                         }
                         else
                         {
                             // No separator is added here, so the reply reads like "3001Coil type
                             // not valid!".
-                            functionReturnValue = X7.ToString() + MessageHandler.MessageStore(X7);
+                            functionReturnValue = iRetDecode.ToString() + MessageHandler.MessageStore(iRetDecode);
                         }
 
 
@@ -219,16 +219,16 @@ namespace braretia.eng.Belleno.core
                     #region "Calculation Coil"
                     case "CALCULATESC":
 
-                    X = mSC.Calculate(sLine[1]);
-                    functionReturnValue = X.ToString();
+                    iRet = mSC.Calculate(sLine[1]);
+                    functionReturnValue = iRet.ToString();
                     // Records which engine holds the latest results for NUMBEROFRESULTS.
                     mbUseSC = true;
                     break;
 
                     case "CALCULATETW":
 
-                    X = mTW.Calculate(sLine[1],sLine[2],sLine[3]);
-                    functionReturnValue = X.ToString();
+                    iRet = mTW.Calculate(sLine[1],sLine[2],sLine[3]);
+                    functionReturnValue = iRet.ToString();
                     mbUseSC = false;
                     break;
 
@@ -239,37 +239,37 @@ namespace braretia.eng.Belleno.core
                     #region "Ergebnis holen"
                     case "GETRESULTSC":
 
-                    string S4 = "";
-                    int X2 = mSC.RetrieveResult(
+                    string sResult = "";
+                    int iRetSC = mSC.RetrieveResult(
                     (int)Math.Round(Conversion.Val(sLine[1])),
                     true,
-                    ref S4);
-                    if (X2 == 0)
+                    ref sResult);
+                    if (iRetSC == 0)
                     {
-                        functionReturnValue = ("0" + "§" + S4);
+                        functionReturnValue = ("0" + "§" + sResult);
                     }
                     else
                     {
-                        functionReturnValue = X2.ToString();
+                        functionReturnValue = iRetSC.ToString();
                     }
                     break;
 
                     case "GETRESULTTW":
 
-                    string S7 = "";
-                    string S8 = "";
-                    string S9 = "";
-                    int X4 = mTW.RetrieveResult(
+                    string sCommon = "";
+                    string sHeater = "";
+                    string sCooler = "";
+                    int iRetTW = mTW.RetrieveResult(
                     (int)Math.Round(Conversion.Val(sLine[1])),
                     true,
-                    ref S7,ref S8,ref S9);
-                    if (X4 == 0)
+                    ref sCommon,ref sHeater,ref sCooler);
+                    if (iRetTW == 0)
                     {
-                        functionReturnValue = ("0" + "§" + S7 + "§" + S8 + "§" + S9);
+                        functionReturnValue = ("0" + "§" + sCommon + "§" + sHeater + "§" + sCooler);
                     }
                     else
                     {
-                        functionReturnValue = X4.ToString();
+                        functionReturnValue = iRetTW.ToString();
                     }
                     break;
 
@@ -277,12 +277,12 @@ namespace braretia.eng.Belleno.core
 
                     #region "Geeten"
                     case "NUMBEROFRESULTS":
-                    int X3;
+                    int iResults;
                     if (mbUseSC)
-                        X3 = mSC.NumberOfResults();
+                        iResults = mSC.NumberOfResults();
                     else
-                        X3 = mTW.NumberOfResults();
-                    functionReturnValue = X3.ToString();
+                        iResults = mTW.NumberOfResults();
+                    functionReturnValue = iResults.ToString();
                     break;
 
                     #endregion

@@ -11,14 +11,14 @@ namespace braretia.eng.Belleno.core
       // Arr returns -1 when oVal is found and 0 when it is not, so callers read any non-zero
       // result as "found". oCmp is late bound, so it can be an int[], string[] or double[]. An
       // empty array gives an upper bound of -1, the loop never runs, and the result is 0.
-      int index = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(oCmp, null, "Length", new object[0], null, null, null), 1));
-      for (int left = 0; left <= index; ++left)
+      int iLast = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(oCmp, null, "Length", new object[0], null, null, null), 1));
+      for (int i = 0; i <= iLast; ++i)
       {
         // The compare is a VB object equality with binary (not text) comparison. Doubles must
         // match exactly: 2.1 will not match 2.1000001.
         if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateIndexGet(oCmp, new object[1]
         {
-          left
+          i
         }, null), oVal, false))
         {
           return -1;
@@ -100,8 +100,8 @@ namespace braretia.eng.Belleno.core
         return 7;
       // The thickness ids and the mm values from GetFinThicknessesMM are read as parallel arrays
       // with matching indexes.
-      int[] array1 = CParams.GetFinThicknessesID(iMatFin, false);
-      object oThicknesses = array1;
+      int[] aiThkIDs = CParams.GetFinThicknessesID(iMatFin, false);
+      object oThicknesses = aiThkIDs;
       if (TestInput.Arr(iThk, ref oThicknesses) == 0)
         return 8;
       if (dDist != 0.0 && modGlobal.ExpertMode != 1)
@@ -111,12 +111,12 @@ namespace braretia.eng.Belleno.core
         if (dThk == 0.0)
         {
           double[] finThicknessesMm = CParams.GetFinThicknessesMM(iMatFin, false);
-          int num = checked (System.Linq.Enumerable.Count<int>(array1) - 1);
-          for (int index = 0; index <= num; ++index)
+          int iLast = checked (System.Linq.Enumerable.Count<int>(aiThkIDs) - 1);
+          for (int i = 0; i <= iLast; ++i)
           {
-            if (array1[index] == iThk)
+            if (aiThkIDs[i] == iThk)
             {
-              dThk = finThicknessesMm[index];
+              dThk = finThicknessesMm[i];
               break;
             }
           }
@@ -124,11 +124,11 @@ namespace braretia.eng.Belleno.core
         object filteredFinSpace = CParams.GetFilteredFinSpaces(iGeo, iMatFin, dThk);
         // The first element of the fin-space result is a '#'-separated list. dDist must equal one
         // of its values exactly.
-        double[] array2 = (double[]) CParams.S2ARR(Conversions.ToString(NewLateBinding.LateIndexGet(filteredFinSpace, new object[1]
+        double[] adFinSpaces = (double[]) CParams.S2ARR(Conversions.ToString(NewLateBinding.LateIndexGet(filteredFinSpace, new object[1]
         {
           0
         }, null)), "#");
-        object oCmp = array2;
+        object oCmp = adFinSpaces;
         if (TestInput.Arr(dDist, ref oCmp) == 0)
           return 6;
       }
@@ -145,15 +145,15 @@ namespace braretia.eng.Belleno.core
     {
       if (!CParams.GetParArrTest("PIPETHK", iThk, 1, "%"))
         return 10;
-      bool flag = false;
+      bool bExpertThk = false;
       // Outside expert mode, any explicit tube thickness is discarded. The thickness then comes
       // from the PIPETHK table.
       if (modGlobal.ExpertMode != 1)
         dThk = 0.0;
-      // flag marks an explicit expert thickness, and such a thickness skips the minimum-wall check
+      // bExpertThk marks an explicit expert thickness, and such a thickness skips the minimum-wall check
       // below.
       if (dThk != 0.0)
-        flag = true;
+        bExpertThk = true;
       if (iThk != 0 & dThk == 0.0)
         dThk = Conversions.ToDouble(CParams.GetParArrFind("PIPETHK", iThk, 1, 3, "#"));
       int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATROWS", iGeo, 0, Conversions.ToInteger(Interaction.IIf(iCoilType == CEngineSC.COILTYP.CoolingRefrigerant | iCoilType == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
@@ -162,34 +162,34 @@ namespace braretia.eng.Belleno.core
         return 9;
       // The minimum wall thickness depends on geometry, coil type and medium inlet temperature.
       // Example: geometry 1, heating water, inlet 120 needs 0.7; an inlet of 90 needs 0.4.
-      if (!flag && dThk != 0.0 & iGeo != 0)
+      if (!bExpertThk && dThk != 0.0 & iGeo != 0)
       {
-        double num1;
+        double dMinThk;
         switch (iGeo)
         {
           case (int)CEngineSC.GEOTYP.tGeoA:
-            num1 = iCoilType != CEngineSC.COILTYP.HeatingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingWater ? (iCoilType != CEngineSC.COILTYP.HeatingWater ? 0.7 : Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, 0.4, 0.7))) : 0.4;
+            dMinThk = iCoilType != CEngineSC.COILTYP.HeatingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingWater ? (iCoilType != CEngineSC.COILTYP.HeatingWater ? 0.7 : Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, 0.4, 0.7))) : 0.4;
             break;
           case (int)CEngineSC.GEOTYP.tGeoB:
           case (int)CEngineSC.GEOTYP.tGeoC:
             if (iCoilType != CEngineSC.COILTYP.HeatingRefrigerant && iCoilType != CEngineSC.COILTYP.CoolingRefrigerant)
             {
               if (iCoilType == CEngineSC.COILTYP.HeatingSteam)
-                num1 = 0.7;
+                dMinThk = 0.7;
               else if (iCoilType == CEngineSC.COILTYP.CoolingWater)
-                num1 = 0.35;
+                dMinThk = 0.35;
               else
-                num1 = Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, 0.35, 0.7));
+                dMinThk = Conversions.ToDouble(Interaction.IIf(dTMedIn <= 100.0, 0.35, 0.7));
             }
             else
-              num1 = 0.4;
+              dMinThk = 0.4;
             break;
           // Other geometries give a minimum of 0, so any thickness passes.
           default:
-            num1 = 0.0;
+            dMinThk = 0.0;
             break;
         }
-        if (num1 > dThk)
+        if (dMinThk > dThk)
           return 9;
       }
       return 0;
@@ -201,20 +201,20 @@ namespace braretia.eng.Belleno.core
       int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("MATHDR", iGeo, iMatRows, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oMaterials = filteredMaterialsId;
       object oTypes = parArr1;
-      int num;
+      int iRet;
       // The order decides which code wins: material errors (11) are reported before type errors
       // (13).
       if (TestInput.Arr(iMat, ref oMaterials) == 0)
-        num = 11;
+        iRet = 11;
       else if ((iMatRows == 8 | iMatRows == 9 | iMatRows == 10) & iMat != iMatRows)
-        num = 11;
+        iRet = 11;
       else if ((iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant) & iMat != 5)
-        num = 11;
+        iRet = 11;
       else if (TestInput.Arr(iTyp, ref oTypes) == 0)
-        num = 13;
+        iRet = 13;
       else
-        num = !((iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant) & iTyp != 0) ? 0 : 13;
-      return num;
+        iRet = !((iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant) & iTyp != 0) ? 0 : 13;
+      return iRet;
     }
 
     public static int MatCon(
@@ -301,14 +301,14 @@ namespace braretia.eng.Belleno.core
       int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("ELIMMAT", 0, 0, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oTypes = parArr1;
       object oMaterials = filteredMaterialsId;
-      int num;
+      int iRet;
       if (TestInput.Arr(iTyp, ref oTypes) == 0)
-        num = 22;
+        iRet = 22;
       else if (iTyp != 0 && TestInput.Arr(iMat, ref oMaterials) == 0)
-        num = 23;
+        iRet = 23;
       else
-        num = 0;
-      return num;
+        iRet = 0;
+      return iRet;
     }
 
     public static int DPan(int iTyp, int iMat, CEngineSC.COILTYP iCoilTyp)
@@ -317,14 +317,14 @@ namespace braretia.eng.Belleno.core
       int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("PANMAT", 0, 0, Conversions.ToInteger(Interaction.IIf(iCoilTyp == CEngineSC.COILTYP.CoolingRefrigerant | iCoilTyp == CEngineSC.COILTYP.HeatingRefrigerant, 2, 1)), false, false);
       object oTypes = parArr1;
       object oMaterials = filteredMaterialsId;
-      int num;
+      int iRet;
       if (TestInput.Arr(iTyp, ref oTypes) == 0)
-        num = 24;
+        iRet = 24;
       else if (iTyp != 0 && TestInput.Arr(iMat, ref oMaterials) == 0)
-        num = 25;
+        iRet = 25;
       else
-        num = 0;
-      return num;
+        iRet = 0;
+      return iRet;
     }
 
     public static int CasIso(int iIso, int iMat, int iMode)
@@ -333,17 +333,17 @@ namespace braretia.eng.Belleno.core
       int[] filteredMaterialsId = CParams.GetFilteredMaterialsID("CASMAT", 0, 0, 0, false, false);
       object oIsolations = parArr1;
       object oMaterials = filteredMaterialsId;
-      int num;
+      int iRet;
       // Mode 0 is rejected before the insulation or material is looked at.
       if (iMode == 0)
-        num = 28;
+        iRet = 28;
       else if (TestInput.Arr(iIso, ref oIsolations) == 0)
-        num = 26;
+        iRet = 26;
       else if (iIso != 0 && TestInput.Arr(iMat, ref oMaterials) == 0)
-        num = 27;
+        iRet = 27;
       else
-        num = 0;
-      return num;
+        iRet = 0;
+      return iRet;
     }
 
     public static int CoilMode(int iMode)
