@@ -122,6 +122,17 @@ namespace braretia.App.Tests
         }
 
         [Fact]
+        public void RecuperatorMediumPickerTakesASpecialMedium()
+        {
+            frmMain f = App.Main();
+            Menu(f, "iProd6");
+            OptCoil o = App.Opt(f);
+            Ui.OnDialog<frmMedType>(d => { d.rgrpMain.EditValue = 99; try { d.cmdOK.PerformClick(); } finally { d.Hide(); } });
+            Ui.Run(() => Ui.ClickField(o.lGridInp, "MIMedTCnz"));
+            Assert.Equal(99, App.Row(o)["MIMedType"]);
+        }
+
+        [Fact]
         public void NotesPickerReturnsTheTickedNotes()
         {
             var oGranted = (System.Collections.Generic.HashSet<string>)App.Get(braretia.pluginmanager.Messenger.SharedMessenger.POL, "Granted");
