@@ -88,16 +88,22 @@ namespace braretia.App.BELLENO
         private string GetUserSetName(string sPosRID)
         {
             string sRet = "user";
-            // Only the first row of each result is read; a failed read is logged but execution
-            // continues, so an empty table would throw on Rows[0].
+            // Only the first row of each result is read; a failed read is logged and keeps the
+            // shared "user" set (a missing position then fails in LoadPosition).
             var oResult = moProDB.Read(Projects.RecordType.Position, sPosRID, "ProRID");
             if (oResult.ResultState != ProjectResult.ResultStates.NoError)
+            {
                 SharedMessenger.SystemMessageLog(oResult.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on loading position"), "", true, true);
+                return sRet;
+            }
             var oTbl = (DataTable)oResult.ResultData;
             var sProRID = oTbl.Rows[0]["ProRID"].ToString();
             oResult = moProDB.Read(Projects.RecordType.Project, sProRID, "ProRID,ProDefaults");
             if (oResult.ResultState != ProjectResult.ResultStates.NoError)
+            {
                 SharedMessenger.SystemMessageLog(oResult.ResultInfo, MsgBoxStyle.Critical, new Exception("Error on loading position"), "", true, true);
+                return sRet;
+            }
             oTbl = (DataTable)oResult.ResultData;
             var oDefaults = Serializer.DeSerializeFromMemory<Dictionary<string, object>>(true, (byte[])oTbl.Rows[0]["ProDefaults"]);
             var sUnitset = "";

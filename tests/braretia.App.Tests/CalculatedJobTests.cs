@@ -84,6 +84,7 @@ namespace braretia.App.Tests
                 Assert.Equal(true, App.PlugIn.Message("", "PRINTBEGIN", "BELLENO", "PROLOCAL", ""));
                 Assert.Equal(true, App.PlugIn.Message("", "PRINTTD", sPos, "HW", "TXT", sFile, "en", false));
                 Assert.Equal(true, App.PlugIn.Message("", "PRINTTD", sPos, "HW", "TXT", sHidden, "en", true));
+                Assert.Equal(false, App.PlugIn.Message("", "PRINTTD", "NoSuchPosition", "HW", "TXT", sFile, "en", false));
                 Assert.Equal(true, App.PlugIn.Message("", "PRINTEND"));
             });
             Assert.Contains((string)App.Row(o)["OCode"], File.ReadAllText(sFile));
