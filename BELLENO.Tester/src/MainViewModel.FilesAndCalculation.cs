@@ -678,7 +678,7 @@ namespace BELLENO
                                     errorRecord.Output = Attribute.GetCustomAttribute(p, typeof(OutputAttribute)) != null;
                                     // NotSupportedException shows as "#N/A". Any other failure
                                     // shows as "#ERROR".
-                                    errorRecord.Value = ex is System.NotSupportedException ? "#N/A" : "#ERROR";
+                                    errorRecord.Value = nestedEx is System.NotSupportedException ? "#N/A" : "#ERROR";
                                     errorRecord.Tooltip = nestedEx.Message + Environment.NewLine + nestedEx.StackTrace;
 
                                     var errorRow = new CellValue();
