@@ -723,17 +723,17 @@ namespace BELLENO
             RecuperatorData recupData = recuperator.Data;
             double initialT1 = recupData.AgentHeaterInletTemp;
             double initialT2 = recupData.AgentHeaterOutletTemp;
-            // The pressure drop is read from data as it stands before the temperatures are reset.
+            // The pressure drop is read after the temperatures are reset, for the current row count.
             // A search that throws counts as unacceptable, and its iterations are not accumulated.
             Func<bool> fnIsAcceptableSolution = () =>
             {
+                recupData.AgentHeaterInletTemp = InitialAgentInletTemp;
+                recupData.AgentHeaterOutletTemp = InitialAgentOutletTemp;
+                recupData.Clear();
                 if (!IsPressureDropAcceptable(MaxPressureDrop))
                 {
                     return false;
                 }
-                recupData.AgentHeaterInletTemp = InitialAgentInletTemp;
-                recupData.AgentHeaterOutletTemp = InitialAgentOutletTemp;
-                recupData.Clear();
                 try
                 {
                     RecuperatorSearchResult searchResult = algorithm != null ? algorithm.Search() : SearchCurrentConfiguration();
@@ -908,13 +908,13 @@ namespace BELLENO
             double initialT2 = recupData.AgentHeaterOutletTemp;
             Func<bool> fnIsAcceptableSolution = () =>
             {
+                recupData.AgentHeaterInletTemp = InitialAgentInletTemp;
+                recupData.AgentHeaterOutletTemp = InitialAgentOutletTemp;
+                recupData.Clear();
                 if (!IsPressureDropAcceptable(MaxPressureDrop))
                 {
                     return false;
                 }
-                recupData.AgentHeaterInletTemp = InitialAgentInletTemp;
-                recupData.AgentHeaterOutletTemp = InitialAgentOutletTemp;
-                recupData.Clear();
                 try
                 {
                     RecuperatorSearchResult searchResult = algorithm != null ? algorithm.Search() : SearchCurrentConfiguration();
