@@ -117,6 +117,28 @@ namespace BELLENO.RecuperatorTests
         }
 
         [Fact]
+        public void FullRangeSearch_JudgesATubeRowStepByTheDropAtTheNewRows()
+        {
+            var recuperator = new Recuperator();
+            var data = recuperator.Data;
+            // At 12 rows the drops are 90.6 and 92.5 kPa, an average above the 88 kPa limit; with the
+            // heater at 10 rows they average 84.3 kPa.
+            Assert.True((data.AgentHeaterPressureDrop + data.AgentCoolerPressureDrop) / 2 > 88);
+            var search = new FullRangeSearchAlgorithm(recuperator)
+            {
+                CanAdjustTubeRowsOnDepth = true, IsMaxPressureDropSumAcceptable = true, MaxPressureDrop = 88, TemperatureEdgeOffset = 1.5,
+                TargetSurfaceReserveHeater = new Range(0, 1), TargetSurfaceReserveCooler = new Range(0, 1)
+            };
+
+            var result = search.Search();
+
+            // The heater steps down to 10 rows; the cooler's step to 10 rows finds no solution and is taken back.
+            Assert.True(result.IsSuccess);
+            Assert.Equal(10, result.HeaterTubeRowsOnDepth);
+            Assert.Equal(12, result.CoolerTubeRowsOnDepth);
+        }
+
+        [Fact]
         public void SummerMode_Calc2BalancesACopyAndLeavesTheWinterData()
         {
             var recuperator = new Recuperator();
