@@ -174,7 +174,9 @@ namespace braretia.App.BELLENO {
                     row.EndEdit();
                 }
                 catch (Exception) {
+                    row.CancelEdit();
                     mMainTbl = backup;
+                    lGridInp.BaseLayoutControl.DataSource = mMainTbl;
                     braretia.pluginmanager.Messenger.SharedMessenger.MessageLog("Error reading Default values. Loaded programs defaults. Please create a New Default Set.", MsgBoxStyle.Information, "", false, true, "user");
                 }
             }
@@ -379,7 +381,9 @@ namespace braretia.App.BELLENO {
             }
             catch (Exception) {
                 braretia.pluginmanager.Messenger.SharedMessenger.MessageLog("Error loading options", MsgBoxStyle.Information, "", false, true, "user");
-                lGridInp.BaseLayoutControl.DataSource = backup;
+                mMainTbl.Rows[0].CancelEdit();
+                mMainTbl = backup;
+                lGridInp.BaseLayoutControl.DataSource = mMainTbl;
             }
         }
 
