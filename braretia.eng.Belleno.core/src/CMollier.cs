@@ -743,13 +743,8 @@ namespace braretia.eng.Belleno.core
 
 			double returnValue;
 
-			double a = 3.0751039e-08;
-			double b = -1.0165836e-05;
-			double c = 0.0015369405;
-			double d = 4.1074877;
-			double e = 0.3771069;
-
-			returnValue = a * Math.Pow(dT, 4) + b * Math.Pow(dT, 3) + c * Math.Pow(dT, 2) + d * dT + e;
+			// The gas constant of dry air, 0.2871 kJ/kgK as in the specific volumes above.
+			returnValue = 287.1;
 
 			return returnValue;
 
